@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace veldadex.control.query
+{
+   /// <summary>
+   /// Display-only query field whose value is simply its text.
+   /// </summary>
+   public class LabelQueryImp:Label,IQueryControl
+    {
+        public LabelQueryImp()
+        {
+            // AutoSize off keeps the layout size, so MiddleLeft aligns within that fixed box.
+            AutoSize = false;
+            this.FlatStyle = FlatStyle.Flat;
+            TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        }
+        #region ------ IQueryControl 成员 ------
+
+        public string ControlValue
+        {
+            get
+            {
+                return Text;
+            }
+            set
+            {
+                Text = value;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using veldadex.comm;
+using veldadex.trans.chnmsg;
+using veldadex.trans.msg;
+
+namespace veldadex.trans.msg.rsp
+{
+    /// <summary>
+    /// Reply record carrying only oper_flag.
+    /// </summary>
+    public class RspT3024 : RspBase
+    {
+        public int oper_flag = 0;
+    }
+}

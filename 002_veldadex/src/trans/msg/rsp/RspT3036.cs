@@ -1,0 +1,10 @@
+namespace veldadex.trans.msg.rsp 
+{
+	/// <summary>
+	/// Reply carrying only the operation flag.
+	/// </summary>
+	public class RspT3036 : RspBase 
+	{
+		public int		oper_flag = 0;		
+	}
+}

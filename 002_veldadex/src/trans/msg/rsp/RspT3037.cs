@@ -1,0 +1,12 @@
+using veldadex.trans.msg;
+
+namespace veldadex.trans.msg.rsp
+{
+    /// <summary>
+    /// Adds only the operation flag to RspBase.
+    /// </summary>
+    public class RspT3037 : RspBase
+    {
+        public int oper_flag = 0;
+    }
+}

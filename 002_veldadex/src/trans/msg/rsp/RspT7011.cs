@@ -1,0 +1,11 @@
+namespace veldadex.trans.msg.rsp
+{
+    /// <summary>
+    /// The result rows arrive in alm_result.
+    /// </summary>
+    public class RspT7011:RspBase
+    {
+        public int oper_flag = 0;                   //操作成功标志
+        public ArrayListMsg alm_result = new ArrayListMsg();            
+    }
+}
