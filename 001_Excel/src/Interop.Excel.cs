@@ -1,4 +1,4 @@
-namespace Excel
+namespace Microsoft.Office.Interop.Excel
 {
     using System;
     using System.Runtime.CompilerServices;

@@ -2,15 +2,6 @@ using System.Windows.Forms;
 using System.Management;
 
 using veldadex.comm;
-using veldadex.rennovel;
-using veldadex.rennovel.msg.rsp;
-using veldadex.rennovel.msg.req;
-using veldadex.rennovel.msg;
-using veldadex.rennovel.form;
-using veldadex.rennovel.form.risk;
-using veldadex.rennovel.form.system;
-using veldadex.rennovel.dbcache;
-using veldadex.rennovel.style.grid;
 using veldadex.trans.msg;
 using veldadex.control;
 

@@ -1863,5 +1863,42 @@ namespace veldadex
         /// </summary>
         public const string CT_B_APPLY_STAT_RESET_REQ = "11";
         #endregion ETF相关   
+
+        #region 费率区间
+        /// <summary>
+        /// 未定义的区间
+        /// </summary>
+        public const string FAREAREA_UNDEFINED = "未定义";
+        public const long FAREAREA_UNDEFINED_MIN = 0;
+        public const long FAREAREA_UNDEFINED_MAX = 9999999999;
+        /// <summary>
+        /// 区间之间的分隔
+        /// </summary>
+        public const string FAREAREA_DELIMITER = ";";
+        /// <summary>
+        /// 费率设置网格中费率类型名称列和编号列
+        /// </summary>
+        public const string FAREAREA_MATCHMODE_CN = "FareTypeName";
+        public const string FAREAREA_MATCHMODE_USD = "FareTypeId";
+        /// <summary>
+        /// 费率来源 1:费率区间 2:费率类型
+        /// </summary>
+        public const string FARESRC_FAREAREA = "1";
+        public const string FARESRC_YFARETYPE = "2";
+        /// <summary>
+        /// 费率类型列标题
+        /// </summary>
+        public const string FARE_TYPE_ID = "类型编号";
+        public const string FARE_TYPE_NAME = "费率类型";
+        /// <summary>
+        /// 不受上级区间限制的机构级别
+        /// </summary>
+        public const string BRANCH_LEVEL = "1";
+        #endregion
+
+        /// <summary>
+        /// 验证码位数
+        /// </summary>
+        public const int VerificationCodeNum = 4;
     }
 }

@@ -28,10 +28,10 @@ using veldadex.net;
 using veldadex.menu;
 using veldadex.control;
 using veldadex.ixnoVio.form;
+using veldadex.aipgold.form.system;
 
 using veldadex.transPIM;
 using veldadex.transPIM.form;
-using veldadex.transPIM.form.trader;
 using veldadex.transPIM.form.system;
 using veldadex.transPIM.form.cust;
 
@@ -206,10 +206,10 @@ namespace veldadex
             MainMenu.BackColor = Global.GBackColor;
             MainMenu.GripStyle = ToolStripGripStyle.Hidden;
             //添加ToolStripButton的背景图
-            toolStripButton5.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "\\image\\1_17.gif");
-            toolStripButton6.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "\\image\\1_17.gif");
-            toolStripButton7.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "\\image\\1_17.gif");
-            toolStripButton4.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "\\image\\1_17.gif");
+            toolStripButton5.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif");
+            toolStripButton6.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif");
+            toolStripButton7.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif");
+            toolStripButton4.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif");
             //添加ToolStrip背景色
             toolStripButton2.BackColor = Global.GToolBackColor;
             toolStripButton1.BackColor = Global.GToolBackColor;
@@ -1705,11 +1705,11 @@ namespace veldadex
             }
             catch
             {
-                frmLockSystem = new FrmLockSystem();
+                frmLockSystem = new FrmAipLockSystem();
             }
             if (frmLockSystem == null)//确保不会执行到下面再出现null
             {
-                frmLockSystem = new FrmLockSystem();
+                frmLockSystem = new FrmAipLockSystem();
             }
             // The main form stays hidden while the lock form shows, and OutTimer's Visible check
             // then keeps the idle lock from firing again.

@@ -15,7 +15,7 @@ namespace UpdateExe
 
         private void FrmUpdate_Load(object sender, EventArgs e)
         {
-            CheckNewVer("QualityTest");
+            CheckNewVer("RennovelTrader");
         }
 
         private void CheckProcessExists(string processName)
@@ -68,7 +68,7 @@ namespace UpdateExe
             try
             {
                 //start process with given filename and arguments.
-                Process.Start(destnation + "\\" + processName + ".exe");
+                Process.Start(Path.Combine(destnation, processName + ".exe"));
             }
             catch (Exception e)
             {

@@ -1,10 +1,6 @@
 #nullable enable
 
 using System.Runtime.CompilerServices;
-using veldadex.trans.basis;
-using veldadex.trans.basis.req;
-using veldadex.trans.basis.resp;
-using veldadex.trans.fix.sector;
 using veldadex.trans.msg.req;
 
 namespace TradeRequests {

@@ -70,7 +70,7 @@ namespace veldadex.comm
 				// From here on the keys name forms and a security utility rather than broadcasts,
 				// but they use the same map so a bank module can swap them the same way.
 				Global.SBusiClassMap.Add("FrmLogin", "veldadex.trans.form.system.FrmLogin");
-				Global.SBusiClassMap.Add("FrmLockSystem", "veldadex.trans.form.system.FrmLockSystem");
+				Global.SBusiClassMap.Add("FrmLockSystem", "veldadex.aipgold.form.system.FrmAipLockSystem");
 				Global.SBusiClassMap.Add("FrmRgsTradeTask", "veldadex.transRCS.form.FrmRgsTradeTask");
 				Global.SBusiClassMap.Add("FrmAipTradeTask", "veldadex.transRCS.form.FrmAipTradeTask");
 				Global.SBusiClassMap.Add("FrmTakeSheetFlowInterfaceForRgs", "veldadex.talmera.form.other.takeMaterial.FrmTakeSheetFlowInterfaceForRgs");

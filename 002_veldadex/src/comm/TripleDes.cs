@@ -138,5 +138,29 @@ namespace veldadex.comm
                 return bDecryptMsgBuff;
             }
         }
+
+        /// <summary>
+        /// 加密密码
+        /// </summary>
+        /// <param name="iEncryptMode">加密模式：2-默认密钥加密,3-session_key加密,其他-不加密</param>
+        /// <param name="sPwd">密码</param>
+        /// <returns>加密后的Base64字符串,不加密时为原密码</returns>
+        public static string EncyptPwd(int iEncryptMode, string sPwd)
+        {
+            if (2 == iEncryptMode || 3 == iEncryptMode)
+            {
+                string sKey = Constant.SESSION_KEY_DEFAULT;
+                if (3 == iEncryptMode
+                    && Global.SESSION_KEY.Length > 0)
+                    sKey = Global.SESSION_KEY;
+
+                byte[] bEncPwd = encrypt(CommUtil.ConvertBytes(sKey), CommUtil.ConvertBytes(Constant.IV_DEFAULT), CommUtil.ConvertBytes(sPwd));
+                return Convert.ToBase64String(bEncPwd);
+            }
+            else
+            {
+                return sPwd;
+            }
+        }
     }
 }

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using veldadex.trans;
-using veldadex.util;
-using veldadex.form;
 
 using veldadex.control.query;
 using veldadex.dbcache;
 using veldadex.trans.msg;
-using veldadex.msg;
-using veldadex.service;
 using veldadex.ixnoVio.form.query;
 
 

@@ -8,7 +8,6 @@ using System.Resources;
 
 using veldadex.trans.msg;
 using veldadex.comm;
-using veldadex.trans.data;
 
 namespace veldadex.control
 {    
@@ -29,6 +28,7 @@ namespace veldadex.control
         private bool _checkboxes = false;
         private bool _leaveChecked = true;
         private bool _showContextMenuStrip = true;
+        private bool _isShowCancel = true;
         private int _selectedindex =-1;
         private string _exceltablename = "";
         
@@ -115,6 +115,15 @@ namespace veldadex.control
         {
             get { return _checkboxes; }
             set { _checkboxes = value; }
+        }
+
+        /// <summary>
+        /// Designer setting kept with the grid; nothing in the grid reads it.
+        /// </summary>
+        public bool isShowCancel
+        {
+            get { return _isShowCancel; }
+            set { _isShowCancel = value; }
         }
 
         public bool ShowContextMenuStrip
@@ -1028,6 +1037,34 @@ namespace veldadex.control
         /// <param name="v_almData">数组集合["0","a"],["1","b"],...</param>
         /// <param name="v_almFormatColumn">数组需要格式化列字段名["3","4"]</param>
         /// <param name="sClassName">格式化处理类名</param>
+        /// <param name="sMethodName">格式化处理方法名，静态方法 (string, int)</param>
+        /// <param name="iDigits">小数位数，作为格式化方法的第二个参数</param>
+        public void AddData(ArrayListMsg v_almColumnName, ArrayListMsg v_almData, ArrayListMsg v_almFormatColumn, string sClassName, string sMethodName, int iDigits)
+        {
+            Rows.Clear();
+            MethodInfo mi = Type.GetType(sClassName).GetMethod(sMethodName, new Type[] { typeof(string), typeof(int) });
+            foreach (ArrayListMsg item in v_almData)
+            {
+                DataGridViewRow dr = AppendRowData(v_almColumnName, item, false);
+                foreach (string Format in v_almFormatColumn)
+                {
+                    DataGridViewColumn col = Columns[Format];
+                    if (col != null)
+                    {
+                        dr.Cells[col.Index].Value = mi.Invoke(null, new object[] { Convert.ToString(dr.Cells[col.Index].Value).Trim(), iDigits });
+                    }
+                }
+            }
+            SetInvRowBackColor();
+        }
+
+        /// <summary>
+        /// 载入数据(需初始化列集合,不宜使用绑定)
+        /// </summary>
+        /// <param name="v_almColumnName">数组列字段名</param>
+        /// <param name="v_almData">数组集合["0","a"],["1","b"],...</param>
+        /// <param name="v_almFormatColumn">数组需要格式化列字段名["3","4"]</param>
+        /// <param name="sClassName">格式化处理类名</param>
         /// <param name="sMethodName">格式化处理方法名</param>
         public void AddDataAfter(ArrayListMsg v_almColumnName, ArrayListMsg v_almData, ArrayListMsg v_almFormatColumn, string sClassName, string sMethodName)
         {
@@ -1124,9 +1161,10 @@ namespace veldadex.control
                         Type type = Type.GetType(sClassName);
                         object o = null;
                         MethodInfo mi = type.GetMethod(sMethodName);
-                        // A new formatter instance is created for every formatted cell, so the
-                        // formatter cannot keep state between cells.
-                        o = Activator.CreateInstance(type);
+                        // For an instance method a new formatter instance is created for every
+                        // formatted cell, so the formatter cannot keep state between cells; a
+                        // static method (CommUtil.FormatFund) is called without one.
+                        if (!mi.IsStatic) o = Activator.CreateInstance(type);
                         // The raw value is converted to a string and trimmed before formatting. A
                         // null value becomes an empty string.
                         dr.Cells[col.Index].Value = mi.Invoke(o, new object[] { Convert.ToString(v_almRowData[i]).Trim() });

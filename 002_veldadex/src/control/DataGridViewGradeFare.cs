@@ -5,7 +5,6 @@ using System.Collections;
 using System.ComponentModel;
 
 using veldadex.comm;
-using veldadex.trans.comm;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.dbcache;

@@ -5,9 +5,6 @@ using veldadex.comm;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
-using veldadex.gui.form.query;
-using veldadex.transPIM.form.query;
-using veldadex.transaction.form.entrust;
 using veldadex.menu;
 using veldadex.trans.msg;
 

@@ -94,7 +94,7 @@ namespace veldadex.control {
           string m_area_min = ((string)frt.min_value).StartsWith(".") ? "0" + (string)frt.min_value : (string)frt.min_value;
           string m_area_max = ((string)frt.max_value).StartsWith(".") ? "0" + (string)frt.max_value : (string)frt.max_value;
 
-          if ((string)frt.fare_mode == PanelGoldFareSetting.FARE_MODE_TAG_BAL) {
+          if ((string)frt.fare_mode == FARE_MODE_TAG_BAL) {
             if (m_area_min == Constant.FAREAREA_UNDEFINED_MIN.ToString() && m_area_max == Constant.FAREAREA_UNDEFINED_MAX.ToString()) {
               lbBalFareArea.Text = "(未设定区间)";
             } else {
@@ -103,14 +103,14 @@ namespace veldadex.control {
               lbBalFareArea.Text = "(" + m_area_min + "~" + m_area_max + ")";
             }
           }
-          if ((string)frt.fare_mode == PanelGoldFareSetting.FARE_MODE_TAG_WEIGHT) {
+          if ((string)frt.fare_mode == FARE_MODE_TAG_WEIGHT) {
             if (m_area_min == Constant.FAREAREA_UNDEFINED_MIN.ToString() && m_area_max == Constant.FAREAREA_UNDEFINED_MAX.ToString()) {
               lbWeightFareArea.Text = "(未设定区间)";
             } else {
               lbWeightFareArea.Text = "(" + m_area_min + "~" + m_area_max + ")";
             }
           }
-          if ((string)frt.fare_mode == PanelGoldFareSetting.FARE_MODE_TAG_HAND) {
+          if ((string)frt.fare_mode == FARE_MODE_TAG_HAND) {
             if (m_area_min == Constant.FAREAREA_UNDEFINED_MIN.ToString() && m_area_max == Constant.FAREAREA_UNDEFINED_MAX.ToString()) {
               lbHandFareArea.Text = "(未设定区间)";
             } else {
@@ -227,13 +227,13 @@ namespace veldadex.control {
       Boolean haveIndex;
 
       if ((haveIndex = (index = v_pgfValue.IndexOf(txtMatchBalFareValue.Tag.ToString())) != -1)) {
-        pStr[0] = PanelGoldFareSetting.FARE_MODE_TAG_BAL;
+        pStr[0] = FARE_MODE_TAG_BAL;
         pStr[1] = v_pgfValue.Substring(index + txtMatchBalFareValue.Tag.ToString().Length).Trim();
       } else if ((haveIndex = (index = v_pgfValue.IndexOf(txtMatchWeightFareValue.Tag.ToString())) != -1)) {
-        pStr[0] = PanelGoldFareSetting.FARE_MODE_TAG_WEIGHT;
+        pStr[0] = FARE_MODE_TAG_WEIGHT;
         pStr[1] = v_pgfValue.Substring(index + txtMatchWeightFareValue.Tag.ToString().Length).Trim();
       } else if ((haveIndex = (index = v_pgfValue.IndexOf(txtMatchHandFareValue.Tag.ToString())) != -1)) {
-        pStr[0] = PanelGoldFareSetting.FARE_MODE_TAG_HAND;
+        pStr[0] = FARE_MODE_TAG_HAND;
         pStr[1] = v_pgfValue.Substring(index + txtMatchHandFareValue.Tag.ToString().Length).Trim();
       } else {
         // Null means the value carries no known mode tag, so callers must check for it.

@@ -27,6 +27,16 @@ namespace veldadex.control
             if (this.Text.Length > 0)
                 this.Text = this.Text.ToLower();
         }
+
+        private bool m_bValidateInput = false;
+        /// <summary>
+        /// Designer setting kept with the box; nothing in the box reads it.
+        /// </summary>
+        public bool ValidateInput
+        {
+            get { return m_bValidateInput; }
+            set { m_bValidateInput = value; }
+        }
     }
 
 }

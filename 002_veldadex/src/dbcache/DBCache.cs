@@ -3,14 +3,12 @@ using System.Collections;
 using System.Globalization;
 using System.Windows.Forms;
 using veldadex.comm;
-using veldadex.ctrlFactory.mediator;
 using veldadex.control;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.talmera.msg.req;
 using veldadex.talmera.msg.rsp;
-using veldadex.trans.busi;
 using veldadex.transPIM.msg.req;
 using veldadex.transPIM.msg.rsp;
 using veldadex.ixnoVio.msg.req;
@@ -914,7 +912,7 @@ namespace veldadex.dbcache
 		/// <param name="v_iOper_Flag"></param>
 		/// <param name="v_sAcct_No"></param>
 		/// <returns></returns>
-		public static RspT2012 GetCustParticularInfo(int v_iOper_Flag,string v_sAcct_No)
+		public static veldadex.trans.msg.rsp.RspT2012 GetCustParticularInfo(int v_iOper_Flag,string v_sAcct_No)
 		{
 			veldadex.trans.msg.req.ReqT2012 reqT2012 = new veldadex.trans.msg.req.ReqT2012();
 			reqT2012.oper_flag = v_iOper_Flag;
@@ -1026,6 +1024,57 @@ namespace veldadex.dbcache
 			foreach(FareType c in selected)
 			{if(c.fare_type_id==fareId)return c.fare_type_desc ;}
 			return "";
+		}
+		public static FareType GetFareType(string v_sFareTypeId,bool v_bIsNew)
+		{
+			FareType[] selected=GetFareType(v_bIsNew);
+			foreach(FareType c in selected)
+			{if(c.fare_type_id==v_sFareTypeId)return c;}
+			return null;
+		}
+		/// <summary>
+		/// 营业部等级,找不到营业部时为""
+		/// </summary>
+		public static string GetBranchLevel(string v_sBranchID)
+		{
+			BranchInfo[] bi=GetBranchInfo(false);
+			foreach(BranchInfo b in bi)
+			{if(b.branch_id==v_sBranchID)return b.branch_level;}
+			return "";
+		}
+		/// <summary>
+		/// 库房列表,v_bIsCanTake为true时只列允许提货(is_take为"1")的库房
+		/// </summary>
+		public static void GetStorNameCanTake(ComboBoxChar v_cbcStor,bool v_bIsNew,bool v_bIsFirstNull,bool v_bIsCanTake)
+		{
+			v_cbcStor.Items.Clear();
+			if(v_bIsFirstNull)v_cbcStor.AddItem(" "," ");
+			StorInfo[] si=GetStorName(v_bIsNew);
+			foreach(StorInfo s in si)
+			{
+				if(!v_bIsCanTake || s.is_take=="1")
+					v_cbcStor.AddItem(s.stor_id,s.stor_name);
+			}
+		}
+		/// <summary>
+		/// 登录前的代码表(同SetCodeTable)
+		/// </summary>
+		public static void SetCodeTableSSL(ComboBoxChar v_cbcCodeTable,string v_sCodeType)
+		{
+			SetCodeTable(v_cbcCodeTable,v_sCodeType);
+		}
+		/// <summary>
+		/// 所有ETF产品,相同产品只列一次
+		/// </summary>
+		public static void GetAllETFProduct(ComboBoxChar v_cbcProductInfo,bool v_bIsNew,bool v_bIsFirstNull)
+		{
+			v_cbcProductInfo.Items.Clear();
+			if(v_bIsFirstNull)v_cbcProductInfo.AddItem("","");
+			ArrayList alProduct=GetEtfProductRepeat(GetETFProduct(v_bIsNew));
+			foreach(ArrayList etfPro in alProduct)
+			{
+				v_cbcProductInfo.AddItem(etfPro[0] as string,etfPro[1] as string);
+			}
 		}
 
 		public static string GetVariety(string v_sVarietyID)
@@ -1186,6 +1235,16 @@ namespace veldadex.dbcache
 				}
 			}
 			return ali;
+		}
+		/// <summary>
+		/// 库房可存放的品种列到下拉框,库房为空时列所有品种
+		/// </summary>
+		public static void GetVarietyByStorId(ComboBoxChar v_cbcVariety,string stor_id,bool v_bIsNew,bool v_bIsFirstNull)
+		{
+			v_cbcVariety.Items.Clear();
+			if(v_bIsFirstNull)v_cbcVariety.AddItem(" "," ");
+			foreach(Variety v in GetVarietyByStorId(stor_id,v_bIsNew,v_bIsFirstNull))
+			{v_cbcVariety.AddItem(v.variety_id ,v.abbr );}
 		}
 
 		public static  void GetStorName(ComboBoxChar v_cbcStor,bool v_bIsNew,bool v_bIsFirstNull)

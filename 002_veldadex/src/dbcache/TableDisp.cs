@@ -400,6 +400,7 @@ namespace veldadex.control
         {
 
             this.Leave += new System.EventHandler(TextBoxGold_Leave);
+            this.Enter += new System.EventHandler(TextBoxGold_Enter);
             m_bIsNotNull = false;
             m_bIsNull = false;
             m_taglabel = "";
@@ -575,6 +576,42 @@ namespace veldadex.control
                 this.Focus();
                 return;
             }
+        }
+
+        private void TextBoxGold_Enter(object sender, System.EventArgs e)
+        {
+            if (m_bIsSelectAll) this.SelectAll();
+        }
+
+        /// <summary>
+        /// 获取或设置文本框是否只读
+        /// </summary>
+        [Description("获取或设置文本框是否只读")]
+        public bool IsReadOnly
+        {
+            get { return this.ReadOnly; }
+            set { this.ReadOnly = value; }
+        }
+
+        private bool m_bIsSelectAll = false;
+        /// <summary>
+        /// 获取或设置进入文本框时是否全选文本
+        /// </summary>
+        [Description("获取或设置进入文本框时是否全选文本")]
+        public bool IsSelectAll
+        {
+            get { return m_bIsSelectAll; }
+            set { m_bIsSelectAll = value; }
+        }
+
+        /// <summary>
+        /// 获取或设置输入的字母是否转为大写
+        /// </summary>
+        [Description("获取或设置输入的字母是否转为大写")]
+        public bool IsUpperCase
+        {
+            get { return this.CharacterCasing == CharacterCasing.Upper; }
+            set { this.CharacterCasing = value ? CharacterCasing.Upper : CharacterCasing.Normal; }
         }
 
         private bool m_bIsNotNull;
@@ -773,6 +810,51 @@ namespace veldadex.control
             }
         }
 
+
+        /// <summary>
+        /// 整数部分位数（同 IntDigit）
+        /// </summary>
+        public int IntegerLength
+        {
+            get { return IntDigit; }
+            set { IntDigit = value; }
+        }
+
+        /// <summary>
+        /// 总位数，含小数点和小数部分（同 MaxLength）
+        /// </summary>
+        public int TotalDigit
+        {
+            get { return MaxLength; }
+            set { MaxLength = value; }
+        }
+
+        /// <summary>
+        /// 是否可以输入小数（同 IsFloat）
+        /// </summary>
+        public bool IsDecimal
+        {
+            get { return IsFloat; }
+            set { IsFloat = value; }
+        }
+
+        /// <summary>
+        /// 是否可以输入负数（同 IsNotInNegative）
+        /// </summary>
+        public bool IsNegative
+        {
+            get { return IsNotInNegative; }
+            set { IsNotInNegative = value; }
+        }
+
+        /// <summary>
+        /// Whether the box is in use: forms switch a number box off (Enabled false) when its
+        /// value does not apply, and then skip checking or sending it.
+        /// </summary>
+        public bool isValid()
+        {
+            return this.Enabled;
+        }
 
         #endregion 类成员属性
 

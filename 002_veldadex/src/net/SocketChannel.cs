@@ -1462,6 +1462,24 @@ namespace veldadex.net
 		}
 		#endregion
 
+		#region 连接积存金服务器
+		/// <summary>
+		/// 连接积存金交易服务器(NetInfo.ini中没有单独的地址,与交易服务器相同)
+		/// </summary>
+		public bool ConnectAipTransServer()
+		{
+			return ConnectTransServer();
+		}
+
+		/// <summary>
+		/// 连接积存金查询服务器(与查询服务器相同)
+		/// </summary>
+		public bool ConnectAipQueryServer()
+		{
+			return ConnectQueryServer();
+		}
+		#endregion
+
 		#region 连接风控交易服务器
 		/// <summary>
 		/// 连接风控交易服务器

@@ -5,13 +5,10 @@ using Microsoft.Office.Interop.Excel;
 
 using veldadex.comm;
 using veldadex.control;
-using veldadex.control.dispatcher;
 using veldadex.dbcache;
-using veldadex.trans.conf;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.form.dialog;
 using veldadex.prinoro.msg.req;
 using veldadex.prinoro.msg.rsp;
 

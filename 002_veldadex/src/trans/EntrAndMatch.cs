@@ -1,7 +1,6 @@
 using veldadex.trans.msg;
 using System.Windows.Forms;
 using veldadex.broadcast.bcmsg;
-using veldadex.lib.msg;
 using veldadex.broadcast;
 using veldadex.dbcache;
 

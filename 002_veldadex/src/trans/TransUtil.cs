@@ -320,6 +320,30 @@ namespace veldadex.trans
             return v_sAcctNo + time.ToString();
         }
 
+        /// <summary>
+        /// 递延保证金的费率类型:按交易日和合约查询递延保证金类型(T9096),
+        /// 查到时用其保证金类型,否则用传入的费率类型
+        /// </summary>
+        public static string GetDeferMarginFareTypeId(string v_sFareTypeId, string v_sExchDate, string v_sProdCode)
+        {
+            veldadex.trans.msg.req.ReqT9096 reqMsg = new veldadex.trans.msg.req.ReqT9096();
+            veldadex.trans.msg.rsp.RspT9096 rspMsg = new veldadex.trans.msg.rsp.RspT9096();
+            reqMsg.oper_flag = 1;
+            reqMsg.exch_date = v_sExchDate;
+            reqMsg.prod_code = v_sProdCode;
+            MsgUtil.TransForNormal(reqMsg, rspMsg);
+            if (MsgUtil.CheckRspCode(rspMsg))
+            {
+                object[] arrRsp = rspMsg.htm_defer_margin_type_info.ToObjects(rspMsg.GetType());
+                foreach (veldadex.trans.msg.rsp.RspT9096 temp in arrRsp)
+                {
+                    if (temp.prod_code == v_sProdCode && temp.exch_date == v_sExchDate && temp.margin_type.Length > 0)
+                        return temp.margin_type;
+                }
+            }
+            return v_sFareTypeId;
+        }
+
         //根据交易所代码，获得买卖方向
         public static string GetProdBS(string v_sExchCode)
         {

@@ -331,7 +331,7 @@ namespace veldadex.aipgold.dbcache
         /// <summary>
         /// Returns null, not an empty object, when no type has this id.
         /// </summary>
-        public static AipType GetAipTypeByID(string sAipTypeId, bool v_bIsNew)
+        public static AipType GetAipTypeByID(string sAipTypeId, bool v_bIsNew = false)
         {
             AipType[] aipTypes = GetAipType(v_bIsNew);
             foreach (AipType aipType in aipTypes)

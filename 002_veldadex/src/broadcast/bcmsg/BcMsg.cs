@@ -1,5 +1,3 @@
-using veldadex.netstation;
-using veldadex.dbutil;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;

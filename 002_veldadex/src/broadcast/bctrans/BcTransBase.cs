@@ -2,7 +2,6 @@ using System;
 using veldadex.comm;
 using veldadex.trans.msg;
 using veldadex.broadcast.bcmsg;
-using veldadex.translog;
 
 namespace veldadex.broadcast.bctrans
 {

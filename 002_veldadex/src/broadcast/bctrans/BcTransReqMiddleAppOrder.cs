@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 
-using veldadex.broadcast.bcpub;
 using veldadex.broadcast.bcmsg;
-using veldadex.dbutil;
 
 namespace veldadex.broadcast.bctrans
 {

@@ -4,9 +4,7 @@ using veldadex.trans;
 
 using veldadex.trans.msg;
 
-using veldadex.msg;
 
-using veldadex.service;
 
 using veldadex.broadcast.bcmsg;
 
@@ -17,7 +15,6 @@ using veldadex.broadcast.bcmsg;
 
 using veldadex.dbcache;
 
-using veldadex.transCommon.dao;
 
 
 

@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using veldadex.broadcast.bcpub;
 using veldadex.broadcast.bcmsg;
-using veldadex.dbutil;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;

@@ -1,7 +1,6 @@
 using veldadex.comm;
 using veldadex.broadcast.bcmsg;
 using veldadex.trans;
-using veldadex.trans.chnmsg;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;

@@ -9,9 +9,7 @@ using veldadex.trans;
 
 using veldadex.trans.msg;
 
-using veldadex.msg;
 
-using veldadex.service;
 
 using veldadex.broadcast.bcmsg;
 
@@ -22,7 +20,6 @@ using veldadex.broadcast.bcmsg;
 
 using veldadex.dbcache;
 
-using veldadex.transCommon.dao;
 
 
 

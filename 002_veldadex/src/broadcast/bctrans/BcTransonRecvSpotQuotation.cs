@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using veldadex.comm;
 using veldadex.broadcast.bcmsg;
 using veldadex.trans;
-using veldadex.trans.chnmsg;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;

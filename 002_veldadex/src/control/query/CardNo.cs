@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using veldadex.form;
 
 namespace veldadex.control.query
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using veldadex.comm.collect;
-using veldadex.comm.control;
-using veldadex.comm.query;
 
 namespace veldadex.control.query
 {

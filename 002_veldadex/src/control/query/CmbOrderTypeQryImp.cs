@@ -3,7 +3,7 @@ namespace veldadex.control.query
     /// <summary>
     /// CmbOrderTypeQry 的摘要说明。
     /// </summary>
-    public class CmbOrderTypeQryImp : veldadex.combo.ComboBoxChar,IQueryControl
+    public class CmbOrderTypeQryImp : veldadex.control.ComboBoxChar,IQueryControl
     {
         /// <summary>
         /// Items come from the cached "b_order_type" code table when the control is constructed, so

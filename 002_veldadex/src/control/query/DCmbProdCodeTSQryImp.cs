@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using veldadex.control;
 using veldadex.dbcache;
-using veldadex.service;
 using veldadex.trans;
 
 namespace veldadex.control.query

@@ -3,11 +3,7 @@ using veldadex.trans;
 using veldadex.dbcache;
 using veldadex.comm;
 using veldadex.trans.msg;
-using veldadex.control.normal;
-using veldadex.util;
-using veldadex.trans.msg.fet;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.msg.flag;
 
 namespace veldadex.control.query
 {

@@ -15,6 +15,16 @@ namespace veldadex.control.query
             this.FlatStyle = FlatStyle.Flat;
             TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         }
+        private string m_sDataField = "";
+        /// <summary>
+        /// 对应的数据字段名 (a designer setting; nothing in the label reads it)
+        /// </summary>
+        public string DataField
+        {
+            get { return m_sDataField; }
+            set { m_sDataField = value; }
+        }
+
         #region ------ IQueryControl 成员 ------
 
         public string ControlValue

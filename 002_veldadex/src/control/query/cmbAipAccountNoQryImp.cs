@@ -8,7 +8,6 @@ using veldadex.trans.msg.rsp;
 using veldadex.transPIM.msg.req;
 using veldadex.transPIM.msg.rsp;
 using veldadex.transPIM.msg;
-using veldadex.util.datastru;
 using veldadex.comm;
 using veldadex.transAIPGS;
 

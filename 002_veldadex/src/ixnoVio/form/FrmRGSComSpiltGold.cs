@@ -59,17 +59,17 @@ namespace veldadex.ixnoVio.form
         /// Commas are replaced with the record separator so that each constant string becomes an
         /// ArrayListMsg with one entry per column.
         /// </summary>
-        private veldadex.trans.msg.ArrayListMsg almColumnName = new veldadex.trans.msg.ArrayListMsg(sColumnName.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnText = new veldadex.trans.msg.ArrayListMsg(sColumnText.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnWidth = new veldadex.trans.msg.ArrayListMsg(sColumnWidth.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnName = new veldadex.trans.msg.ArrayListMsg(sColumnName.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnText = new veldadex.trans.msg.ArrayListMsg(sColumnText.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnWidth = new veldadex.trans.msg.ArrayListMsg(sColumnWidth.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
 
-        private veldadex.trans.msg.ArrayListMsg almColumnName2 = new veldadex.trans.msg.ArrayListMsg(sColumnName2.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnText2 = new veldadex.trans.msg.ArrayListMsg(sColumnText2.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnWidth2 = new veldadex.trans.msg.ArrayListMsg(sColumnWidth2.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnName2 = new veldadex.trans.msg.ArrayListMsg(sColumnName2.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnText2 = new veldadex.trans.msg.ArrayListMsg(sColumnText2.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnWidth2 = new veldadex.trans.msg.ArrayListMsg(sColumnWidth2.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
 
-        private veldadex.trans.msg.ArrayListMsg almColumnName1 = new veldadex.trans.msg.ArrayListMsg(sColumnName1.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnText1 = new veldadex.trans.msg.ArrayListMsg(sColumnText1.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnWidth1 = new veldadex.trans.msg.ArrayListMsg(sColumnWidth1.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnName1 = new veldadex.trans.msg.ArrayListMsg(sColumnName1.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnText1 = new veldadex.trans.msg.ArrayListMsg(sColumnText1.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnWidth1 = new veldadex.trans.msg.ArrayListMsg(sColumnWidth1.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
         #endregion
 
         private string groupId = "";               // 客户GROUPID

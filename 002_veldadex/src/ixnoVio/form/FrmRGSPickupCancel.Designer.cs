@@ -498,12 +498,12 @@ namespace veldadex.ixnoVio.form
         private LabelQueryImp labelQueryImp7;
         private System.Windows.Forms.Label label1;
         private FaverFrmControl faverFrmControl1;
-        private veldadex.trans.msg.ArrayListMsg almColumnName = new veldadex.trans.msg.ArrayListMsg(sColumnName.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnText = new veldadex.trans.msg.ArrayListMsg(sColumnText.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnWidth = new veldadex.trans.msg.ArrayListMsg(sColumnWidth.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnName1 = new veldadex.trans.msg.ArrayListMsg(sColumnName1.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnText1 = new veldadex.trans.msg.ArrayListMsg(sColumnText1.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
-        private veldadex.trans.msg.ArrayListMsg almColumnWidth1 = new veldadex.trans.msg.ArrayListMsg(sColumnWidth1.Replace(',', veldadex.trans.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnName = new veldadex.trans.msg.ArrayListMsg(sColumnName.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnText = new veldadex.trans.msg.ArrayListMsg(sColumnText.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnWidth = new veldadex.trans.msg.ArrayListMsg(sColumnWidth.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnName1 = new veldadex.trans.msg.ArrayListMsg(sColumnName1.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnText1 = new veldadex.trans.msg.ArrayListMsg(sColumnText1.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
+        private veldadex.trans.msg.ArrayListMsg almColumnWidth1 = new veldadex.trans.msg.ArrayListMsg(sColumnWidth1.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]));
 
         #region Basic share fields
 

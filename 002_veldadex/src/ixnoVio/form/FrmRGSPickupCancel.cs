@@ -7,7 +7,6 @@ using veldadex.trans.form;
 using veldadex.trans.msg;
 using veldadex.ixnoVio.msg.req;
 using veldadex.ixnoVio.msg.rsp;
-using veldadex.control.dgv;
 
 
 namespace veldadex.ixnoVio.form

@@ -7,14 +7,11 @@ using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.comm;
-using veldadex.userApi;
 using veldadex.ixnoVio.msg;
 using veldadex.ixnoVio.msg.req;
 using veldadex.ixnoVio.msg.rsp;
 using veldadex.dbcache;
 using veldadex.security;
-using veldadex.util;
-using veldadex.AddMsgField;
 using veldadex.Properties;
 using veldadex;
 

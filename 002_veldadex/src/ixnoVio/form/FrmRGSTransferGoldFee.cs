@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using veldadex.trans.form;
 using veldadex.trans.msg;
 using veldadex.control;
-using veldadex.control.ext;
 using veldadex.dbcache;
 using veldadex.comm;
 

@@ -45,7 +45,7 @@ namespace veldadex.trans.form
 			if (Global.INIT_LOCK){
 				// Runs only when INIT_LOCK is set; the icon path is the app path joined to the
 				// configured relative path, so the setting must not start with a separator.
-				Icon = Icon.ExtractAssociatedIcon(Global.LOCAL_APP_PATH + veldadex.comm.IniFile.readConfigByString(veldadex.trans.form.Constant.TITLE_ICON_PATH)); //アイコンの設定
+				Icon = Icon.ExtractAssociatedIcon(Global.LOCAL_APP_PATH + veldadex.comm.IniFile.readConfigByString(veldadex.Constant.TITLE_ICON_PATH)); //アイコンの設定
 			}
 			//表示を実施
 			this.Show();
@@ -162,7 +162,7 @@ namespace veldadex.trans.form
 		{
 			// Only the first character of SEPARATOR_RECORD is used; every comma becomes that
 			// character and a null argument throws.
-			return m_sToMsg.Replace(',', veldadex.trans.form.Constant.SEPARATOR_RECORD[0]);
+			return m_sToMsg.Replace(',', veldadex.Constant.SEPARATOR_RECORD[0]);
 		}
 	}
 }

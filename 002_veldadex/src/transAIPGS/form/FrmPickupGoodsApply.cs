@@ -11,7 +11,6 @@ using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.transAIPGS.msg.req;
 using veldadex.transAIPGS.msg.rsp;
-using veldadex.dbcache.bo;
 using veldadex.transAIPGS;
 
 namespace veldadex.transAIPGS.form

@@ -161,7 +161,7 @@ namespace veldadex.transAIPGS.form
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
             // Image.FromFile throws if the picture file is missing, so the form cannot be built
             // without it.
-            panel1.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + @"\picture\AipUserKnow.png");
+            panel1.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + @"/picture/AipUserKnow.png");
 
             // The form grows by the image's extra width plus a 25 px margin: a 1000 px image
             // against the 876 px panel adds 124 + 25 = 149.

@@ -16,9 +16,7 @@ using veldadex.transRCS.msg.rsp;
 using veldadex.comm;
 using veldadex.control;
 using veldadex.dbcache;
-using veldadex.func;
 using veldadex.control.query;
-using veldadex.control.form;
 using veldadex.transRCS.form;
 namespace veldadex.transRCS.form
 {
@@ -1046,7 +1044,7 @@ namespace veldadex.transRCS.form
             this.dvgProduct.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dvgProduct.ShowContextMenuStrip = true;
             this.dvgProduct.Size = new System.Drawing.Size(1238, 289);
-            this.dvgProduct.StartRowNum = ((long)(0));
+            this.dvgProduct.StartRowNum = 0;
             this.dvgProduct.TabIndex = 0;
             this.dvgProduct.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dvgProduct_CellMouseClick);
             // 

@@ -1,19 +1,14 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using veldadex.trans.field;
 using System;
 using veldadex.control;
 using veldadex.aipgold.msg;
 using veldadex.trans.msg.rsp;
-using veldadex.aipgold.path;
 using veldadex.aipgold.dbcache;
-using veldadex.aipgold.dbenum;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.comm;
-using veldadex.exception;
-using veldadex.trans.trans;
 using veldadex.trans.form;
 
 namespace veldadex.aipgold.form.plan

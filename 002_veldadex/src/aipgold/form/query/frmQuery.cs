@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 
-using veldadex.rennovel;
 using veldadex.comm;
 using veldadex.control;
-using veldadex.trans.client;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
@@ -19,8 +17,8 @@ using veldadex.trans.form.query;
 using veldadex.aipgold;
 using veldadex.aipgold.form;
 using veldadex.aipgold.msg;
+using veldadex.aipgold.control;
 
-using veldadex.control.space;
 using veldadex.control.query;
 
 

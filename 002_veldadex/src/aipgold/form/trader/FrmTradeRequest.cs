@@ -7,18 +7,13 @@ using System.Resources;
 using System.Threading;
 
 using veldadex.comm;
-using veldadex.trans.comm;
-using veldadex.trans.comm.global;
 using veldadex.trans.form.system;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.tools;
 
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.control.json;
-using veldadex.control.system;
 
 using veldadex.aipgold.form;
 using veldadex.aipgold.msg;
@@ -643,8 +638,8 @@ namespace veldadex.aipgold.form.trader
 
 		/// <summary>
 		/// Detaches grids owned by the main form in case they were placed in these panels, so
-		/// closing this form does not dispose of them. It then clears the global reference to this
-		/// form.
+		/// closing this form does not dispose of them. Global.GTradeRequest is the agency-gold
+		/// trading centre, not this form, so it is left alone.
 		/// </summary>
 		private void FrmTradeRequest_FormClosing(Object sender, FormClosingEventArgs e){
 			pnlEntrFlow.Controls.Remove(Global.GMainForm.DgvEntrFlow);
@@ -654,8 +649,6 @@ namespace veldadex.aipgold.form.trader
 			s_UpdateColorGrid = null;
 			// Ends the colour loop after its current pass and sleep.
 			s_IsRunThread = false;
-
-			Global.GTradeRequest = null;
 		}
 
 		private void cmbExchCode_KeyPress(object sender, KeyPressEventArgs e) {

@@ -198,7 +198,7 @@ namespace veldadex.ixnoVio.form.formPop
                 if (System.IO.File.Exists(folder + @"\" + prdName + @"\" + name))
                 {
                     // 加载本地图片
-                    pictureBox.Image = System.Drawing.Image.FromFile(folder + @"\" + prdName + @"\" + name);
+                    pictureBox.Image = System.Drawing.Image.FromFile((folder + @"\" + prdName + @"\" + name).Replace('\\', '/'));
                     // Image.FromFile keeps the file open while the image is in use.
                     pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
                 }
@@ -218,7 +218,7 @@ namespace veldadex.ixnoVio.form.formPop
                         // 如果下载成功,初始化
                         if (!"".Equals(downResult))
                         {
-                            pictureBox.Image = System.Drawing.Image.FromFile(folder + @"\" + prdName + @"\" + name);
+                            pictureBox.Image = System.Drawing.Image.FromFile((folder + @"\" + prdName + @"\" + name).Replace('\\', '/'));
                             // 存储PictureBox控件存储当前图片文件名
                             pictureBox.Tag = name;
 
@@ -301,7 +301,7 @@ namespace veldadex.ixnoVio.form.formPop
             // endlessly. With an empty list the click does nothing.
             if (n < picPathList.Count)
             {
-                pictureBox.Image = System.Drawing.Image.FromFile(picPathList[n]);
+                pictureBox.Image = System.Drawing.Image.FromFile(picPathList[n].Replace('\\', '/'));
                 if (n == picPathList.Count - 1)
                     n = 0;
                 else

@@ -16,8 +16,6 @@ using veldadex.trans.form;
 using veldadex.ixnoVio.msg.req;
 using veldadex.ixnoVio.msg.rsp;
 using veldadex.ixnoVio;
-using veldadex.common;
-using veldadex.ixnoVio.msg.data;
 using System;
 using veldadex.dbcache;
 using veldadex.comm;

@@ -19,7 +19,6 @@ using veldadex.transPIM.msg.rsp;
 using veldadex.control;
 using veldadex.dbcache;
 using veldadex.control.query;
-using veldadex.control.comm;
 
 namespace veldadex.ixnoVio.form.query
 {

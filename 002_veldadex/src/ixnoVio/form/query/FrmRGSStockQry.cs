@@ -4,7 +4,6 @@ using veldadex.trans.msg;
 using veldadex.ixnoVio.msg.req;
 using veldadex.ixnoVio.msg.rsp;
 using veldadex.dbcache;
-using veldadex.xml;
 using veldadex.comm;
 
 

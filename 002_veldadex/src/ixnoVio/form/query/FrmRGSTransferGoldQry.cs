@@ -12,8 +12,6 @@ namespace veldadex.ixnoVio.form.query {
     using veldadex.trans.msg;
     using veldadex.trans.msg.req;
     using veldadex.trans.msg.rsp;
-	using veldadex.trans.exchange;
-	using veldadex.trans.log;
 	using veldadex.ixnoVio.msg.rsp;
 	using veldadex.ixnoVio.msg.req;
     using System.Drawing.Printing;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using veldadex.comm;
-using veldadex.message;
 using veldadex.control;
 using veldadex.trans;
 using veldadex.trans.form;

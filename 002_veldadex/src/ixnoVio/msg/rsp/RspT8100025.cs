@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Windows.Forms;
 
-using veldadex.trans.utils;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.ixnoVio.msg;

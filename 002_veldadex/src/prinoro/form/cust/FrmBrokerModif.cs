@@ -6,7 +6,6 @@ using veldadex.control;
 using veldadex.comm;
 using veldadex.prinoro.msg.req;
 using veldadex.prinoro.msg.rsp;
-using veldadex.controlExt.multTab;
 using veldadex.trans.form;
 
 namespace veldadex.prinoro.form.cust

@@ -11,6 +11,7 @@ using veldadex.prinoro.msg.rsp;
 using veldadex.trans.msg;
 using System.Text.RegularExpressions;
 using veldadex.prinoro.msg.req;
+using ReqT2012 = veldadex.prinoro.msg.req.ReqT2012;
 
 namespace veldadex.prinoro.form.cust
 {

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using veldadex.trans.msg;
 using veldadex.prinoro.msg.rsp;
 using veldadex.prinoro.msg.req;
-using veldadex.trans.comm;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.comm;
-using Config.ConfigUtil;
 using veldadex.dbcache;
 
 namespace veldadex.prinoro.form.cust
@@ -404,13 +402,13 @@ namespace veldadex.prinoro.form.cust
                     m_reqT2021.tax_no = m_RspT2012.tax_no;
                     m_reqT2021.bank_no = m_RspT2012.bank_no;
                     // Terminal details are attached to every modify request.
-                    m_reqT2021.cpu_id = veldadex.prinoro.Global.BcMsgTerminal.cpu_id;             // cpu序列号
-                    m_reqT2021.hostname = veldadex.prinoro.Global.BcMsgTerminal.hostname;          // 机器名
-                    m_reqT2021.lan_ip = veldadex.prinoro.Global.BcMsgTerminal.lan_ip;             // IP
-                    m_reqT2021.HardDiskID = veldadex.prinoro.Global.BcMsgTerminal.HardDiskID;     // 硬盘序号
-                    m_reqT2021.mac = veldadex.prinoro.Global.BcMsgTerminal.mac;                   // MAC
-                    m_reqT2021.www_ip = veldadex.prinoro.Global.BcMsgTerminal.www_ip;             // www_ip
-                    m_reqT2021.DriveInfoDetail = veldadex.prinoro.Global.BcMsgTerminal.DriveInfoDetail; // 详细	
+                    m_reqT2021.cpu_id = veldadex.Global.BcMsgTerminal.cpu_id;             // cpu序列号
+                    m_reqT2021.hostname = veldadex.Global.BcMsgTerminal.hostname;          // 机器名
+                    m_reqT2021.lan_ip = veldadex.Global.BcMsgTerminal.lan_ip;             // IP
+                    m_reqT2021.HardDiskID = veldadex.Global.BcMsgTerminal.HardDiskID;     // 硬盘序号
+                    m_reqT2021.mac = veldadex.Global.BcMsgTerminal.mac;                   // MAC
+                    m_reqT2021.www_ip = veldadex.Global.BcMsgTerminal.www_ip;             // www_ip
+                    m_reqT2021.DriveInfoDetail = veldadex.Global.BcMsgTerminal.DriveInfoDetail; // 详细	
                     #endregion
 
                     MsgUtil.TransForNormal(m_reqT2021, m_rspT2021);

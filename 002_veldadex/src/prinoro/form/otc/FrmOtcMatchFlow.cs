@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using veldadex.function;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.comm;

@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.control;
 using veldadex.dbcache;
-using veldadex.trans.conf;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.form.dialog;
 
 #endregion
 namespace veldadex.prinoro.form.other

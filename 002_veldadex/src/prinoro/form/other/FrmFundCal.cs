@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using veldadex.trans.form;
 using veldadex.prinoro.msg.req;
 using veldadex.prinoro.msg.rsp;
+using ReqT9540 = veldadex.talmera.msg.req.ReqT9540;
 using veldadex.trans;
 using veldadex.trans.msg;
 using veldadex.comm;
 using veldadex.dbcache;
 using veldadex.broadcast.bcmsg;
-using veldadex.framework.log;
 namespace veldadex.prinoro.form.other
 {
     public partial class FrmFundCal : NormalBaseForm

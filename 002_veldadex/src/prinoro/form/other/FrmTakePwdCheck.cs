@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using veldadex.control;
-using veldadex.control.keyboard;
 using veldadex.comm;
 
 namespace veldadex.prinoro.form.other

@@ -9,7 +9,6 @@ using veldadex.comm;
 using veldadex.dbcache;
 using veldadex.prinoro.msg.req;
 using veldadex.prinoro.msg.rsp;
-using veldadex.control.grid;
 
 namespace veldadex.prinoro.form.rootnet
 {

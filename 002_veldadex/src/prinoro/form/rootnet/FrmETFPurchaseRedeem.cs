@@ -1,14 +1,12 @@
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using veldadex.trans.formdefine;
 
 using veldadex.dbcache;
 using veldadex.comm;
 using veldadex.trans.form;
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.deal.define;
 
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;

@@ -1,28 +1,18 @@
 using System;
 using System.Windows.Forms;
-using veldadex.log;
 using veldadex.comm;
-using veldadex.info;
-using veldadex.config;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.dbcache;
-using veldadex.dbcache.cachedata;
-using veldadex.trans.chnl;
-using veldadex.trans.engine;
 using veldadex.trans.form;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.prinoro.form.trans;
 using veldadex.prinoro.form;
-using veldadex.prinoro.form.query;
 using veldadex.prinoro.msg;
 using veldadex.prinoro.msg.req;
 using veldadex.prinoro.msg.rsp;
-using veldadex.prinoro.chnl;
 using veldadex.prinoro.comm;
-using veldadex.prinoro.engine;
 
 
 namespace veldadex.prinoro.form.rootnet

@@ -1,10 +1,6 @@
-using veldadex.trans.csd;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
-using veldadex.trans.utils;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.biz;
-using veldadex.trans.consts;
 
 namespace veldadex.prinoro.msg.req
 {

@@ -1,5 +1,3 @@
-using veldadex.trans.utils;
-using veldadex.trans.consts;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 

@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using System.Web;
 using System.Management;
 using System.Security.Cryptography;
-using veldadex.trans.utils;
 using veldadex.trans.msg.rsp;
 
 namespace veldadex.prinoro.msg.rsp

@@ -1,8 +1,5 @@
 using veldadex.trans;
-using veldadex.app;
-using ynmzq.common;
 using veldadex.trans.msg;
-using veldadex.prinoro.config;
 namespace veldadex.prinoro.msg.rsp
 {
 	/// <summary>

@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using veldadex.trans.form;
 using veldadex.trans.msg;
-using veldadex.talmera.field;
 using veldadex.talmera.msg.req;
 using veldadex.talmera.msg.rsp;
 using System.Text;
-using veldadex.util;
 using veldadex.comm;
 using veldadex.dbcache;
 using veldadex.control;
@@ -442,12 +440,12 @@ namespace veldadex.talmera.form.cust
             {
                 // The checked takeman rows are handed to the modify dialog through this shared
                 // list. Only rows whose chkColumn value converts to true are added.
-                GlobalJalrador.AlmGridRows = new ArrayListMsg();
+                veldadex.prinoro.GlobalZalveto.AlmGridRows = new ArrayListMsg();
                 for (int i = 0; i < this.dgvTakeman.Rows.Count; i++)
                 {
                     if (Convert.ToBoolean(this.dgvTakeman.Rows[i].Cells["chkColumn"].Value))
                     {
-                        GlobalJalrador.AlmGridRows.Add(this.dgvTakeman.Rows[i]);
+                        veldadex.prinoro.GlobalZalveto.AlmGridRows.Add(this.dgvTakeman.Rows[i]);
                     }
                 }
             }
@@ -458,9 +456,9 @@ namespace veldadex.talmera.form.cust
                 // Rows it removed disappear, and nothing is saved until Modify is pressed.
                 dgvTakeman.Rows.Clear();
                 //提金人
-                if (GlobalJalrador.AlmGridRows.Count > 0)
+                if (veldadex.prinoro.GlobalZalveto.AlmGridRows.Count > 0)
                 {
-                    foreach (object objRow in GlobalJalrador.AlmGridRows)
+                    foreach (object objRow in veldadex.prinoro.GlobalZalveto.AlmGridRows)
                     {
                         DataGridViewRow rowTmp = (DataGridViewRow)objRow;
                         int iRowNum = dgvTakeman.Rows.Add();

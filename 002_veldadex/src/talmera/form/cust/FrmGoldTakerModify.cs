@@ -360,15 +360,15 @@ namespace veldadex.talmera.form.cust
             {
                 // A fresh list replaces the shared one each time, so the calling screen only ever
                 // sees the rows ticked at the last save.
-                GlobalJalrador.AlmGridRows = new ArrayListMsg();
+                veldadex.prinoro.GlobalZalveto.AlmGridRows = new ArrayListMsg();
                 for (int i = 0; i < dgvTakeman1.Rows.Count; i++)
                 {
                     if (Convert.ToBoolean(dgvTakeman1.Rows[i].Cells["chkColumn"].Value) == true)
                     {
-                        GlobalJalrador.AlmGridRows.Add(dgvTakeman1.Rows[i]);
+                        veldadex.prinoro.GlobalZalveto.AlmGridRows.Add(dgvTakeman1.Rows[i]);
                     }
                 }
-                if (GlobalJalrador.AlmGridRows.Count > 0)
+                if (veldadex.prinoro.GlobalZalveto.AlmGridRows.Count > 0)
                 {
                     // The dialog closes with OK only when at least one row is ticked; otherwise it
                     // stays open.

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using veldadex.control;
-using veldadex.control.extend;
 using veldadex.trans.msg;
 using veldadex.talmera.msg.req;
 using veldadex.talmera.msg.rsp;

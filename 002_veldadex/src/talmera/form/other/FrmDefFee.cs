@@ -3,18 +3,14 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using veldadex.control;
-using veldadex.control.toolbar;
 using veldadex.trans;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.control.query;
 using veldadex.dbcache;
-using veldadex.comm.log;
 using veldadex.comm;
-using veldadex.comm.config;
 using System.Globalization;
-using veldadex.dbcache.loader;
 namespace veldadex.talmera.form.other
 {
 	/// <summary>

@@ -5,19 +5,13 @@ using veldadex.comm;
 using veldadex.trans;
 using veldadex.trans.form;
 using veldadex.broadcast;
-using veldadex.broadcast.processor;
-using veldadex.broadcast.control;
 using veldadex.broadcast.bcmsg;
-using veldadex.protocol;
-using veldadex.protocol.msg;
 using veldadex.dbcache;
-using veldadex.dbaccess;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.talmera.msg.req;
 using veldadex.talmera.msg.rsp;
-using veldadex.msglog;
 using veldadex.control;
 
 namespace veldadex.talmera.form.other

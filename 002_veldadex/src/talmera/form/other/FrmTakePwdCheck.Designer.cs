@@ -34,7 +34,7 @@ namespace veldadex.talmera.form.other
             this.CloseButtonGold = new veldadex.control.ButtonGold();
             this.ConfirmButtonGold = new veldadex.control.ButtonGold();
             this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
-            this.NewPwdBoxChar = new veldadex.control.TextBoxKeyBoardOnlyNum();
+            this.NewPwdBoxChar = new veldadex.control.TextBoxKeyBoardNum();
             this.WorkGroup.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -140,7 +140,7 @@ namespace veldadex.talmera.form.other
         private veldadex.control.ButtonGold CloseButtonGold;
         private System.Windows.Forms.Label local_sheet_no;
         private System.Windows.Forms.Label label1;
-        private veldadex.control.TextBoxKeyBoardOnlyNum NewPwdBoxChar;
+        private veldadex.control.TextBoxKeyBoardNum NewPwdBoxChar;
 
     
     }

@@ -10,7 +10,6 @@ using veldadex.dbcache;
 using veldadex.trans;
 using veldadex.trans.msg;
 using veldadex.trans.form;
-using veldadex.trans.comm;
 using veldadex.trans.form.query;
 using veldadex.trans.form.system;
 using veldadex.trans.form.other;
@@ -20,6 +19,9 @@ using veldadex.control;
 using veldadex.control.query;
 using veldadex.comm;
 using veldadex.talmera.msg.rsp;
+using ReqT2012 = veldadex.talmera.msg.req.ReqT2012;
+using RspT2012 = veldadex.talmera.msg.rsp.RspT2012;
+using ReqT5101 = veldadex.talmera.msg.req.ReqT5101;
 using veldadex.talmera.msg.req;
 
 namespace veldadex.talmera.form.other

@@ -74,9 +74,9 @@ namespace veldadex.talmera.form.system
 				try
 				{					
 					// The value is written to the file first and only then made live in
-					// GlobalJalrador, so a failed write leaves the running mode unchanged.
+					// veldadex.prinoro.GlobalZalveto, so a failed write leaves the running mode unchanged.
 					IniFile.writeConfigByString("alert_mode", sAlertMode);
-					GlobalJalrador.RISK_ALERT_MODE = sAlertMode.ToString();
+					veldadex.prinoro.GlobalZalveto.RISK_ALERT_MODE = sAlertMode.ToString();
 					CommUtil.ShowInfoMsg("设置成功！");
 
 				}

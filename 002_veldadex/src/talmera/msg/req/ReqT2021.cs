@@ -1,8 +1,5 @@
-using veldadex.trans.comm;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
-using veldadex.talmera.bean;
-using veldadex.talmera.msg.extra;
 
 
 namespace veldadex.talmera.msg.req

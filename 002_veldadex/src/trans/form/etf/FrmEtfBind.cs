@@ -7,8 +7,6 @@ using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.comm;
 using System.Drawing;
-using veldadex.trans.control;
-using veldadex.trans.msg.order;
 
 namespace veldadex.trans.form.etf
 {

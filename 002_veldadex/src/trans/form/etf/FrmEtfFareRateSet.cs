@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using veldadex.dbcache;
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.control.errconvert;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.tran;
 using veldadex.comm;
 
 namespace veldadex.trans.form.ETF

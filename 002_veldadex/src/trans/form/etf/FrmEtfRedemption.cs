@@ -6,11 +6,10 @@ using veldadex.control.query;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
-using veldadex.trans.msg.rtnobj;
 
 namespace veldadex.trans.form.etf
 {
-	public class FrmEtfRedemption : veldadex.control.PopupForm
+	public class FrmEtfRedemption : veldadex.trans.form.PopupForm
 	{
 
 		public string b_etf_trade_type;

@@ -7,7 +7,6 @@ using veldadex.trans.msg.rsp;
 using veldadex.control;
 using veldadex.dbcache;
 using veldadex.comm;
-using veldadex.dbintf;
 
 namespace veldadex.trans.form.etf
 {

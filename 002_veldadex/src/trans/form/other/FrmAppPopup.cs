@@ -255,7 +255,7 @@ namespace veldadex.trans.form.other
         /// </summary>
         public bool showflag = false;
         protected veldadex.talmera.msg.req.ReqT5101 m_reqT5101 = new veldadex.talmera.msg.req.ReqT5101();
-        protected veldadex.talmera.msg.rsp.RspT5101 m_rspT5101 = new veldadex.talmera.msg.rsp.RspT5101();
+        protected veldadex.trans.msg.rsp.RspT5101 m_rspT5101 = new veldadex.trans.msg.rsp.RspT5101();
         #endregion
 
         #region 构造函数与初始化
@@ -569,7 +569,7 @@ namespace veldadex.trans.form.other
                 // app_record carries the confirmation entry, which CheckInput has already matched
                 // against app_pwd.
                 m_reqT5101.app_record = txtAppPwdReWrite.Text.ToString().Trim();
-                m_rspT5101 = new talmera.msg.rsp.RspT5101();
+                m_rspT5101 = new trans.msg.rsp.RspT5101();
                 trans.msg.MsgUtil.TransForNormal(m_reqT5101, m_rspT5101);
                 // On a failed response the form stays open with all entries kept.
                 if (msg.MsgUtil.CheckRspCode(m_rspT5101))

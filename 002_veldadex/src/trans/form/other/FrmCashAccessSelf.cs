@@ -8,7 +8,6 @@ using veldadex.control;
 using veldadex.comm;
 using veldadex.dbcache;
 using veldadex.control.query;
-using veldadex.control.qry;
 
 namespace veldadex.trans.form.other
 {

@@ -161,9 +161,9 @@ namespace veldadex.trans.form.other
                 this.m_reqT3010.open_bank_name = this.txtOpenBankName.Text.Trim();
                 this.m_reqT3010.remark = this.txtRemark.Text;
 
-                this.m_reqT3010.o_teller_id = veldadex.dbcache.Global.GReqHead.user_id;
-                this.m_reqT3010.branch_id = veldadex.dbcache.Global.GReqHead.branch_id;
-                this.m_reqT3010.acct_no = veldadex.dbcache.Global.GReqHead.user_id;
+                this.m_reqT3010.o_teller_id = veldadex.Global.GReqHead.user_id;
+                this.m_reqT3010.branch_id = veldadex.Global.GReqHead.branch_id;
+                this.m_reqT3010.acct_no = veldadex.Global.GReqHead.user_id;
 
                 MsgUtil.TransForNormal(this.m_reqT3010, this.m_rspT3010);
 
@@ -208,7 +208,7 @@ namespace veldadex.trans.form.other
             m_iOpFlag = APPLY_QUERY;
             m_reqT3010.oper_flag = m_iOpFlag;
             
-            m_reqT3010.cust_id = veldadex.dbcache.Global.GReqHead.user_id;
+            m_reqT3010.cust_id = veldadex.Global.GReqHead.user_id;
 
             MsgUtil.TransForNormal(m_reqT3010, m_rspT3010);
 
@@ -356,7 +356,7 @@ namespace veldadex.trans.form.other
                 faverFrmControl1.Image = veldadex.Properties.Resources.grayheart;
             }
 
-            this.ShowAccNoInfo(veldadex.dbcache.Global.GReqHead.user_id);
+            this.ShowAccNoInfo(veldadex.Global.GReqHead.user_id);
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -8,6 +8,7 @@ using veldadex.comm;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
+using ReqT2021 = veldadex.prinoro.msg.req.ReqT2021;
 using veldadex.control.query;
 
 namespace veldadex.trans.form.other {

@@ -4,15 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.trans.form;
-using veldadex.trans.business;
-using veldadex.trans.lb;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
 using veldadex.trans.form.other;
 using System.Web;
 using veldadex.trans.form.system;
-using veldadex.trans.report;
 using Microsoft.Office.Interop.Excel;
 using veldadex.control.query;
 

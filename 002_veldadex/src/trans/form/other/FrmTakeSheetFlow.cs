@@ -7,7 +7,6 @@ using veldadex.control;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.msg.other;
 using veldadex.dbcache;
 using veldadex.control.query;
 

@@ -10,7 +10,7 @@ using veldadex.dbcache;
 
 namespace veldadex.trans.form.other
 {
-    public partial class FrmTakeSheetPrint : veldadex.control.NormalBaseForm
+    public partial class FrmTakeSheetPrint : veldadex.trans.form.NormalBaseForm
     {
         /// <summary>
         /// These three lists are matched by position: the Nth text and the Nth width belong to the

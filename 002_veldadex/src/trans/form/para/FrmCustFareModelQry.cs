@@ -2,7 +2,6 @@ namespace veldadex.trans.form.para
 {
     using System.Windows.Forms;
     using veldadex;
-    using veldadex.client;
     using veldadex.control;
     using veldadex.dbcache;
     using veldadex.trans.msg;
@@ -170,9 +169,9 @@ namespace veldadex.trans.form.para
 
                 // 应答处理
                 tRow = 6;
-                // The rows come from alm_fare_info, and the fare_value cells are formatted as
-                // decimals.
-                grdShow.AddData(fieldMust, rsp2001.alm_fare_info, columnWidth, "veldadex.comm.CommUtil", fieldDecimal, tRow);
+                // The rows come from alm_fare_info, and the fare_value cells are formatted with
+                // tRow (6) decimals.
+                grdShow.AddData(fieldMust, rsp2001.alm_fare_info, columnWidth, "veldadex.comm.CommUtil", "FormatWeight", tRow);
                 // 多选控制，匹配记录控制
                 if (grdShow.Rows.Count <= 0)
                 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using veldadex.trans.msg;
-using veldadex.trans.pub;
 using veldadex.control;
 using veldadex.comm;
 

@@ -13,7 +13,6 @@ using veldadex.trans.msg.rsp;
 using System.Web;
 using veldadex.trans.form.system;
 using veldadex.control.query;
-using veldadex.trans.form.index;
 using veldadex.control;
 
 namespace veldadex.trans.form.query

@@ -21,7 +21,7 @@ namespace veldadex.trans.form.query
     /// <summary>
     /// 报表查询
     /// </summary>
-    public partial class frmReportQuery : veldadex.NormalBaseForm
+    public partial class frmReportQuery : veldadex.trans.form.NormalBaseForm
     {
         #region 查询条件KEY
 

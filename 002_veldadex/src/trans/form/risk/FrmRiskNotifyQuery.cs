@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.control;
-using veldadex.control.component;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using System.Text.RegularExpressions;
 using veldadex.trans.msg;
-using veldadex.trans.exception;
 using System.Data.OleDb;
 using veldadex.dbcache;
 

@@ -7,12 +7,11 @@ using System.Windows.Forms;
 using veldadex.control;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
+using ReqT5035 = veldadex.trans3.msg.req.ReqT5035;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.form;
 using veldadex.dbcache;
 using veldadex.comm;
-using VeldaDexTrader.Service;
-using veldadex.quote;
 
 namespace veldadex.trans.form.stor
 {

@@ -7,6 +7,7 @@ using veldadex.comm;
 using veldadex.trans;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
+using ReqT5035 = veldadex.trans3.msg.req.ReqT5035;
 using veldadex.trans.msg.rsp;
 using veldadex.dbcache;
 namespace veldadex.trans.form.stor
@@ -14,7 +15,7 @@ namespace veldadex.trans.form.stor
 	/// <summary>
 	/// FrmImpawnCancel 的摘要说明。
 	/// </summary>
-	public class FrmImpawnCancel : veldadex.control.NormalBaseForm
+	public class FrmImpawnCancel : veldadex.trans.form.NormalBaseForm
 	{
         #region//列表属性定义
             /// <summary>

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.control.query.ctrl;
 using veldadex.dbcache;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
+using ReqT5035 = veldadex.trans3.msg.req.ReqT5035;
 
 using Excel = Microsoft.Office.Interop.Excel;
 namespace veldadex.trans.form.stor

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using veldadex.trans;
 using veldadex.dbcache;
-using veldadex.yctrade;
 using veldadex.trans.msg;
 using veldadex.comm;
 using veldadex.control;

@@ -1265,7 +1265,7 @@ namespace veldadex.trans.form.stor
                     veldadex.trans.msg.MsgUtil.TransForNormal(req2, rsp2);
                     if (veldadex.trans.msg.MsgUtil.CheckRspCode(rsp2))
                     {                        
-                        ArrayListMsg almDetail = rsp2.htm_lend_flow_detail_cancel;
+                        HashtableMsg almDetail = rsp2.htm_lend_flow_detail_cancel;
 
                         object[] arr_rsp_dtil2 = almDetail.ToObjects(rsp2.GetType());
 

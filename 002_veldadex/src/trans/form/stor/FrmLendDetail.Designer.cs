@@ -5,7 +5,7 @@ using System.Drawing;
 
 namespace veldadex.trans.form.stor
 {
-	public class FrmLendDetail : veldadex.control.PopupForm
+	public class FrmLendDetail : veldadex.trans.form.PopupForm
 	{
 		private System.ComponentModel.IContainer components = null;
 

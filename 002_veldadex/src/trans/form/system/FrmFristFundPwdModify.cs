@@ -38,7 +38,7 @@ namespace veldadex.trans.form.system
         {
             this.InitializeComponent();
             //强制状态强制更改密码界面色彩
-            this.BackColor = veldadex.trans.msg.Global.GBackColor;
+            this.BackColor = veldadex.Global.GBackColor;
         }
 
         #endregion

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.framework.file;
-using veldadex.framework.panel;
 using veldadex.net;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;

@@ -490,7 +490,7 @@ namespace veldadex.trans.form.system
 
             // The configured path is appended straight to StartupPath, so it must begin with a
             // path separator.
-            gbLogin.BackgroundImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + IniFile.readConfigByString("login_pic"));
+            gbLogin.BackgroundImage = System.Drawing.Image.FromFile((System.Windows.Forms.Application.StartupPath + IniFile.readConfigByString("login_pic")).Replace('\\', '/'));
             gbLogin.BackgroundImageLayout = ImageLayout.Center;
 
             this.Text = IniFile.readConfigByString("mainform_title");
@@ -1739,7 +1739,7 @@ namespace veldadex.trans.form.system
             this.Quit();
             if (bIsNotException)
             {
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\UpdateExe.exe");
+                System.Diagnostics.Process.Start(System.IO.Path.Combine(Application.StartupPath, "UpdateExe.exe"));
             }
             else
             {
@@ -2086,7 +2086,7 @@ namespace veldadex.trans.form.system
 
         private void GetUpdateServerList()
         {
-            string serverAddress = "203.0.113.24:10021";
+            string serverAddress = IniFile.IniReadUpServer(Constant.UPDATESERVERS);
             if (!string.IsNullOrEmpty(serverAddress))
             {
                 // Entries are separated by commas and given as host:port. The outer Trim drops

@@ -135,7 +135,7 @@ namespace veldadex.trans.form.system
 			string imgPath = System.Windows.Forms.Application.StartupPath + "\\image\\" + FileName;
 			// A missing image file leaves the current background unchanged.
 			if(System.IO.File.Exists(imgPath))
-				c.BackgroundImage = System.Drawing.Image.FromFile(imgPath);
+				c.BackgroundImage = System.Drawing.Image.FromFile(imgPath.Replace('\\', '/'));
 		}
 
 		private void btnView_Click(object sender, System.EventArgs e)

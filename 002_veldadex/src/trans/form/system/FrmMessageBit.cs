@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using veldadex.commFunc;
-using veldadex.business;
-using veldadex.interf;
 using veldadex.control;
 namespace veldadex.trans.form.system
 {

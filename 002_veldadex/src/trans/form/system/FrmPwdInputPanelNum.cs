@@ -8,7 +8,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 using veldadex.comm;
-using veldadex.Common;
 
 namespace veldadex.trans.form.system
 {

@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using System.Text;
 using veldadex.comm;
 using veldadex.trans.msg;
-using veldadex.trans.facade.query;
-using veldadex.trans.facade.sys;
 
-using veldadex.trans.facade;
-using veldadex.trans.pub;
 using veldadex.broadcast.bcmsg;
 
 namespace veldadex.trans.form.system
@@ -16,7 +12,7 @@ namespace veldadex.trans.form.system
 	/// <summary>
 	/// 风险通知窗体。
 	/// </summary>
-	public class FrmShowRiskNotify : veldadex.control.edit.PopupForm
+	public class FrmShowRiskNotify : veldadex.trans.form.PopupForm
 	{
 		private veldadex.control.GroupBoxGold groupBoxGold1;
 		private veldadex.control.query.LabelQryImp labelQryImp1;

@@ -5,15 +5,12 @@ using System.Drawing;
 
 using veldadex.control;
 using veldadex.comm;
-using veldadex.data;
 using veldadex.control.query;
 using veldadex.dbcache;
 using veldadex.trans.msg;
-using veldadex.catechism;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.security;
-using veldadex.obj;
 
 namespace veldadex.trans.form.trader
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using veldadex.commFunc;
-using interpro.util;
-using veldadex.business;
-using veldadex.interf;
 using veldadex.control;
-using Tool;
 namespace veldadex.trans.form.trader
 {
     /// <summary>

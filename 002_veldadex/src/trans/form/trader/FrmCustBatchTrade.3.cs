@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using veldadex.tools;
 using veldadex.comm;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
 using veldadex.dbcache;
-using veldadex.trans.procs;
 using veldadex.control.query;
 
 namespace veldadex.trans.form.trader

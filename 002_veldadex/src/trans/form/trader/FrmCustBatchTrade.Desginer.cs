@@ -4,10 +4,7 @@ namespace veldadex.trans.form.trader
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using veldadex.control;
-    using veldadex.control.flexigrid;
     using veldadex.control.query;
-    using veldadex.trans.form.login;
-    using veldadex.trans.form.utils;
 
     public partial class FrmCustBatchTrade : PopupForm
     {

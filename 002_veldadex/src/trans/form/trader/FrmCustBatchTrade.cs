@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 using System.Data.SqlClient ;
-using Creant.FormFramework;
 using Excel = Microsoft.Office.Interop.Excel;
-using veldadex.ftlite.common;
-using veldadex.ftlite.db;
 using veldadex.control;
 using veldadex.control.query ;
-using veldadex.control.query.client ;
-using veldadex.control.query.client.control;
 using veldadex.trans.msg.req ;
 using veldadex.trans.msg.rsp ;
 

@@ -1,5 +1,4 @@
 using System;
-using veldadex.lib;
 namespace veldadex.trans.form.trader
 {
     partial class FrmDeferDeliveryQuotation

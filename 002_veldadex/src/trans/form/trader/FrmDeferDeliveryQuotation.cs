@@ -1,9 +1,6 @@
 using System;
-using veldadex.lib;
 using System.Windows.Forms;
-using veldadex.loginfo;
 using veldadex.dbcache;
-using veldadex.trans.memdata;
 using veldadex.broadcast.bcmsg;
 using veldadex.net;
 using veldadex.control;
@@ -11,7 +8,7 @@ using veldadex.control;
 
 namespace veldadex.trans.form.trader
 {
-    public partial class FrmDeferDeliveryQuotation : control.PopupForm
+    public partial class FrmDeferDeliveryQuotation : PopupForm
     {
         public FrmDeferDeliveryQuotation()
         {

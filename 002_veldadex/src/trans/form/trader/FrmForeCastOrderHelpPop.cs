@@ -20,7 +20,7 @@ namespace veldadex.trans.form.trader
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
             // Image.FromFile keeps the file locked for as long as the image is alive, and it
             // throws if the picture is missing under the app path.
-            panel1.BackgroundImage = System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "\\picture\\forecastorder_help.png");
+            panel1.BackgroundImage = System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "/picture/forecastorder_help.png");
 
             panel1.Height = panel1.BackgroundImage.Height;
 

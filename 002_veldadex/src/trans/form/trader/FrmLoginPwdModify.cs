@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.framework.file;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
-using veldadex.trans.data;
 
 namespace veldadex.trans.form.trader
 {

@@ -11,8 +11,6 @@ using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
 using veldadex.dbcache;
 using veldadex.comm;
-using veldadex.log;
-using veldadex.trans.form.common;
 
 namespace veldadex.trans.form.trader
 {

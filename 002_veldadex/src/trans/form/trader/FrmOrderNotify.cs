@@ -1,8 +1,5 @@
 using veldadex.comm;
 using veldadex.control;
-using veldadex.control.mgr;
-using veldadex.data;
-using veldadex.rino.common;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;

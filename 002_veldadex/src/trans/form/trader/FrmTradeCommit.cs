@@ -129,7 +129,7 @@ namespace veldadex.trans.form.trader
             ClearForm();
             //显示当前对话框时触发
             Shown+=new EventHandler(FrmTradeCommit_Shown);
-            this.BackColor = veldadex.comm.Global.GBackColor;
+            this.BackColor = veldadex.Global.GBackColor;
             veldadex.dbcache.DBCache.SetCodeTable(cmbOrderType, "b_order_type");   // 报单类型
         }
         
@@ -1327,7 +1327,7 @@ namespace veldadex.trans.form.trader
             
             string prodCode, marketID;
             
-            foreach (veldadex.trans.msg.ArrayListMsg item in veldadex.comm.Global.GAlmProdCodeStor)
+            foreach (veldadex.trans.msg.ArrayListMsg item in veldadex.Global.GAlmProdCodeStor)
             {
                 prodCode = item[0].ToString();
                 marketID = item[1].ToString();
@@ -1483,7 +1483,7 @@ namespace veldadex.trans.form.trader
             lbReverseLeft.Visible = false;
             lbReverseMax.Visible = false;
             lbReverseRight.Visible = false;
-            cmbOrderType.SelectedItemValue = veldadex.dbcache.Constant.CT_B_ORDER_TYPE_NORMAL;
+            cmbOrderType.SelectedItemValue = veldadex.Constant.CT_B_ORDER_TYPE_NORMAL;
         }
         
         /******************set/get 方法******************/
@@ -1511,7 +1511,7 @@ namespace veldadex.trans.form.trader
             
             TransUtil.SetExchCodeByMarketID(cmbExchCode, prod_code_info.market_id);
             
-            veldadex.broadcast.bcmsg.BcMsgInstQuotation oIQ = veldadex.comm.Global.GHtInstQuotation[v_sProdCode] as veldadex.broadcast.bcmsg.BcMsgInstQuotation;
+            veldadex.broadcast.bcmsg.BcMsgInstQuotation oIQ = veldadex.Global.GHtInstQuotation[v_sProdCode] as veldadex.broadcast.bcmsg.BcMsgInstQuotation;
             if (oIQ != null)
             {
                 labUpPrice.Text = oIQ.highLimit.ToString("0.00");
@@ -1723,7 +1723,7 @@ namespace veldadex.trans.form.trader
                 m_rspT1020 = new veldadex.trans.msg.rsp.RspT1020();
                 
                 m_reqT1020.oper_flag = 1;
-                m_reqT1020.acct_no = veldadex.comm.Global.GReqHead.user_id;
+                m_reqT1020.acct_no = veldadex.Global.GReqHead.user_id;
                 m_reqT1020.qry_cust_info = "1";
                 m_reqT1020.qry_fund = "1";
                 m_reqT1020.qry_storage = "1";
@@ -1737,10 +1737,10 @@ namespace veldadex.trans.form.trader
                 veldadex.trans.msg.MsgUtil.TransForNormal(m_reqT1020, m_rspT1020);
                 if (veldadex.trans.msg.MsgUtil.CheckRspCode(m_rspT1020))
                 {
-                    veldadex.comm.Global.GRSP1020 = m_rspT1020;
+                    veldadex.Global.GRSP1020 = m_rspT1020;
                 }
             }
-            return veldadex.comm.Global.GRSP1020;
+            return veldadex.Global.GRSP1020;
         }
         
         //设置风控信息(from IM/Query/SetCustInfoByNormal/)
@@ -1760,7 +1760,7 @@ namespace veldadex.trans.form.trader
                 // the profit or loss.
                 double dSafeFund = f_can_use_amt;                    //安全资金
                 double dFund = Convert.ToDouble(Global.SAFE_RATE) * f_can_use_amt;                         //可用资金*资金使用比例
-                if (veldadex.comm.Global.SURPLUS_OPEN_POWER == "1")   //如果浮动盈亏可用于开仓
+                if (veldadex.Global.SURPLUS_OPEN_POWER == "1")   //如果浮动盈亏可用于开仓
                 {
                     dSafeFund = dFund + rSurpl;
                 }
@@ -1812,8 +1812,8 @@ namespace veldadex.trans.form.trader
                 {
                     label1.Text = "交易验证信息:" + v_RspT1020.c_trans_check_info;
                 }
-                labAcctNo.Text = veldadex.comm.Global.ACCT_NO;
-                labCustAbbr.Text = veldadex.dbcache.DBCache.GetCustAbbr(veldadex.comm.Global.GReqHead.user_id);
+                labAcctNo.Text = veldadex.Global.ACCT_NO;
+                labCustAbbr.Text = veldadex.dbcache.DBCache.GetCustAbbr(veldadex.Global.GReqHead.user_id);
                 // Red marks profit or zero and green marks a loss.
                 if (decimal.Parse(v_RspT1020.r_surplus) >= 0)
                 {
@@ -1927,7 +1927,7 @@ namespace veldadex.trans.form.trader
                 DispCustInfoByProdCode(cmbProdCode.Text);
                 // The direction, price and amount are reset after a product change, so a price
                 // from the previous product is never carried over.
-                veldadex.comm.Global.GTransManager.Refush_MarketProd(cmbProdCode.Text);
+                veldadex.Global.GTransManager.Refush_MarketProd(cmbProdCode.Text);
                 cmbExchCode.SelectedIndex = -1;
                 cmbExchCode.Text = "";
                 txtPrice.Text = "";
@@ -1935,7 +1935,7 @@ namespace veldadex.trans.form.trader
                 lbLeft.Visible = false;
                 lbMax.Visible = false;
                 lbRight.Visible = false;
-                cmbOrderType.SelectedItemValue = veldadex.dbcache.Constant.CT_B_ORDER_TYPE_NORMAL;
+                cmbOrderType.SelectedItemValue = veldadex.Constant.CT_B_ORDER_TYPE_NORMAL;
             }
         }
         
@@ -2159,12 +2159,12 @@ namespace veldadex.trans.form.trader
 	                        m_rspP4001 = new veldadex.trans.msg.rsp.RspP4001();
 	                        
 	                        veldadex.dbcache.ProdCode prod_code_info = veldadex.dbcache.DBCache.GetProdCodeInfo(cmbProdCode.Text);
-	                        m_reqP4001.acct_no = veldadex.comm.Global.GReqHead.user_id;
+	                        m_reqP4001.acct_no = veldadex.Global.GReqHead.user_id;
                             // Account types 1 and 3 send CUST_ID and type 2 sends the user id. Any
                             // other type leaves cust_id unset.
                             if(Global.AccountType == "2")
                             {
-                                m_reqP4001.cust_id = veldadex.comm.Global.GReqHead.user_id;
+                                m_reqP4001.cust_id = veldadex.Global.GReqHead.user_id;
                             }
                             if (Global.AccountType == "3")
                             {
@@ -2225,11 +2225,11 @@ namespace veldadex.trans.form.trader
 	                            veldadex.comm.CommUtil.ShowInfoMsg("报单已发送！");
 	                            // The ini setting is read once and cached in the global. Later
 	                            // changes to the file are not seen until the global is emptied.
-	                            if (veldadex.comm.Global.AUTO_REFRESH == string.Empty)
+	                            if (veldadex.Global.AUTO_REFRESH == string.Empty)
 	                            {
-	                                veldadex.comm.Global.AUTO_REFRESH = veldadex.comm.IniFile.IniReadValue("SYSSETUP", "auto_refresh");
+	                                veldadex.Global.AUTO_REFRESH = veldadex.comm.IniFile.IniReadValue("SYSSETUP", "auto_refresh");
 	                            }
-	                            if (veldadex.comm.Global.AUTO_REFRESH == "1")
+	                            if (veldadex.Global.AUTO_REFRESH == "1")
 	                            {
 	                                // This refresh runs on the UI thread, so SetCustInfoByNormal
 	                                // is called directly without Invoke.
@@ -2273,7 +2273,7 @@ namespace veldadex.trans.form.trader
 
             // Market 00 fills the price with the last trade, and other markets fill it with ask1
             // for buys or bid1 for sells. A quote of zero leaves the box empty.
-            veldadex.broadcast.bcmsg.BcMsgInstQuotation tmpIQ = (veldadex.broadcast.bcmsg.BcMsgInstQuotation)veldadex.comm.Global.GHtInstQuotation[cmbProdCode.Text];
+            veldadex.broadcast.bcmsg.BcMsgInstQuotation tmpIQ = (veldadex.broadcast.bcmsg.BcMsgInstQuotation)veldadex.Global.GHtInstQuotation[cmbProdCode.Text];
             if (tmpIQ != null)
             {
                 veldadex.dbcache.ProdCode[] alm = veldadex.dbcache.DBCache.GetProdCode(false);
@@ -2323,13 +2323,13 @@ namespace veldadex.trans.form.trader
                 lbLeft.Visible = false;
                 lbMax.Visible = false;
                 lbRight.Visible = false;
-                cmbOrderType.SelectedItemValue = veldadex.dbcache.Constant.CT_B_ORDER_TYPE_NORMAL;
+                cmbOrderType.SelectedItemValue = veldadex.Constant.CT_B_ORDER_TYPE_NORMAL;
                 cmbOrderType.Enabled = false;
             }
             else
             {
                 txtPrice.Enabled = true;
-                cmbOrderType.SelectedItemValue = veldadex.dbcache.Constant.CT_B_ORDER_TYPE_NORMAL;
+                cmbOrderType.SelectedItemValue = veldadex.Constant.CT_B_ORDER_TYPE_NORMAL;
                 cmbOrderType.Enabled = true;
                 ShowMax();
             }
@@ -2480,7 +2480,7 @@ namespace veldadex.trans.form.trader
 				string exch_code = cmbExchCode.SelectedItemValue.Trim();
                 double unit = double.Parse(prod_code_info.measure_unit);
                 double price = double.Parse(txtPrice.Text.Trim());
-                veldadex.broadcast.bcmsg.BcMsgInstQuotation iq = veldadex.comm.Global.GHtInstQuotation[prod_code] as veldadex.broadcast.bcmsg.BcMsgInstQuotation;
+                veldadex.broadcast.bcmsg.BcMsgInstQuotation iq = veldadex.Global.GHtInstQuotation[prod_code] as veldadex.broadcast.bcmsg.BcMsgInstQuotation;
                 if (iq != null)
                 {
                     // The price is clamped to the daily limits only for this estimate. txtPrice
@@ -2504,9 +2504,9 @@ namespace veldadex.trans.form.trader
 				}
                 
                 //可用资金金额
-                double dCanUseBal = Double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) > 0 ? double.Parse(veldadex.comm.Global.GRSP1020.f_can_use_bal) : double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) + double.Parse(veldadex.comm.Global.GRSP1020.f_can_use_bal);
+                double dCanUseBal = Double.Parse(veldadex.Global.GRSP1020.r_surplus) > 0 ? double.Parse(veldadex.Global.GRSP1020.f_can_use_bal) : double.Parse(veldadex.Global.GRSP1020.r_surplus) + double.Parse(veldadex.Global.GRSP1020.f_can_use_bal);
                 //超限金额
-                dCanUseBal -= veldadex.comm.Global.GRSP1020.dFundOverMaxAmount;
+                dCanUseBal -= veldadex.Global.GRSP1020.dFundOverMaxAmount;
                 
                 // The balance computed just above uses only f_can_use_bal while floating profit is
                 // positive, and adds a floating loss when it is not, then takes off
@@ -2617,8 +2617,8 @@ namespace veldadex.trans.form.trader
                     // dFundOverMaxAmount. For example, 100000 * 0.8 with a loss of -2000 gives
                     // 78000. A positive profit is left out here and added below only when
                     // SURPLUS_OPEN_POWER is "1".
-                    double dSafeFund = Double.Parse(veldadex.comm.Global.GRSP1020.f_can_use_bal) * Convert.ToDouble(Global.SAFE_RATE);  // 盈亏后可用
-                    dCanUseBal = Double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) > 0 ? dSafeFund : double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) + dSafeFund;
+                    double dSafeFund = Double.Parse(veldadex.Global.GRSP1020.f_can_use_bal) * Convert.ToDouble(Global.SAFE_RATE);  // 盈亏后可用
+                    dCanUseBal = Double.Parse(veldadex.Global.GRSP1020.r_surplus) > 0 ? dSafeFund : double.Parse(veldadex.Global.GRSP1020.r_surplus) + dSafeFund;
                     
 					iMax = 0;
 					
@@ -2645,9 +2645,9 @@ namespace veldadex.trans.form.trader
                         
                         if (Global.SURPLUS_OPEN_POWER == "1")   //如果浮动盈亏可用于开仓
                         {
-                            if (Double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) > 0)
+                            if (Double.Parse(veldadex.Global.GRSP1020.r_surplus) > 0)
                             {
-                                m += Double.Parse(veldadex.comm.Global.GRSP1020.r_surplus);
+                                m += Double.Parse(veldadex.Global.GRSP1020.r_surplus);
                             }
                         }
 						
@@ -2697,8 +2697,8 @@ namespace veldadex.trans.form.trader
                 {
                     // The reverse limit prices the opposite open direction at the same clamped
                     // price. It uses the safe-rate balance but adds no released funds.
-                    double dSafeFund = Double.Parse(veldadex.comm.Global.GRSP1020.f_can_use_bal) * Convert.ToDouble(Global.SAFE_RATE);  // 盈亏后可用
-                    dCanUseBal = Double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) > 0 ? dSafeFund : double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) + dSafeFund;
+                    double dSafeFund = Double.Parse(veldadex.Global.GRSP1020.f_can_use_bal) * Convert.ToDouble(Global.SAFE_RATE);  // 盈亏后可用
+                    dCanUseBal = Double.Parse(veldadex.Global.GRSP1020.r_surplus) > 0 ? dSafeFund : double.Parse(veldadex.Global.GRSP1020.r_surplus) + dSafeFund;
                     
                     int iReverseMax = 0;
                     string reverse_exch_code = getReverseExchCode(cmbExchCode.SelectedItemValue.Trim());
@@ -2723,9 +2723,9 @@ namespace veldadex.trans.form.trader
                         
                         if (Global.SURPLUS_OPEN_POWER == "1")   //如果浮动盈亏可用于开仓
                         {
-                            if (Double.Parse(veldadex.comm.Global.GRSP1020.r_surplus) > 0)
+                            if (Double.Parse(veldadex.Global.GRSP1020.r_surplus) > 0)
                             {
-                                m += Double.Parse(veldadex.comm.Global.GRSP1020.r_surplus);
+                                m += Double.Parse(veldadex.Global.GRSP1020.r_surplus);
                             }
                         }
                         
@@ -2816,7 +2816,7 @@ namespace veldadex.trans.form.trader
         {
             // The limit is only calculated once the fund reply, product, direction and price are
             // all present. Otherwise the limit labels are hidden.
-            if (veldadex.comm.Global.GRSP1020 != null && cmbProdCode.SelectedIndex > -1 && cmbExchCode.SelectedIndex > -1 && txtPrice.Text.Trim() != string.Empty)
+            if (veldadex.Global.GRSP1020 != null && cmbProdCode.SelectedIndex > -1 && cmbExchCode.SelectedIndex > -1 && txtPrice.Text.Trim() != string.Empty)
             {
                 CalculateMax();
                 lbLeft.Visible = true;
@@ -2838,12 +2838,12 @@ namespace veldadex.trans.form.trader
 			veldadex.trans.msg.rsp.RspT2040 rspFM = new veldadex.trans.msg.rsp.RspT2040();
 			
 			reqFM.oper_flag = 1;
-			reqFM.acct_no = veldadex.comm.Global.GReqHead.user_id;
+			reqFM.acct_no = veldadex.Global.GReqHead.user_id;
 			veldadex.trans.msg.MsgUtil.TransForNormal(reqFM, rspFM);
 			if (veldadex.trans.msg.MsgUtil.CheckRspCode(rspFM))
 			{
-				veldadex.comm.Global.ALM_B_FARE = rspFM.alm_b_fare_list;
-				veldadex.comm.Global.ALM_M_FARE = rspFM.alm_m_fare_list;
+				veldadex.Global.ALM_B_FARE = rspFM.alm_b_fare_list;
+				veldadex.Global.ALM_M_FARE = rspFM.alm_m_fare_list;
 			}
 		}
 
@@ -2853,11 +2853,11 @@ namespace veldadex.trans.form.trader
 
             veldadex.dbcache.FareInfo fi = new veldadex.dbcache.FareInfo();
             
-			if (veldadex.comm.Global.ALM_M_FARE != null && veldadex.comm.Global.ALM_M_FARE.Count > 0)
+			if (veldadex.Global.ALM_M_FARE != null && veldadex.Global.ALM_M_FARE.Count > 0)
 			{
-	            for (int j = 0; j < veldadex.comm.Global.ALM_M_FARE.Count; j++)
+	            for (int j = 0; j < veldadex.Global.ALM_M_FARE.Count; j++)
 	            {
-	                veldadex.trans.msg.ArrayListMsg alm = ((veldadex.trans.msg.ArrayListMsg)veldadex.comm.Global.ALM_M_FARE[j]);
+	                veldadex.trans.msg.ArrayListMsg alm = ((veldadex.trans.msg.ArrayListMsg)veldadex.Global.ALM_M_FARE[j]);
 	                // Fare rows hold the product in column 0, the fare code in 2, the mode in 4,
 	                // the name in 5 and the value in 6. The first match wins.
 	                if (Convert.ToString(alm[0]) == prod_code && Convert.ToString(alm[2]) == exch_code)
@@ -2881,11 +2881,11 @@ namespace veldadex.trans.form.trader
 
             veldadex.dbcache.FareInfo fi = new veldadex.dbcache.FareInfo();
             
-			if (veldadex.comm.Global.ALM_B_FARE != null && veldadex.comm.Global.ALM_B_FARE.Count > 0)
+			if (veldadex.Global.ALM_B_FARE != null && veldadex.Global.ALM_B_FARE.Count > 0)
 			{
-	            for (int j = 0; j < veldadex.comm.Global.ALM_B_FARE.Count; j++)
+	            for (int j = 0; j < veldadex.Global.ALM_B_FARE.Count; j++)
 	            {
-	                veldadex.trans.msg.ArrayListMsg alm = ((veldadex.trans.msg.ArrayListMsg)veldadex.comm.Global.ALM_B_FARE[j]);
+	                veldadex.trans.msg.ArrayListMsg alm = ((veldadex.trans.msg.ArrayListMsg)veldadex.Global.ALM_B_FARE[j]);
 	                if (Convert.ToString(alm[0]) == prod_code && Convert.ToString(alm[2]) == exch_code)
 	                {
 	                    fi.fare_mode_id = Convert.ToString(alm[4]);
@@ -2920,7 +2920,7 @@ namespace veldadex.trans.form.trader
 		
 		void FrmTradeCommit_FormClosing(object sender, FormClosingEventArgs e)
 		{
-		    veldadex.comm.Global.TRADERFORM = null ;
+		    veldadex.Global.TRADERFORM = null ;
 		}
         
         /**2.8.106特殊交易限制 封装方法*/
@@ -2929,16 +2929,16 @@ namespace veldadex.trans.form.trader
             // Account-specific rows are checked first, then rows whose customer code is the
             // literal XXXXXXXX, which match any account. An order must pass both, and only the
             // first matching row of each kind is applied.
-            if (veldadex.comm.Global.GAlmTradeLimitCfg.Count > 0)
+            if (veldadex.Global.GAlmTradeLimitCfg.Count > 0)
             {
             	
-              string acct_no = veldadex.comm.Global.GReqHead.user_id;
+              string acct_no = veldadex.Global.GReqHead.user_id;
               string prod_code = veldadex.dbcache.DBCache.GetProdCodeInfo(cmbProdCode.Text).prod_code;
               string exch_code = cmbExchCode.SelectedItemValue;
               bool bFlag1 = false;
               bool bFlag2 = false;
               
-              foreach (Object item in veldadex.comm.Global.GAlmTradeLimitCfg)
+              foreach (Object item in veldadex.Global.GAlmTradeLimitCfg)
               {
                   veldadex.trans.msg.ArrayListMsg alm = ((veldadex.trans.msg.ArrayListMsg)item);
                   string cust_code = alm[0].ToString();
@@ -2960,7 +2960,7 @@ namespace veldadex.trans.form.trader
               
               if (bFlag1)
               {
-                  foreach (Object item in veldadex.comm.Global.GAlmTradeLimitCfg)
+                  foreach (Object item in veldadex.Global.GAlmTradeLimitCfg)
                   {
                       alm2 = ((veldadex.trans.msg.ArrayListMsg)item);
                       string cust_code = alm2[0].ToString();
@@ -2978,7 +2978,7 @@ namespace veldadex.trans.form.trader
               }
               if (bFlag2)
               {
-                  foreach (Object item in veldadex.comm.Global.GAlmTradeLimitCfg)
+                  foreach (Object item in veldadex.Global.GAlmTradeLimitCfg)
                   {
                       alm2 = ((veldadex.trans.msg.ArrayListMsg)item);
                       string cust_code = alm2[0].ToString();
@@ -3001,7 +3001,7 @@ namespace veldadex.trans.form.trader
         
         private bool Check(veldadex.trans.msg.ArrayListMsg alm)
         {
-            string acct_no = veldadex.comm.Global.GReqHead.user_id;
+            string acct_no = veldadex.Global.GReqHead.user_id;
             string prod_code = veldadex.dbcache.DBCache.GetProdCodeInfo(cmbProdCode.Text).prod_code;
             string exch_code = cmbExchCode.SelectedItemValue;
             string submit_price = txtPrice.Enabled ? txtPrice.Text : "";
@@ -3011,7 +3011,7 @@ namespace veldadex.trans.form.trader
             string last_settle = "";
             string last_close = "";
             
-            veldadex.broadcast.bcmsg.BcMsgInstQuotation iq = veldadex.comm.Global.GHtInstQuotation[prod_code] as veldadex.broadcast.bcmsg.BcMsgInstQuotation;
+            veldadex.broadcast.bcmsg.BcMsgInstQuotation iq = veldadex.Global.GHtInstQuotation[prod_code] as veldadex.broadcast.bcmsg.BcMsgInstQuotation;
             if (iq != null)
             {
                 last_settle = iq.lastSettle.ToString();
@@ -3229,7 +3229,7 @@ namespace veldadex.trans.form.trader
                 veldadex.trans.msg.req.ReqT4078 reqT4078 = new veldadex.trans.msg.req.ReqT4078();
                 veldadex.trans.msg.rsp.RspT4078 rspT4078 = new veldadex.trans.msg.rsp.RspT4078();
 
-                reqT4078.acct_no = veldadex.comm.Global.ACCT_NO;
+                reqT4078.acct_no = veldadex.Global.ACCT_NO;
                 reqT4078.prod_code = cmbProdCode.SelectedItemValue;//合约选项
                 reqT4078.exch_code = cmbExchCode.SelectedItemValue;//交易方向
                 // order_acount carries the entry price text.
@@ -3385,8 +3385,8 @@ namespace veldadex.trans.form.trader
 			
 	        // Every large-position row whose group_id equals the product's group adds to the
 	        // result, so duplicate rows for one group are counted twice.
-	        for (int i = 0; i < veldadex.comm.Global.GRSP1020.htm_large_info.Count; i ++) {
-	        	System.Collections.Hashtable ht2 = veldadex.comm.Global.GRSP1020.htm_large_info[i];
+	        for (int i = 0; i < veldadex.Global.GRSP1020.htm_large_info.Count; i ++) {
+	        	System.Collections.Hashtable ht2 = veldadex.Global.GRSP1020.htm_large_info[i];
                 if (prod_code_info.prod_group_id == (string)ht2["group_id"]) {
                 	double b_long_froz = System.Convert.ToDouble(ht2["b_long_froz"]);
                 	double b_short_froz = System.Convert.ToDouble(ht2["b_short_froz"]);

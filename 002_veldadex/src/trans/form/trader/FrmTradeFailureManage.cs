@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.trans.msg;
-using veldadex.component;
-using veldadex.component.query;
 
 namespace veldadex.trans.form.trader
 {

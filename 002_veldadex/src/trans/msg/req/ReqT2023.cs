@@ -12,6 +12,8 @@ public class ReqT2023 : ReqBase
 	/// </summary>
 	public		string 	old_exch_pwd="";           /*原交易密码*/	
 	public		string 	new_exch_pwd="";           /*新交易密码*/	
+	public		string 	acct_type="";              /*账户类型 */	
+	public		string 	debit_card_pwd="";         /*借记卡密码或短信验证码密文*/	
 	
 }
 }

@@ -1,5 +1,4 @@
 using veldadex.trans.msg;
-using veldadex.trans.commditity;
 
 namespace veldadex.trans.msg.rsp
 {

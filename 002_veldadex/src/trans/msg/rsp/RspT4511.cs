@@ -22,6 +22,6 @@ namespace veldadex.trans.msg.rsp
 
         public string redemption_fare_value;
 
-        public veldadex.lang.datatype.HashtableMsg htm_result;
+        public veldadex.trans.msg.HashtableMsg htm_result;
     }
 }

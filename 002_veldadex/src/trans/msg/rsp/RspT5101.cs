@@ -166,6 +166,26 @@ namespace veldadex.trans.msg.rsp
         public string lend_check_no = "";
 
         /// <summary>
+        /// 银行取款日期
+        /// </summary>
+        public string bank_take_date = "";
+
+        /// <summary>
+        /// 提货卡联系人
+        /// </summary>
+        public string ic_manager = "";
+
+        /// <summary>
+        /// 提货卡联系人电话
+        /// </summary>
+        public string ic_manager_tel = "";
+
+        /// <summary>
+        /// 取款密码密文
+        /// </summary>
+        public string take_pwd = "";
+
+        /// <summary>
         /// 响应码
         /// </summary>
         public string rsp_code = "";

@@ -10,6 +10,7 @@ namespace veldadex.trans.msg.rsp
 		public string	report_id = "";
 		public string	report_name = "";
 		public int		cell_num = 0;
+		public int		cell_width = 0;
 		public int		cell_inv_width = 0;
 		public int		cell_inv_height = 0;
 		public string  s_rdlc_ver = "";

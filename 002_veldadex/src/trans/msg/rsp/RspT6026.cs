@@ -1,5 +1,4 @@
 using veldadex.comm;
-using veldadex.trans.chnmsg;
 using veldadex.trans.msg;
 
 namespace veldadex.trans.msg.rsp

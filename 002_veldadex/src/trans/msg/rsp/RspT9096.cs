@@ -1,7 +1,4 @@
 using System;
-using veldadex.framework.log;
-using veldadex.trans.data;
-using veldadex.net.data;
 
 namespace veldadex.trans.msg.rsp
 {
@@ -11,6 +8,10 @@ namespace veldadex.trans.msg.rsp
         public String exch_date = "";
         public String prod_code = "";
         public String margin_type = "";
+        public String fare_type_id = "";
+        public String fare_mode = "";
+        public String min_value = "";
+        public String max_value = "";
         public HashtableMsg htm_defer_margin_type_info = new HashtableMsg();
 
         public RspT9096()

@@ -18,6 +18,8 @@ using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.trans3.msg.req;
 using veldadex.trans3.msg.rsp;
+using ReqT5101 = veldadex.trans3.msg.req.ReqT5101;
+using RspT5101 = veldadex.trans3.msg.rsp.RspT5101;
 using veldadex.trans.form.query;
 
 namespace veldadex.trans3.form.other

@@ -14,7 +14,7 @@ namespace veldadex.trans3.form.stor
     using veldadex.trans.msg.rsp;
     using veldadex.trans3.msg.req;
     using veldadex.trans3.msg.rsp;
-    using ReqT5035 = veldadex.trans.msg.req.ReqT5035;
+    using ReqT5035 = veldadex.trans3.msg.req.ReqT5035;
     using ReqT5104 = veldadex.trans.msg.req.ReqT5104;
     using ReqT5105 = veldadex.trans.msg.req.ReqT5105;
     using ReqT5106 = veldadex.trans3.msg.req.ReqT5106;

@@ -12,6 +12,7 @@ using veldadex.control.query;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.trans3.msg.req;
+using ReqT5106 = veldadex.trans3.msg.req.ReqT5106;
 
 namespace veldadex.trans3.form.stor
 {

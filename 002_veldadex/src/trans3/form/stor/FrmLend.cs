@@ -5,12 +5,13 @@ using System.Windows.Forms;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.dbcache;
-using veldadex.trans.comp;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.trans3.msg.req;
 using veldadex.trans3.msg.rsp;
+using ReqT5037 = veldadex.trans3.msg.req.ReqT5037;
+using RspT5036 = veldadex.trans3.msg.rsp.RspT5036;
 using veldadex.comm;
 
 namespace veldadex.trans3.form.stor

@@ -6,7 +6,7 @@ using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.trans3.msg.req;
 using veldadex.trans3.msg.rsp;
-using veldadex.trans3.util;
+using ReqT5109 = veldadex.trans3.msg.req.ReqT5109;
 using veldadex.dbcache;
 using veldadex.trans.msg;
 using veldadex.control;

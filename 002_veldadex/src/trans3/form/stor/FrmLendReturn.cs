@@ -10,7 +10,6 @@ using veldadex.comm;
 using veldadex.trans;
 using veldadex.trans.form;
 using veldadex.control;
-using veldadex.control.util;
 using veldadex.control.query;
 using RspT5107 = veldadex.trans3.msg.rsp.RspT5107;
 using ReqT5108 = veldadex.trans3.msg.req.ReqT5108;

@@ -5,7 +5,6 @@ using veldadex.dbcache;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans3.funcconfig;
 using veldadex.trans3.msg.req;
 using veldadex.trans3.msg.rsp;
 

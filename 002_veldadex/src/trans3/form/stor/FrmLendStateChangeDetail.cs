@@ -2,21 +2,17 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 
-using veldadex.coder;
 using veldadex.comm;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.dbcache;
-using veldadex.print;
-using veldadex.query;
 using veldadex.trans.form;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.trans3.msg.req;
 using veldadex.trans3.msg.rsp;
-using veldadex.trans3.var;
-using veldadex.util;
+using ReqT5109 = veldadex.trans3.msg.req.ReqT5109;
 
 namespace veldadex.trans3.form.stor
 {

@@ -12,7 +12,7 @@ using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
 using veldadex.trans3.msg.rsp;
 using veldadex.trans3.msg.req;
-using veldadex.data;
+using RspT5107 = veldadex.trans3.msg.rsp.RspT5107;
 using veldadex.control.query;
 
 namespace veldadex.trans3.form.stor

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.trans3.form.qry;
-using veldadex.trans2.msg.req;
-using veldadex.trans2.msg.rsp;
 using veldadex.trans.form;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
@@ -15,7 +12,6 @@ using veldadex.trans.msg.rsp;
 using veldadex.trans3.msg.rsp;
 using veldadex.trans3.msg.req;
 
-using ETFrmLib;
 
 namespace veldadex.trans3.form.stor
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.comm;
-using veldadex.comp;
 using veldadex.trans;
 using veldadex.trans.form;
 using veldadex.trans.msg;

@@ -1,5 +1,4 @@
 using veldadex.trans.msg.req;
-using veldadex.trans3.innerface;
 
 namespace veldadex.trans3.msg.req
 {

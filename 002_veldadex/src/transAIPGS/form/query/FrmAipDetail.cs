@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using veldadex.trans.model;
 using veldadex.transAIPGS.msg.req;
 using veldadex.transAIPGS.msg.rsp;
 using veldadex.trans.msg;
-using veldadex.trans.util;
 using veldadex.control;
 using veldadex.comm;
 using veldadex.trans.msg.req;

@@ -9,7 +9,6 @@ using veldadex.trans.form;
 
 using veldadex.trans;
 
-using veldadex.trans.eif;
 
 using veldadex.trans.msg;
 
@@ -23,7 +22,6 @@ using veldadex.transAIPGS.msg.rsp;
 
 using veldadex.transAIPGS.msg.req;
 
-using veldadex.dbcache.msg;
 
 
 

@@ -1,4 +1,3 @@
-using veldadex.trans.comm;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 

@@ -1,4 +1,3 @@
-using veldadex.trans.formula;
 
 namespace veldadex.transAIPGS.msg.rsp
 {

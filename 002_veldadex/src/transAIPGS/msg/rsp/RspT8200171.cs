@@ -8,7 +8,7 @@ using veldadex.trans.msg.rsp;
      public class RspT8200171 : RspBase	
 	{
         public double fare_percent = 0;
-        public Double exch_fare = 0;
+        public double exch_fare = 0;
         public double sms_fare = 0;
 	}
     }

@@ -1,4 +1,3 @@
-using veldadex.trans.formula;
 using veldadex.trans.msg;
 
 namespace veldadex.transAIPGS.msg.rsp

@@ -9,7 +9,6 @@ using veldadex.dbcache;
 using veldadex.transPIM.msg.rsp;
 using veldadex.transPIM.msg.req;
 using veldadex.comm;
-using veldadex.transPIM.form.agent;
 using veldadex.talmera.form.game;
 using query = veldadex.control.query;
 

@@ -8,7 +8,6 @@ using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.comm;
 using veldadex.control;
-using veldadex.control.comm;
 using veldadex.control.query;
 using veldadex.dbcache;
 using veldadex.transPIM.msg.req;

@@ -5,14 +5,11 @@ using System.Windows.Forms;
 
 using veldadex.comm;
 using veldadex.control;
-using veldadex.interaction;
-using veldadex.log;
 using veldadex.trans.form;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.security;
-using veldadex.service;
 
 using veldadex.transPIM.msg.rsp;
 using veldadex.transPIM.msg.req;

@@ -5,7 +5,6 @@ using veldadex.comm;
 using veldadex.trans.form;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.data;
 using veldadex.trans.msg;
 using veldadex.control.query;
 

@@ -1,6 +1,5 @@
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
-using veldadex.log;
 using veldadex.comm;
 
 namespace veldadex.transPIM.msg.rsp

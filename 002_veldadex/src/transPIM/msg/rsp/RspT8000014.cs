@@ -1,5 +1,4 @@
 using veldadex.trans;
-using veldadex.trans.comm;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 

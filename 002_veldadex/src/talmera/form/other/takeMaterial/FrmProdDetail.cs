@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using veldadex.comm;
-using veldadex.r.trans.interfaces;
 using veldadex.trans.form;
 using veldadex.trans.msg;
 

@@ -1,0 +1,10 @@
+namespace veldadex.trans.msg.req
+{
+    /// <summary>
+    /// 递延补偿费率查询 请求
+    /// </summary>
+    public class ReqT9088 : ReqBase
+    {
+        public int oper_flag = 0;
+    }
+}

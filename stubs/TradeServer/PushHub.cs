@@ -1,0 +1,181 @@
+// Stand-in for the bank's trading server (not part of the terminal): the push link.
+// The terminal's BroadcastServer connects to the market port (SocketChannel.ConnectMarketServer),
+// sends the link request (exch code 1903: GReqHead + BcMsgReqLink, the same 8-digit framing as
+// any request) and reads the reply ([68,76) == "00000000"). From then on the server writes pushes
+// on that connection, each framed the same way: 8 digits + "#ApiName=<name>#field=value#...".
+// The terminal hands each push to the handler Global.SBusiClassMap[ApiName] names
+// (comm/BusiClassMap.cs), e.g. onRecvSpotQuotation, onRecvRtnSpotOrder, onRecvRtnSpotMatch.
+//
+// Hooks for transactions: Hub.ToUser(user_id, push) / Hub.ToAll(push). An order transaction calls
+// them to send the echo (ReqSpotOrder, ReqDeferOrder, ...), the exchange answer (onRecvRsp*), the
+// order return (onRecvRtn*Order) and the fill (onRecvRtn*Match).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace TradeServer
+{
+    public class PushHub
+    {
+        private class Link
+        {
+            public TcpClient Client;
+            public NetworkStream Stream;
+            public string UserId;
+            public readonly object WriteSync = new object();
+        }
+
+        private readonly Server m_server;
+        private readonly List<Link> m_links = new List<Link>();
+        private readonly Random m_rnd = new Random();
+
+        public PushHub(Server server) { m_server = server; }
+
+        public int LinkCount { get { lock (m_links) return m_links.Count; } }
+
+        /// <summary>Serves one push link until the client goes away.</summary>
+        public void Serve(TcpClient client)
+        {
+            Link link = new Link { Client = client, Stream = client.GetStream() };
+            try
+            {
+                string text = Frame.ReadText(link.Stream);
+                if (text == null) { client.Close(); return; }
+                Request req = new Request(text, "market");
+                Reply rsp = new Reply();
+                if (req.ExchCode != "1903")
+                {
+                    rsp.Fail("推送连接须先发送注册请求(1903)");
+                }
+                else
+                {
+                    lock (m_server.Store.Sync)
+                    {
+                        Row user = m_server.Store["users"].First("user_id", req["user_id"]);
+                        // The link carries the hashed password that login accepted (Global.GPassWord).
+                        if (user == null || !Trans.PasswordMatches(user, req["user_pwd"]))
+                            rsp.Fail("推送注册失败：用户或密码错误");
+                    }
+                }
+                Frame.WriteText(link.Stream, rsp.Build(req));
+                Server.Log("market 1903 user=" + req["user_id"] + " -> " + rsp.Code);
+                if (!rsp.Ok) { client.Close(); return; }
+                link.UserId = req["user_id"];
+                lock (m_links) m_links.Add(link);
+
+                // The client sends nothing more; a read returning 0 means it closed the link.
+                byte[] buf = new byte[256];
+                while (link.Stream.Read(buf, 0, buf.Length) > 0) { }
+            }
+            catch (Exception e)
+            {
+                Server.Log("market: " + e.Message);
+            }
+            finally
+            {
+                lock (m_links) m_links.Remove(link);
+                try { client.Close(); } catch (Exception) { }
+                Server.Log("market: 推送连接断开 user=" + link.UserId);
+            }
+        }
+
+        public void ToAll(Push push) { Send(push, null); }
+
+        public void ToUser(string userId, Push push) { Send(push, userId); }
+
+        private void Send(Push push, string userId)
+        {
+            Link[] links;
+            lock (m_links) links = m_links.Where(l => userId == null || l.UserId == userId).ToArray();
+            string text = push.ToString();
+            foreach (Link l in links)
+            {
+                try
+                {
+                    lock (l.WriteSync) Frame.WriteText(l.Stream, text);
+                }
+                catch (Exception e)
+                {
+                    Server.Log("market: 推送失败 " + e.Message);
+                    lock (m_links) m_links.Remove(l);
+                    try { l.Client.Close(); } catch (Exception) { }
+                }
+            }
+        }
+
+        /// <summary>ApiName of a quote push by the quote row's kind.</summary>
+        public static string QuoteApiName(string kind)
+        {
+            switch (kind)
+            {
+                case "defer": return "onRecvDeferQuotation";
+                case "forward": return "onRecvForwardQuotation";
+                default: return "onRecvSpotQuotation";
+            }
+        }
+
+        /// <summary>Every interval: each contract of table "quotes" trades one tick up, down or
+        /// not at all (kept inside lowLimit..highLimit), its ladder follows, and the quote is
+        /// pushed to every link. Quote queries read the same rows.</summary>
+        public void RunQuotes(int intervalMs)
+        {
+            if (intervalMs <= 0) return;
+            Thread t = new Thread(() =>
+            {
+                while (true)
+                {
+                    Thread.Sleep(intervalMs);
+                    if (LinkCount == 0) continue;
+                    List<Push> pushes = new List<Push>();
+                    lock (m_server.Store.Sync)
+                    {
+                        foreach (Row q in m_server.Store["quotes"].Rows)
+                        {
+                            Step(q);
+                            pushes.Add(new Push(QuoteApiName(q["kind"])).SetRow(q, "kind", "tick", "unit"));
+                        }
+                    }
+                    foreach (Push p in pushes) ToAll(p);
+                }
+            });
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        private void Step(Row q)
+        {
+            double tick = q.Dbl("tick");
+            if (tick <= 0) tick = 0.01;
+            double last = q.Dbl("last");
+            double hi = q.Dbl("highLimit"), lo = q.Dbl("lowLimit");
+            double next = last + tick * (m_rnd.Next(3) - 1);
+            if (hi > 0 && next > hi) next = hi;
+            if (lo > 0 && next < lo) next = lo;
+            int vol = m_rnd.Next(1, 20);
+            q.SetDbl("last", next, 4);
+            if (q.Dbl("high") < next) q.SetDbl("high", next, 4);
+            if (q.Dbl("low") == 0 || q.Dbl("low") > next) q.SetDbl("low", next, 4);
+            q.SetDbl("volume", q.Dbl("volume") + vol, 0);
+            q.SetDbl("weight", q.Dbl("weight") + vol * q.Dbl("unit"), 4);
+            q.SetDbl("turnOver", q.Dbl("turnOver") + vol * q.Dbl("unit") * next, 2);
+            double settle = q.Dbl("lastSettle");
+            if (settle > 0)
+            {
+                q.SetDbl("upDown", next - settle, 4);
+                q.SetDbl("upDownRate", (next - settle) / settle, 6);
+            }
+            for (int i = 1; i <= 10; i++)
+            {
+                if (!q.Table.Columns.Contains("bid" + i)) break;
+                q.SetDbl("bid" + i, next - tick * i, 4);
+                q.SetDbl("ask" + i, next + tick * i, 4);
+                q["bidLot" + i] = m_rnd.Next(1, 100).ToString();
+                q["askLot" + i] = m_rnd.Next(1, 100).ToString();
+            }
+            q["quoteDate"] = DateTime.Now.ToString("yyyyMMdd");
+            q["quoteTime"] = DateTime.Now.ToString("HH:mm:ss");
+        }
+    }
+}

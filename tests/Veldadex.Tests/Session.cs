@@ -1,0 +1,103 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using veldadex;
+using veldadex.comm;
+using veldadex.trans.msg;
+using veldadex.transPIM.msg.req;
+using veldadex.transPIM.msg.rsp;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Veldadex.Tests
+{
+    /// <summary>
+    /// Test helper: starts the stand-in server (stubs/TradeServer) once on free ports, points the
+    /// terminal's Global at it the way MainForLoad and FrmLogin do, and logs in through the
+    /// terminal's own request path (MsgUtil.TransForNormal with ReqT8004001).
+    /// </summary>
+    public static class Session
+    {
+        public const string User = "10000001";
+        public const string Password = "123456";
+        static Process server;
+
+        /// <summary>The test's program folder: the terminal's exe and its data files are copied here.</summary>
+        public static string ProgramDir { get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'); } }
+
+        static int FreePort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int p = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return p;
+        }
+
+        /// <summary>Starts the stand-in (once) and sets Global's hosts and settings.</summary>
+        public static void Start()
+        {
+            if (server != null && !server.HasExited) return;
+            int trans = FreePort(), query = FreePort(), market = FreePort(), risk = FreePort();
+            string exe = Path.GetFullPath(Path.Combine(ProgramDir, "..", "..", "..", "..", "out", "TradeServer", "TradeServer.exe"));
+            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" --quiet --quote-interval 0 --trans " + trans
+                + " --query " + query + " --market " + market + " --risk " + risk);
+            psi.UseShellExecute = false;
+            server = Process.Start(psi);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
+
+            Global.LOCAL_APP_PATH = ProgramDir;
+            Global.CONNECT_TYPE = "2";
+            Global.GServerInfo.sTransHost = Global.GServerInfo.sQueryHost = "127.0.0.1";
+            Global.GServerInfo.sMarketHost = Global.GServerInfo.sRiskTransHost = "127.0.0.1";
+            Global.GServerInfo.sTransPort = trans.ToString();
+            Global.GServerInfo.sQueryPort = query.ToString();
+            Global.GServerInfo.sMarketPort = market.ToString();
+            Global.GServerInfo.sRiskTransPort = risk.ToString();
+            if (Global.SBusiClassMap.Count == 0) new BusiClassMap().LoadMap();
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (TcpClient c = new TcpClient("127.0.0.1", trans)) break; }
+                catch (SocketException) { System.Threading.Thread.Sleep(100); }
+            }
+        }
+
+        /// <summary>Sends the login request as FrmLogin.UserLogin does and keeps what it keeps.</summary>
+        public static RspT8004001 Login(string user = User, string pwd = Password)
+        {
+            Start();
+            Global.GReqHead.term_type = "03";
+            Global.GReqHead.user_type = "2";
+            Global.GReqHead.user_id = user;
+            Global.GReqHead.msg_type = "1";
+            Global.GReqHead.msg_flag = "1";
+            ReqT8004001 req = new ReqT8004001();
+            RspT8004001 rsp = new RspT8004001();
+            req.oper_flag = 1;
+            req.user_type = "2";
+            req.user_id_type = "1";
+            req.user_id = user;
+            req.user_pwd = veldadex.security.CSecurity.CreateSecurityInstance().Encrypt(pwd, "0");
+            req.is_down_para = "1";
+            Global.GPassWord = req.user_pwd;
+            MsgUtil.TransForNormal(req, rsp, 40000);
+            if (rsp.rsp_code == "00000000")
+            {
+                Global.GReqHead.user_id = rsp.user_id;
+                Global.GReqHead.branch_id = rsp.branch_id;
+                Global.IS_LOGIN_SUCCESS = true;
+                Global.AccountType = rsp.acct_type;
+                Global.GExchDate = rsp.exch_date;
+                Global.CUST_ID = rsp.cust_id;
+                Global.ACCT_NO = rsp.acct_no;
+                Global.sysDate = rsp.sys_date;
+                Global.UserName = rsp.user_name;
+                Global.BranchName = rsp.branch_name;
+            }
+            return rsp;
+        }
+    }
+}
