@@ -627,12 +627,14 @@ namespace veldadex
             goldTreeView.clear();
             //由查询结果构造一个菜单结构对象
             MenuItemInfo menu = MenuItemInfo.BuildMenuItemInfo(v_almMenuInfo);
-            // From another thread, the method calls itself again through Invoke, so the clear and
-            // build steps run once more on the UI thread.
+            // From another thread, the method calls itself again through the tree's Invoke, so the
+            // clear and build steps run once more on the UI thread. (The form's own Invoke would run
+            // it on this thread under Mono while the login dialog is open: the form's handle is
+            // still being created then, so it has no owner thread yet.)
             if (goldTreeView.InvokeRequired)
             {
                 setMenuInfoDelegate menuInfoDel = new setMenuInfoDelegate(setMenuInfo);
-                this.Invoke(menuInfoDel, new object[] { v_almMenuInfo });
+                goldTreeView.Invoke(menuInfoDel, new object[] { v_almMenuInfo });
             }
             else
             {
@@ -1785,8 +1787,12 @@ namespace veldadex
         {
             if (CommUtil.ShowYesNoMsg("确实要注销吗？") == DialogResult.Yes)
             {
-                // Cleared so the close caused by Restart does not ask a second time.
+                // Cleared so the close does not ask a second time.
                 open = false;
+                // Closed first so MainForm_FormClosed logs out and stops the threads: under Mono
+                // the Application.Exit inside Restart closes forms without raising FormClosed,
+                // which left the old process running.
+                Close();
                 Application.Restart();
             }
         }

@@ -16,6 +16,23 @@ namespace TradeServer
 {
     public static class Program
     {
+        /// <summary>Ends the server when the process that started it (a test run) is gone.</summary>
+        static void WatchParent(int pid)
+        {
+            System.Threading.Thread t = new System.Threading.Thread(() =>
+            {
+                while (true)
+                {
+                    try { if (System.Diagnostics.Process.GetProcessById(pid).HasExited) break; }
+                    catch (ArgumentException) { break; }
+                    System.Threading.Thread.Sleep(1000);
+                }
+                Environment.Exit(0);
+            });
+            t.IsBackground = true;
+            t.Start();
+        }
+
         public static int Main(string[] args)
         {
             string host = "127.0.0.1";
@@ -52,6 +69,7 @@ namespace TradeServer
                         case "--market": market = int.Parse(v); break;
                         case "--risk": risk = int.Parse(v); break;
                         case "--quote-interval": quoteMs = int.Parse(v); break;
+                        case "--parent": WatchParent(int.Parse(v)); break;
                         default: throw new ArgumentException("未知参数：" + a);
                     }
                 }

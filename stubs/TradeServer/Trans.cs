@@ -34,10 +34,11 @@ namespace TradeServer
             }
         }
 
-        /// <summary>The seed keeps the plain password; the terminal sends its hash.</summary>
+        /// <summary>The seed keeps the plain password, a change keeps the new hash (PwdHash);
+        /// the terminal sends its hash.</summary>
         public static bool PasswordMatches(Row user, string sentPwd)
         {
-            return string.Equals(Md5Hex(user["user_pwd"]), sentPwd, StringComparison.OrdinalIgnoreCase);
+            return string.Equals(PwdHash(user), sentPwd, StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>The user a request comes from (header user_id, set from the login reply).</summary>
@@ -131,13 +132,16 @@ namespace TradeServer
             foreach (string f in new[] { "m_sys_stat", "b_sys_stat", "rgs_sys_stat", "aip_sys_stat", "is_running_branch", "comp_stat", "version" })
                 rsp.Set(f, Store.Sys(f));
             rsp.Set("exist_login", "0");
-            rsp.Set("no_affirm_rpt_num", user["no_affirm_rpt_num"].Length > 0 ? user["no_affirm_rpt_num"] : "0");
+            rsp.Set("no_affirm_rpt_num", NoAffirmRptNum(user).ToString());
 
             // Menus by the user's menu sets (column menus, e.g. "rennovel,rgs,aip").
             foreach (string set in user["menus"].Split(',').Select(s => s.Trim()).Where(s => s.Length > 0))
                 rsp.SetList("alm_" + set + "_menu_info", MenuRows(set));
             rsp.SetList("alm_code_table_list", Store["code_table"].Rows.Select(r => (IList<string>)new[] { r["code_type"], r["code_id"], r["code_desc"] }));
             rsp.SetList("alm_cust_type_id", user["cust_type_id"].Split(',').Where(s => s.Length > 0).Select(s => (IList<string>)new[] { s }));
+            rsp.SetList("alm_noread_bulletin_list", Store["bulletin"].Rows
+                .Where(b => !Store["bulletin_read"].Rows.Any(r => r["user_id"] == user["user_id"] && r["bulletin_id"] == b["bulletin_id"]))
+                .Select(b => (IList<string>)new[] { b["bulletin_id"], b["title"] }));
             rsp.SetList("alm_delivery_quota", Store["delivery_quota"].Rows.Select(r => (IList<string>)new[] { r["instID"], r["bidLot"], r["askLot"], r["midBidLot"], r["midAskLot"] }));
             rsp.Msg = "登录成功";
             user["online"] = "1";
@@ -219,6 +223,27 @@ namespace TradeServer
             return sum;
         }
 
+        /// <summary>TS130 客户账户 (积存金 AipDBCache.GetCustInfo; the lock screen takes the
+        /// user's customer abbreviation from it): htm_teller_acct [acct_no, cust_abbr, branch_id,
+        /// fare_model_id] from table cust_acct, all or those of acct_no / branch_id.</summary>
+        public void TS130(Request req, Reply rsp)
+        {
+            Table t = new Table("teller_acct");
+            t.Columns.AddRange(new[] { "acct_no", "cust_abbr", "branch_id", "fare_model_id" });
+            foreach (Row a in Store["cust_acct"].Rows)
+            {
+                if (req["acct_no"].Length > 0 && a["acct_no"] != req["acct_no"]) continue;
+                if (req["branch_id"].Length > 0 && a["c_branch_id"] != req["branch_id"]) continue;
+                Row r = t.NewRow();
+                r["acct_no"] = a["acct_no"];
+                r["cust_abbr"] = a["c_cust_abbr"];
+                r["branch_id"] = a["c_branch_id"];
+                r["fare_model_id"] = a["fare_model_id"];
+            }
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_teller_acct", t.Columns, t.Rows);
+        }
+
         #endregion
 
         #region 风险
@@ -258,6 +283,48 @@ namespace TradeServer
             if (req["end_time"].Length > 0) q = q.Where(r => string.CompareOrdinal(r["notify_time"], req["end_time"]) <= 0);
             rsp.SetList("alm_result", q.Select(r => (IList<string>)new[] { r["exch_date"] + r["notify_time"], r["tip_type"], r["acct_no"],
                 r["cust_abbr"], r["notify_content"], r["branch_id"], r["branch_name"] }));
+        }
+
+        #endregion
+
+        #region 公告
+
+        /// <summary>T8010002 会员公告: rows [bulletin_id, title, content URL-encoded (UTF-8),
+        /// pub_date, annex] of table bulletin, the one bulletin_id, or those whose title contains
+        /// title and whose pub_date lies in s_exch_date..e_exch_date. Asking for one bulletin_id
+        /// marks it read for the requesting user.</summary>
+        public void T8010002(Request req, Reply rsp)
+        {
+            IEnumerable<Row> q = Store["bulletin"].Rows;
+            string id = req["bulletin_id"];
+            if (id.Length > 0) q = q.Where(r => r["bulletin_id"] == id);
+            if (req["title"].Length > 0) q = q.Where(r => r["title"].Contains(req["title"]));
+            if (req["s_exch_date"].Length > 0) q = q.Where(r => string.CompareOrdinal(r["pub_date"], req["s_exch_date"]) >= 0);
+            if (req["e_exch_date"].Length > 0) q = q.Where(r => string.CompareOrdinal(r["pub_date"], req["e_exch_date"]) <= 0);
+            List<Row> rows = q.ToList();
+            rsp.SetList("alm_result_info", rows.Select(r => (IList<string>)new[] { r["bulletin_id"], r["title"],
+                Uri.EscapeDataString(r["content"]), r["pub_date"], r["annex"] }));
+            if (id.Length > 0 && rows.Count > 0
+                && !Store["bulletin_read"].Rows.Any(r => r["user_id"] == req.UserId && r["bulletin_id"] == id))
+            {
+                Row read = Store["bulletin_read"].NewRow();
+                read["user_id"] = req.UserId;
+                read["bulletin_id"] = id;
+            }
+        }
+
+        /// <summary>T8030 交易所公告: oper_flag=1 the one seq_no, otherwise those whose title
+        /// contains title and whose exch_date lies in s_exch_date..e_exch_date; rows [seq_no,
+        /// title, content, exch_date] in alm_result.</summary>
+        public void T8030(Request req, Reply rsp)
+        {
+            IEnumerable<Row> q = Store["bourse_bulletin"].Rows;
+            if (req["oper_flag"] == "1") q = q.Where(r => r["seq_no"] == req["seq_no"]);
+            if (req["title"].Length > 0) q = q.Where(r => r["title"].Contains(req["title"]));
+            if (req["s_exch_date"].Length > 0) q = q.Where(r => string.CompareOrdinal(r["exch_date"], req["s_exch_date"]) >= 0);
+            if (req["e_exch_date"].Length > 0) q = q.Where(r => string.CompareOrdinal(r["exch_date"], req["e_exch_date"]) <= 0);
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetList("alm_result", q.Select(r => (IList<string>)r.Cells(new[] { "seq_no", "title", "content", "exch_date" })));
         }
 
         #endregion

@@ -26,7 +26,18 @@ namespace Veldadex.Tests
         static Process server;
 
         /// <summary>The test's program folder: the terminal's exe and its data files are copied here.</summary>
-        public static string ProgramDir { get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'); } }
+        public static string ProgramDir { get { return Path.GetDirectoryName(typeof(Session).Assembly.Location); } }
+
+        /// <summary>The program folder the build made (out/), which holds the stand-in server.</summary>
+        static string BuiltProgramDir()
+        {
+            foreach (var a in typeof(Session).Assembly.GetCustomAttributes(typeof(System.Reflection.AssemblyMetadataAttribute), false))
+            {
+                var m = (System.Reflection.AssemblyMetadataAttribute)a;
+                if (m.Key == "ProgramDir") return m.Value;
+            }
+            return ProgramDir;
+        }
 
         static int FreePort()
         {
@@ -42,8 +53,8 @@ namespace Veldadex.Tests
         {
             if (server != null && !server.HasExited) return;
             int trans = FreePort(), query = FreePort(), market = FreePort(), risk = FreePort();
-            string exe = Path.GetFullPath(Path.Combine(ProgramDir, "..", "..", "..", "..", "out", "TradeServer", "TradeServer.exe"));
-            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" --quiet --quote-interval 0 --trans " + trans
+            string exe = Path.Combine(BuiltProgramDir(), "TradeServer", "TradeServer.exe");
+            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" --quiet --quote-interval 0 --parent " + Process.GetCurrentProcess().Id + " --trans " + trans
                 + " --query " + query + " --market " + market + " --risk " + risk);
             psi.UseShellExecute = false;
             server = Process.Start(psi);

@@ -10,7 +10,7 @@ namespace Veldadex.Tests
     {
         static string BuildDir(string project, string file)
         {
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
+            string root = Path.GetFullPath(Path.Combine(Session.ProgramDir, "..", "..", ".."));
             string[] hits = Directory.GetFiles(Path.Combine(root, project), file, SearchOption.AllDirectories);
             Assert.NotEmpty(hits);
             return hits[0];

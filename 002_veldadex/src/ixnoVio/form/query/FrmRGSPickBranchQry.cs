@@ -28,8 +28,6 @@ using
 using
     veldadex.control.query;
 using
-    veldadex.util;
-using
     veldadex.ixnoVio.msg.req;
 using
     veldadex.ixnoVio.msg.rsp;

@@ -414,7 +414,7 @@ namespace veldadex.trans.form.query
                     }
                 }
 
-                string sRdlcFile = MsgUtil.TransForQuery("6006", stringBuilder.ToString());
+                string sRdlcFile = MsgUtil.TransForQuery("6007", stringBuilder.ToString());
                 if (sRdlcFile != null && sRdlcFile.Length > 0)
                 {
                     m_rspT6007 = new RspT6007();

@@ -30,7 +30,7 @@ namespace veldadex.trans.form.system
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmExchPwdReset));
             this.groupBoxGold1 = new veldadex.control.GroupBoxGold();
-            this.btnVerCode = new GenVerificationNumberImg.VerificationNumButton();
+            this.btnVerCode = new GenVerificationNumberImg.VerificationNumButton(4, 100, 30, "", "宋体", 16F);
             this.rxbValidateCode = new veldadex.control.query.LabelQryImp();
             this.txtValidateCode = new veldadex.control.TextBoxChar();
             this.btnSendSms = new veldadex.control.ButtonGold();

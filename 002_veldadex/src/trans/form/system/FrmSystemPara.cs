@@ -542,9 +542,9 @@ namespace veldadex.trans.form.system
             // 
             // PAutoLock
             // 
-            this.PAutoLock.Controls.Add(this.PAutoRefresh);
+            this.gbWork.Controls.Add(this.PAutoRefresh);
             this.PAutoLock.Controls.Add(this.groupBoxGold2);
-            this.PAutoLock.Controls.Add(this.PSafeFund);
+            this.gbWork.Controls.Add(this.PSafeFund);
             this.PAutoLock.Controls.Add(this.groupBoxGold1);
             this.PAutoLock.Controls.Add(this.NumExit);
             this.PAutoLock.Controls.Add(this.NumLock);
@@ -567,7 +567,7 @@ namespace veldadex.trans.form.system
             // 
             this.PAutoRefresh.Controls.Add(this.label19);
             this.PAutoRefresh.Controls.Add(this.label13);
-            this.PAutoRefresh.Controls.Add(this.PClearLogin);
+            this.gbWork.Controls.Add(this.PClearLogin);
             this.PAutoRefresh.Controls.Add(this.cbIsModel);
             this.PAutoRefresh.Controls.Add(this.ckAutoRefresh);
             this.PAutoRefresh.Controls.Add(this.label2);
@@ -986,7 +986,7 @@ namespace veldadex.trans.form.system
             // 
             // PClearCache
             // 
-            this.PClearCache.Controls.Add(this.PAutoLock);
+            this.gbWork.Controls.Add(this.PAutoLock);
             this.PClearCache.Controls.Add(this.btnClearTempFile);
             this.PClearCache.Controls.Add(this.label5);
             this.PClearCache.Controls.Add(this.label12);

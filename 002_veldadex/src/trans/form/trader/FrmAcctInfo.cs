@@ -71,6 +71,11 @@ namespace veldadex.trans.form.trader
         private FaverFrmControl faverFrmControl1;
         #endregion
 
+        //菜单打开时(按名称创建)：当前登录账户
+        public FrmAcctInfo() : this(Global.ACCT_NO, Global.UserName, "")
+        {
+        }
+
         //构造函数
         public FrmAcctInfo(string acctno, string acctname, string prodcode)
         {

@@ -1450,7 +1450,7 @@ namespace veldadex.trans.form.trader
         /// </summary>
         private void btnConvert1_Click(object sender, EventArgs e)
         {
-            FrmServerTime frm = new FrmServerTime();
+            FrmConvertTime frm = new FrmConvertTime();
             if (frm.ShowDialog() == DialogResult.Yes)
             {
                 DateTime itemp = DateTime.ParseExact(frm.SysTime, "yyyy-MM-dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo);
@@ -1461,7 +1461,7 @@ namespace veldadex.trans.form.trader
 
         private void btnConvert2_Click(object sender, EventArgs e)
         {
-            FrmServerTime frm = new FrmServerTime();
+            FrmConvertTime frm = new FrmConvertTime();
             if (frm.ShowDialog() == DialogResult.Yes)
             {
                 DateTime itemp = DateTime.ParseExact(frm.SysTime, "yyyy-MM-dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo);

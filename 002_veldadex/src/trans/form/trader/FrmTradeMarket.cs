@@ -134,8 +134,10 @@ namespace veldadex.trans.form.trader
                 s_UpdateColorThread.Start();
                 s_IsRunThread = true;
             }
-            // Triggers Resize, which stretches WorkGroupBox over the parent.
-            this.Size = new Size(0, 0);
+            // Triggers Resize, which stretches WorkGroupBox over the parent. (Setting the size to
+            // 0x0 for this does the same on Windows; under Mono it leaves the AutoScroll bars with a
+            // negative range, and the next layout throws.)
+            this.OnResize(EventArgs.Empty);
 
             this.splitContainer1.Panel2Collapsed = true;
             // Set last, so RowEnter events raised while the grids are filled do not reload the

@@ -520,7 +520,7 @@ namespace veldadex.trans3.form.stor
                     string lend_std_amt = this.lsvDetail.GetCellValue("lend_std_amt", this.lsvDetail.SelectedItems[0].Index);
                     if (CheckTakeWeight(lend_std_amt, variety_id))
                     {
-                        FrmLendTakeSheetDetail frm = new FrmLendTakeSheetDetail(lend_check_no, variety_id, lend_std_amt);
+                        veldadex.trans.form.stor.FrmLendTakeSheetDetail frm = new veldadex.trans.form.stor.FrmLendTakeSheetDetail(lend_check_no, variety_id, lend_std_amt);
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             this.qryTakeSheetFlow(lend_check_no);

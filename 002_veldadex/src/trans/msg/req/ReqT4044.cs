@@ -1,0 +1,13 @@
+namespace veldadex.trans.msg.req
+{
+    /// <summary>
+    /// T4044 延期平空仓
+    /// </summary>
+    public class ReqT4044 : ReqP4001
+    {
+        public string b_market_id = "02";//交易市场编号
+        public string offset_flag = "1";//开平标志
+        public string deli_flag = "";//交割标识
+        public string bs = "b";//买卖方向
+    }
+}

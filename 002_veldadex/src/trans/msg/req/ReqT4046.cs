@@ -1,0 +1,13 @@
+namespace veldadex.trans.msg.req
+{
+    /// <summary>
+    /// T4046 延期交收空单
+    /// </summary>
+    public class ReqT4046 : ReqP4001
+    {
+        public string b_market_id = "02";//交易市场编号
+        public string offset_flag = "";//开平标志
+        public string deli_flag = "1";//交割标识
+        public string bs = "s";//买卖方向
+    }
+}

@@ -1,0 +1,317 @@
+// Stand-in for the bank's trading server (not part of the terminal): the transactions of the
+// query / report / password / pickup / pledge / lease screens (trans/form/query, system, other,
+// stor). Seed tables in seed.query.txt.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace TradeServer
+{
+    public partial class Trans
+    {
+        #region helpers (query area)
+
+        /// <summary>The hash a password check compares with: user_pwd_md5 once the password was
+        /// changed (T2022 can only store the hash it is sent), else the hash of the plain user_pwd.</summary>
+        public static string PwdHash(Row user)
+        {
+            return user["user_pwd_md5"].Length > 0 ? user["user_pwd_md5"] : Md5Hex(user["user_pwd"]);
+        }
+
+        private static bool SameHash(string a, string b)
+        {
+            return string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>The user a request names in acct_no (the screens send the user id there), else
+        /// the requesting user.</summary>
+        private Row UserByAcctField(Request req)
+        {
+            Row u = req["acct_no"].Length > 0 ? Store["users"].First("user_id", req["acct_no"]) : null;
+            if (u == null && req["acct_no"].Length > 0) u = Store["users"].First("acct_no", req["acct_no"]);
+            return u ?? UserOf(req);
+        }
+
+        /// <summary>The account of the requesting user (the screens put the user id in acct_no).</summary>
+        private string AcctOfUser(Request req)
+        {
+            Row u = UserByAcctField(req);
+            return u == null ? req["acct_no"] : u["acct_no"];
+        }
+
+        private static string Now6 { get { return DateTime.Now.ToString("HHmmss"); } }
+
+        /// <summary>Next number of a counter kept in table "sys" (name seq_&lt;key&gt;).</summary>
+        private string NextNo(string key, string prefix, int width)
+        {
+            int n;
+            int.TryParse(Store.Sys("seq_" + key), out n);
+            n++;
+            Store.SetSys("seq_" + key, n.ToString());
+            return prefix + n.ToString().PadLeft(width, '0');
+        }
+
+        /// <summary>Rows whose column is inside [from, to] (yyyyMMdd text; an empty bound is open).</summary>
+        private static bool InRange(string v, string from, string to)
+        {
+            return (from.Length == 0 || string.CompareOrdinal(v, from) >= 0) && (to.Length == 0 || string.CompareOrdinal(v, to) <= 0);
+        }
+
+        /// <summary>Filters rows by the request's conditions: start_date/end_date bound date_col, any
+        /// other field named like a column of the table must equal it; rows of other accounts are
+        /// left out when the table has acct_no.</summary>
+        private IEnumerable<Row> Select(Table t, Request req, string dateCol, string acct)
+        {
+            IEnumerable<Row> q = t.Rows;
+            if (acct.Length > 0 && t.Columns.Contains("acct_no")) q = q.Where(r => r["acct_no"] == acct);
+            if (dateCol.Length > 0) q = q.Where(r => InRange(r[dateCol], req["start_date"], req["end_date"]));
+            foreach (KeyValuePair<string, string> f in req.Fields)
+            {
+                if (f.Value.Length == 0 || f.Key == "acct_no" || f.Key == "oper_flag" || f.Key == dateCol) continue;
+                if (t.Columns.Contains(f.Key)) { string v = f.Value; string k = f.Key; q = q.Where(r => r[k] == v); }
+            }
+            return q;
+        }
+
+        #endregion
+
+        #region 集中查询 T6001 T6002 T6010
+
+        /// <summary>T6001 查询定义: header of query_def, options [name, value, type, rate] of
+        /// query_option, columns of query_field.</summary>
+        public void T6001(Request req, Reply rsp)
+        {
+            Row d = Store["query_def"].First("query_id", req["query_id"]);
+            if (d == null) { rsp.Fail("查询不存在：" + req["query_id"]); return; }
+            rsp.Set("oper_flag", req["oper_flag"]);
+            foreach (string c in new[] { "query_id", "query_name", "cell_num", "cell_inv_width", "cell_inv_height" }) rsp.Set(c, d[c]);
+            rsp.SetList("alm_options", Store["query_option"].Where("query_id", d["query_id"]).Select(r => (IList<string>)r.Cells(new[] { "name", "value", "type", "rate" })));
+            List<Row> fields = Store["query_field"].Where("query_id", d["query_id"]).ToList();
+            foreach (string c in new[] { "en_name", "cn_name", "width", "align", "format" })
+                rsp.Set("alm_field_" + c, FlatList(fields.Select(r => r[c])));
+        }
+
+        /// <summary>A one-level list: each value followed by the list separator.</summary>
+        private static string FlatList(IEnumerable<string> values)
+        {
+            veldadex.trans.msg.ArrayListMsg alm = new veldadex.trans.msg.ArrayListMsg();
+            foreach (string v in values) alm.Add(v);
+            return alm.Count == 0 ? "" : alm.ToString();
+        }
+
+        /// <summary>T6002 查询数据: rows of the query's table (query_def.table) selected by the
+        /// conditions sent (start_date..end_date on query_def.date_col), the account's own rows only,
+        /// newest first; page curr_page of paginal_num rows, columns in alm_view_field order.</summary>
+        public void T6002(Request req, Reply rsp)
+        {
+            Row d = Store["query_def"].First("query_id", req["query_id"]);
+            if (d == null) { rsp.Fail("查询不存在：" + req["query_id"]); return; }
+            List<string> cols = req.List("alm_view_field").Cast<object>().Select(o => Convert.ToString(o)).ToList();
+            if (cols.Count == 0) cols = Store["query_field"].Where("query_id", d["query_id"]).Select(r => r["en_name"]).ToList();
+            List<Row> rows = Select(Store[d["table"]], req, d["date_col"], AcctOfUser(req)).ToList();
+            if (d["date_col"].Length > 0) rows = rows.OrderByDescending(r => r[d["date_col"]]).ToList();
+            Page(req, rsp, rows, cols, "alm_result");
+        }
+
+        /// <summary>T6010 集中查询 (frmRennovelQuery): as T6002; acct_no carries the user id.</summary>
+        public void T6010(Request req, Reply rsp)
+        {
+            T6002(req, rsp);
+        }
+
+        private static void Page(Request req, Reply rsp, List<Row> rows, List<string> cols, string field)
+        {
+            int size = Math.Max(1, req.Int("paginal_num", 500));
+            int pages = Math.Max(1, (rows.Count + size - 1) / size);
+            int page = Math.Min(Math.Max(1, req.Int("curr_page", 1)), pages);
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.Set("paginal_num", size);
+            rsp.Set("page_count", pages);
+            rsp.Set("curr_page", page);
+            rsp.SetList(field, rows.Skip((page - 1) * size).Take(size).Select(r => (IList<string>)r.Cells(cols)));
+        }
+
+        #endregion
+
+        #region 报表 T6005 T6006 T6007, 日结单确认 T2201
+
+        /// <summary>T6005 报表定义: report_def header, options of report_option, data source names.</summary>
+        public void T6005(Request req, Reply rsp)
+        {
+            Row d = Store["report_def"].First("report_id", req["report_id"]);
+            if (d == null) { rsp.Fail("报表不存在：" + req["report_id"]); return; }
+            rsp.Set("oper_flag", req["oper_flag"]);
+            foreach (string c in new[] { "report_id", "report_name", "cell_num", "cell_inv_width", "cell_inv_height" }) rsp.Set(c, d[c]);
+            rsp.Set("s_rdlc_ver", d["rdlc_ver"]);
+            rsp.SetList("alm_options", Store["report_option"].Where("report_id", d["report_id"]).Select(r => (IList<string>)r.Cells(new[] { "name", "value", "type", "rate" })));
+            rsp.Set("alm_data_source", FlatList(DataSources(d)));
+        }
+
+        private static IEnumerable<string> DataSources(Row d)
+        {
+            return d["data_sources"].Split(',').Select(s => s.Trim()).Where(s => s.Length > 0);
+        }
+
+        /// <summary>T6006 报表格式下载: an RDLC naming the report's data sets (URL-encoded, as the
+        /// terminal decodes it).</summary>
+        public void T6006(Request req, Reply rsp)
+        {
+            Row d = Store["report_def"].First("report_id", req["report_id"]);
+            if (d == null) { rsp.Fail("报表不存在：" + req["report_id"]); return; }
+            string rdlc = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Report xmlns=\"http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition\"><DataSets>"
+                + string.Concat(DataSources(d).Select(n => "<DataSet Name=\"" + n + "\"/>")) + "</DataSets></Report>";
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.Set("s_rdlc_ver", d["rdlc_ver"]);
+            rsp.Set("rdlc_file", Uri.EscapeDataString(rdlc));
+        }
+
+        /// <summary>T6007 报表数据: one table per data source named in alm_ds_list; the rows of the
+        /// store table of that name for the account, selected by the conditions sent (exch_date, or
+        /// start_date..end_date on exch_date).</summary>
+        public void T6007(Request req, Reply rsp)
+        {
+            string acct = AcctOfUser(req);
+            rsp.Set("oper_flag", req["oper_flag"]);
+            foreach (object o in req.List("alm_ds_list"))
+            {
+                string ds = Convert.ToString(o);
+                Table t = Store[ds];
+                rsp.SetTable(ds, t.Columns.Where(c => c != "acct_no").ToList(), Select(t, req, t.Columns.Contains("exch_date") ? "exch_date" : "", acct).ToList());
+            }
+        }
+
+        /// <summary>Statement dates of the account (rpt_settle) after the last confirmed one.</summary>
+        public int NoAffirmRptNum(Row user)
+        {
+            Row a = Store["rpt_affirm"].First("user_id", user["user_id"]);
+            string last = a == null ? "" : a["affirm_date"];
+            return Store["rpt_settle"].Where("acct_no", user["acct_no"]).Select(r => r["exch_date"])
+                .Where(x => string.CompareOrdinal(x, last) > 0).Distinct().Count();
+        }
+
+        /// <summary>T2201 日结单确认: oper_flag 1 reads the last confirmed date (affirm_date,
+        /// "0" when none); 2 confirms affirm_date and keeps the user's unconfirmed count
+        /// (users.no_affirm_rpt_num, sent at login) up to date.</summary>
+        public void T2201(Request req, Reply rsp)
+        {
+            Row user = UserByAcctField(req);
+            if (user == null) { rsp.Fail("用户不存在"); return; }
+            Table t = Store["rpt_affirm"];
+            Row a = t.First("user_id", user["user_id"]);
+            rsp.Set("oper_flag", req["oper_flag"]);
+            if (req["oper_flag"] == "2")
+            {
+                string date = req["affirm_date"];
+                if (!Store["rpt_settle"].Where("acct_no", user["acct_no"]).Any(r => r["exch_date"] == date))
+                { rsp.Fail("该日无日结单：" + date); return; }
+                if (a == null) { a = t.NewRow(); a["user_id"] = user["user_id"]; }
+                if (string.CompareOrdinal(date, a["affirm_date"]) > 0) a["affirm_date"] = date;
+                user["no_affirm_rpt_num"] = NoAffirmRptNum(user).ToString();
+            }
+            rsp.Set("affirm_date", a == null || a["affirm_date"].Length == 0 ? "0" : a["affirm_date"]);
+        }
+
+        #endregion
+
+        #region 密码 T2022
+
+        /// <summary>T2022 交易密码修改: old_exch_pwd must be the hash of the current password;
+        /// exch_pwd (hash) becomes the password checked at the next login.</summary>
+        public void T2022(Request req, Reply rsp)
+        {
+            Row user = UserByAcctField(req);
+            if (user == null) { rsp.Fail("用户不存在"); return; }
+            if (!SameHash(PwdHash(user), req["old_exch_pwd"])) { rsp.Fail("原密码错误！"); return; }
+            if (req["exch_pwd"].Length == 0) { rsp.Fail("新密码不能为空！"); return; }
+            user["user_pwd_md5"] = req["exch_pwd"];
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.Msg = "修改密码成功";
+        }
+
+        #endregion
+
+        #region 提货 T5101 T5103
+
+        /// <summary>T5101 提货申请: 1 lists the customer's applications (app_exch_date in
+        /// start_date..end_date, or the one local_sheet_no) in htm_take_sheet_detail; 2 applies
+        /// (checks the pickup password twice typed by the screen is not empty and the account's
+        /// usable stock of the variety, freezes it); 3 cancels an application still unsent or
+        /// accepted (stat 0/1) and gives the stock back.</summary>
+        public void T5101(Request req, Reply rsp)
+        {
+            Table t = Store["take_sheet"];
+            string acct = AcctOfUser(req);
+            rsp.Set("oper_flag", req["oper_flag"]);
+            switch (req["oper_flag"])
+            {
+                case "1":
+                {
+                    IEnumerable<Row> q = t.Where("acct_no", acct);
+                    if (req["local_sheet_no"].Length > 0) q = q.Where(r => r["local_sheet_no"] == req["local_sheet_no"]);
+                    else q = q.Where(r => InRange(r["app_exch_date"], req["start_date"], req["end_date"]));
+                    if (req["lend_check_no"].Length > 0) q = q.Where(r => r["lend_check_no"] == req["lend_check_no"]);
+                    rsp.SetTable("htm_take_sheet_detail", t.Columns.Where(c => c != "app_pwd").ToList(), q.ToList());
+                    return;
+                }
+                case "2":
+                {
+                    double amt;
+                    if (!double.TryParse(req["app_amount"], NumberStyles.Float, CultureInfo.InvariantCulture, out amt) || amt <= 0)
+                    { rsp.Fail("提货重量必须大于0！"); return; }
+                    if (req["app_pwd"].Length == 0) { rsp.Fail("提货密码不能为空！"); return; }
+                    Row s = Store["stor"].Where("acct_no", acct).FirstOrDefault(r => r["s_variety_id"] == req["variety_id"]);
+                    if (s == null || s.Dbl("s_can_get_amt") < amt) { rsp.Fail("可提库存不足！"); return; }
+                    s.SetDbl("s_can_get_amt", s.Dbl("s_can_get_amt") - amt, 4);
+                    s.SetDbl("s_can_use_amt", s.Dbl("s_can_use_amt") - amt, 4);
+                    s.SetDbl("s_app_froz_amt", s.Dbl("s_app_froz_amt") + amt, 4);
+                    Row r2 = t.NewRow();
+                    r2["local_sheet_no"] = NextNo("take_sheet", "TS" + Today, 4);
+                    r2["acct_no"] = acct;
+                    foreach (string c in new[] { "cust_id", "variety_id", "app_amount", "city_code", "stor_id", "take_man", "cert_type_id", "cert_num", "app_record", "app_pwd", "lend_check_no", "take_date" })
+                        if (req[c].Length > 0) r2[c] = req[c];
+                    r2["draw_type"] = req["lend_check_no"].Length > 0 ? "2" : "1";
+                    r2["self_draw"] = req["app_amount"];
+                    r2["trade_draw"] = "0";
+                    r2["app_date"] = Today;
+                    r2["app_time"] = Now6;
+                    r2["app_exch_date"] = SysDate("exch_date");
+                    r2["app_start_date"] = SysDate("exch_date");
+                    r2["app_end_date"] = DateTime.Now.AddDays(10).ToString("yyyyMMdd");
+                    r2["stat"] = "1";
+                    r2["send_stat"] = "1";
+                    r2["take_affirm"] = "0";
+                    r2["is_other_take"] = "0";
+                    rsp.SetRow(r2);
+                    rsp.Set("app_pwd", "");
+                    return;
+                }
+                case "3":
+                {
+                    Row r3 = t.Where("acct_no", acct).FirstOrDefault(r => r["local_sheet_no"] == req["local_sheet_no"]);
+                    if (r3 == null) { rsp.Fail("提货单不存在：" + req["local_sheet_no"]); return; }
+                    if (r3["stat"] != "0" && r3["stat"] != "1") { rsp.Fail("该提货单当前状态不能撤销！"); return; }
+                    r3["stat"] = "3";
+                    r3["cancel_date"] = Today;
+                    r3["cancel_time"] = Now6;
+                    r3["cancel_exch_date"] = SysDate("exch_date");
+                    r3["cancel_record"] = req.UserId;
+                    double amt = r3.Dbl("app_amount");
+                    Row s = Store["stor"].Where("acct_no", acct).FirstOrDefault(r => r["s_variety_id"] == r3["variety_id"]);
+                    if (s != null)
+                    {
+                        s.SetDbl("s_can_get_amt", s.Dbl("s_can_get_amt") + amt, 4);
+                        s.SetDbl("s_can_use_amt", s.Dbl("s_can_use_amt") + amt, 4);
+                        s.SetDbl("s_app_froz_amt", s.Dbl("s_app_froz_amt") - amt, 4);
+                    }
+                    rsp.SetRow(r3);
+                    rsp.Set("app_pwd", "");
+                    return;
+                }
+            }
+            rsp.Fail("不支持的操作：" + req["oper_flag"]);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,339 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control;
+using veldadex.trans.msg;
+using veldadex.transAIPGS.msg.req;
+using veldadex.transAIPGS.msg.rsp;
+using Xunit;
+
+namespace Veldadex.Tests
+{
+    /// <summary>
+    /// Accumulation gold (积存金, JOBS 13): the transAIPGS screens and the transRCS hedge task,
+    /// driven through their own handlers against the stand-in. Message boxes the screens raise are
+    /// answered Yes/OK by a UI-thread timer and their texts recorded.
+    /// </summary>
+    public class AipTests : IDisposable
+    {
+        const string Acct = "6222020000000001";
+        const string Protocol = "AIP202401010001";
+
+        readonly List<string> messages = new List<string>();
+        readonly Timer answer = new Timer { Interval = 50 };
+        readonly List<Form> opened = new List<Form>();
+
+        public AipTests()
+        {
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm") continue;
+                    messages.Add(string.Join("|", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(v => v != null)));
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            answer.Start();
+            var login = Session.Login();
+            Assert.True(login.rsp_code == "00000000", login.rsp_msg + string.Join(";", messages));
+            Global.hashAccountList = new HashtableMsg();
+            // The screens read pictures and reports under LOCAL_APP_PATH: the test's own folder,
+            // where the program's files are copied.
+            Global.LOCAL_APP_PATH = System.IO.Path.GetDirectoryName(typeof(AipTests).Assembly.Location);
+        }
+
+        public void Dispose()
+        {
+            answer.Stop();
+            foreach (Form f in opened) if (!f.IsDisposed) f.Dispose();
+        }
+
+        T Open<T>(T f) where T : Form { opened.Add(f); return f; }
+
+        static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static void Call(object o, string method, params object[] args)
+        {
+            MethodInfo m = o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            m.Invoke(o, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
+        }
+
+        static void Click(object o, string handler) { Call(o, handler); }
+
+        static string Cell(DataGridView g, string col, int row) { return Convert.ToString(g[col, row].Value); }
+
+        /// <summary>Opens the trading screen, picks the account and the holding row of the protocol.</summary>
+        veldadex.transAIPGS.form.FrmTradeRequest OpenTrade()
+        {
+            var f = Open(new veldadex.transAIPGS.form.FrmTradeRequest());
+            f.ShowForm("");
+            var cmb = (ComboBoxChar)Field(f, "cmbQryAccountNo");
+            cmb.SelectedItemValue = Acct;
+            var grid = (DataGridView)Field(f, "lvResult");
+            int row = Enumerable.Range(0, grid.Rows.Count).First(r => Cell(grid, "protocol_id", r) == Protocol);
+            grid.CurrentCell = grid["protocol_id", row];
+            f.lvResult_CellMouseClick(null, null);
+            return f;
+        }
+
+        static double Holding(veldadex.transAIPGS.form.FrmTradeRequest f)
+        {
+            var grid = (DataGridView)Field(f, "lvResult");
+            int row = Enumerable.Range(0, grid.Rows.Count).First(r => Cell(grid, "protocol_id", r) == Protocol && Cell(grid, "aip_prod_code", r) == "AIP001");
+            return Convert.ToDouble(Cell(grid, "curr_amt", row));
+        }
+
+        /// <summary>FrmAipDetail's current weight (当前克重) of the protocol.</summary>
+        double DetailGrams()
+        {
+            var d = Open(new veldadex.transAIPGS.form.query.FrmAipDetail());
+            d.ShowForm("");
+            ((ComboBoxChar)Field(d, "cmbAccountNo")).SelectedItemValue = Acct;
+            var prot = (ComboBox)Field(d, "cmbProtocalId");
+            prot.SelectedIndex = prot.Items.IndexOf(Protocol);
+            Click(d, "btnQuery_Click");
+            var g = (DataGridView)Field(d, "lstResult1");
+            return Convert.ToDouble(Cell(g, "accu_buy_amount", 0));
+        }
+
+        /// <summary>Price of AIP001 as the stand-in quotes it (T8200161).</summary>
+        static RspT8200161 Price()
+        {
+            var req = new ReqT8200161 { account_no = Acct, aip_prod_code = "AIP001" };
+            var rsp = new RspT8200161();
+            MsgUtil.TransForNormal(req, rsp);
+            return rsp;
+        }
+
+        // 13.1 主动积存 then 库存卖出 through the commit dialogs; both show in FrmAipDetail.
+        [Fact]
+        public void BuyAndSellChangeTheHoldingsFrmAipDetailShows()
+        {
+            var trade = OpenTrade();
+            double before = Holding(trade);
+            double detailBefore = DetailGrams();
+            RspT8200161 p = Price();
+
+            var buy = Open(new veldadex.transAIPGS.form.FrmTradeBuyCommit(p.sell_price.ToString("0.00"), Acct, "AIP001", "积存金", Protocol));
+            buy.RelateType = ((Control)Field(trade, "relate_type")).Text;
+            buy.Owner = trade;
+            buy.Show();
+            ((ComboBoxChar)Field(buy, "cmbAipMode")).SelectedIndex = 0;
+            ((Control)Field(buy, "txtAipMoney")).Text = "5600";
+            ((Control)Field(buy, "keyExchPwd")).Text = Session.Password;
+            Click(buy, "txtAipMoney_Leave");
+            Click(buy, "btnCommit_Click");
+            double bought = Math.Round(5600 / p.sell_price, 5);
+            Assert.Equal(before + bought, Holding(trade), 4);
+
+            var sell = Open(new veldadex.transAIPGS.form.FrmTradeSellCommit());
+            sell.accountNo1 = Acct; sell.protocolId1 = Protocol; sell.aipProdCode1 = "AIP001"; sell.aipProdName1 = "积存金";
+            sell.currAmt1 = Holding(trade).ToString(); sell.currCanUse1 = Holding(trade).ToString();
+            sell.price1 = p.buy_price.ToString("0.00"); sell.RelateType1 = ((Control)Field(trade, "relate_type")).Text;
+            sell.SetValue(); sell.init(); sell.Owner = trade; sell.Show();
+            ((Control)Field(sell, "txtSellAmt")).Text = "3";
+            ((Control)Field(sell, "keyExchPwd")).Text = Session.Password;
+            Click(sell, "txtSellAmt_Leave");
+            Click(sell, "btnCommit_Click");
+            Assert.Equal(before + bought - 3, Holding(trade), 4);
+            Assert.Equal(detailBefore + bought - 3, DetailGrams(), 4);
+        }
+
+        // 13.1 the screen's own checks: nothing is sent for a zero amount or a zero sell weight.
+        [Fact]
+        public void ZeroBuyAndZeroSellAreRefusedByTheScreen()
+        {
+            var trade = OpenTrade();
+            double before = Holding(trade);
+            var buy = Open(new veldadex.transAIPGS.form.FrmTradeBuyCommit("600.00", Acct, "AIP001", "积存金", Protocol));
+            buy.Owner = trade;
+            buy.Show();
+            ((ComboBoxChar)Field(buy, "cmbAipMode")).SelectedIndex = 0;
+            ((Control)Field(buy, "txtAipMoney")).Text = "0";
+            Assert.False(buy.CheckInputItems());
+            Assert.Contains(messages, m => m.Contains("主动积存金额不能小于0元"));
+
+            var sell = Open(new veldadex.transAIPGS.form.FrmTradeSellCommit());
+            sell.accountNo1 = Acct; sell.protocolId1 = Protocol; sell.aipProdCode1 = "AIP001"; sell.aipProdName1 = "积存金";
+            sell.currAmt1 = before.ToString(); sell.currCanUse1 = before.ToString(); sell.price1 = "550.00"; sell.RelateType1 = "代理金";
+            sell.SetValue(); sell.Owner = trade; sell.Show();
+            ((Control)Field(sell, "txtSellAmt")).Text = "0";
+            Click(sell, "btnCommit_Click");
+            Assert.Contains(messages, m => m.Contains("卖出重量不能小于0克"));
+            trade.btnRefresh_Click(null, null);
+            Assert.Equal(before, Holding(trade), 4);
+        }
+
+        // 13.1 the stand-in's rule the buy dialog relies on: a stale price is answered DT2086
+        // with the new price, and nothing is bought.
+        [Fact]
+        public void BuyAtAStalePriceGetsTheNewPrice()
+        {
+            RspT8200161 p = Price();
+            var req = new ReqT8200042 { account_no = Acct, protocol_id = Protocol, aip_prod_code = "AIP001", aip_mode = "1", aip_amount = 1000, match_price = p.sell_price - 5, customer_type = "2" };
+            var rsp = new RspT8200042();
+            MsgUtil.TransForNormal(req, rsp);
+            Assert.Equal("DT2086", rsp.rsp_code.Trim());
+            Assert.Equal(p.sell_price, rsp.new_price_margin, 2);
+        }
+
+        // 13.2 积存计划: add, list, end through FrmAipPlanManage (terms already accepted).
+        [Fact]
+        public void PlanIsCreatedListedAndEnded()
+        {
+            veldadex.transAIPGS.form.FrmAipPlanManage.flag = true;
+            var f = Open(new veldadex.transAIPGS.form.FrmAipPlanManage());
+            f.ShowForm("");
+            var plans = (DataGridView)Field(f, "lvPlan");
+            int before = plans.Rows.Count;
+            Click(f, "btnAdd_Click");
+            ((ComboBoxChar)Field(f, "cmbAccountNo")).SelectedItemValue = Acct;
+            ((ComboBoxChar)Field(f, "cmbAipProd")).SelectedItemValue = "AIP002";
+            ((ComboBoxChar)Field(f, "cmbAipMode")).SelectedItemValue = "1";
+            ((ComboBoxChar)Field(f, "cmbAipPeriod")).SelectedItemValue = "3";
+            ((Control)Field(f, "txtAipAmountMoney")).Text = "800";
+            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
+            Click(f, "btnSave_Click");
+            Assert.Contains(messages, m => m.Contains("积存计划新增成功"));
+            Assert.Equal(before + 1, plans.Rows.Count);
+            int row = plans.Rows.Count - 1;
+            Assert.Equal("AIP002", Cell(plans, "aip_prod_code", row));
+            string protocol = Cell(plans, "protocol_id", row);
+
+            plans.CurrentCell = plans["protocol_id", row];
+            Call(f, "dgvplan_CellMouseClick", null, null);
+            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
+            Click(f, "btnDel_Click");
+            Assert.Contains(messages, m => m.Contains("积存计划终止成功"));
+            Assert.DoesNotContain(Enumerable.Range(0, plans.Rows.Count), r => Cell(plans, "protocol_id", r) == protocol);
+        }
+
+        // 13.2 the terms window FrmAipPlanManage opens: accepting sets its flag.
+        [Fact]
+        public void AcceptingTheTermsLetsThePlansShow()
+        {
+            veldadex.transAIPGS.form.FrmAipPlanManage.flag = false;
+            var terms = Open(new veldadex.transAIPGS.form.FrmUserNeedToKnow());
+            terms.Show();
+            ((CheckBox)Field(terms, "cbAccept")).Checked = true;
+            Assert.True(((Button)Field(terms, "btnYes")).Enabled);
+            Click(terms, "btnYes_Click");
+            Assert.True(veldadex.transAIPGS.form.FrmAipPlanManage.flag);
+        }
+
+        // 13.3 产品转换: grams move from AIP001 to AIP002 under the same protocol.
+        [Fact]
+        public void ConversionMovesGramsBetweenProducts()
+        {
+            var f = Open(new veldadex.transAIPGS.form.FrmAipProChange());
+            f.ShowForm("");
+            ((ComboBoxChar)Field(f, "cmbQryAccountNo")).SelectedItemValue = Acct;
+            var lv = (ListView)Field(f, "lvResult");
+            Func<string, double> grams = code =>
+            {
+                foreach (ListViewItem it in lv.Items)
+                    if (it.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == code) && it.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == Protocol))
+                        return Convert.ToDouble(((ListViewGold)lv).GetCellValue("curr_amt", it.Index));
+                return 0;
+            };
+            double out0 = grams("AIP001"), in0 = grams("AIP002");
+            int idx = lv.Items.Cast<ListViewItem>().First(it => ((ListViewGold)lv).GetCellValue("aip_prod_code", it.Index) == "AIP001"
+                && ((ListViewGold)lv).GetCellValue("protocol_id", it.Index) == Protocol).Index;
+            lv.Items[idx].Selected = true;
+            lv.Items[idx].Focused = true;
+            Call(f, "lvResult_ItemSelectionChanged", null, null);
+            ((ComboBoxChar)Field(f, "cmbInProName")).SelectedItemValue = "AIP002";
+            ((Control)Field(f, "textbOutWeight")).Text = "2";
+            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
+            Click(f, "textbOutWeight_Leave");
+            Click(f, "btnOK_Click");
+            Assert.Contains(messages, m => m.Contains("产品转换成功"));
+            Assert.Equal(out0 - 2, grams("AIP001"), 4);
+            Assert.Equal(in0 + 2, grams("AIP002"), 4);
+        }
+        // 13.4 预约兑换 takes the pieces' weight from the holding; 撤销 (FrmPickupGoodsCancle) gives it back.
+        [Fact]
+        public void RedemptionTakesGramsAndCancelReturnsThem()
+        {
+            var trade = OpenTrade();
+            double before = Holding(trade);
+            var f = Open(new veldadex.transAIPGS.form.FrmPickupGoodsApply());
+            f.ShowForm("");
+            ((ComboBoxChar)Field(f, "cmbAccountNo")).SelectedItemValue = Acct;
+            var st = (DataGridView)Field(f, "lvStorage");
+            st.CurrentCell = st["protocol_id", Enumerable.Range(0, st.Rows.Count).First(r => Cell(st, "protocol_id", r) == Protocol && Cell(st, "aip_prod_code", r) == "AIP001")];
+            Call(f, "lvStorage_CellMouseClick", null, null);
+            ((Control)Field(f, "txtAppNum")).Text = "1";
+            var prods = (DataGridView)Field(f, "lvPickUpProd");
+            prods.CurrentCell = prods["take_prod_code", Enumerable.Range(0, prods.Rows.Count).First(r => Cell(prods, "take_prod_code", r) == "RGS010")];
+            Call(f, "lvPickUpProd_CellMouseClick", null, null);
+            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
+            ((Control)Field(f, "keyPickUp")).Text = "111111";
+            ((Control)Field(f, "keyPickUpTwo")).Text = "111111";
+            Click(f, "btnSubmit_Click");
+            trade.btnRefresh_Click(null, null);
+            Assert.Equal(before - 10, Holding(trade), 4);
+
+            var c = Open(new veldadex.transAIPGS.form.FrmPickupGoodsCancle());
+            c.ShowForm("");
+            ((ComboBoxChar)Field(c, "cmbAccountNo")).SelectedItemValue = Acct;
+            Click(c, "btnQuery_Click");
+            var lv = (DataGridView)Field(c, "lvResult");
+            int row = Enumerable.Range(0, lv.Rows.Count).Last(r => Cell(lv, "pickup_state", r) == "待提");
+            Assert.Equal("10克金条", Cell(lv, "pickup_prod_name", row));
+            lv.CurrentCell = lv["local_sheet_no", row];
+            Call(c, "lvResult_CellMouseClick", null, null);
+            ((Control)Field(c, "keyPickPwd")).Text = "111111";
+            ((Control)Field(c, "keyExchPwd")).Text = Session.Password;
+            Click(c, "btnSubmit_Click");
+            Assert.Contains(messages, m => m.Contains("撤销成功"));
+            Assert.Equal("已撤销", Cell(lv, "pickup_state", row));
+            trade.btnRefresh_Click(null, null);
+            Assert.Equal(before, Holding(trade), 4);
+        }
+
+        // 13.5 积存试算: target weight at the reference price spread over the instalments.
+        [Fact]
+        public void TrialCalculationSpreadsTheTargetOverTheInstalments()
+        {
+            var f = Open(new veldadex.transAIPGS.form.query.FrmAipPriceCalculateQuery());
+            f.ShowForm("");
+            ((ComboBoxChar)Field(f, "CmbAipProdCode")).SelectedItemValue = "AIP001";
+            ((ComboBoxChar)Field(f, "cmbAipPeriod")).SelectedItemValue = "3";
+            ((Control)Field(f, "txtAipAmount")).Text = "10";
+            ((Control)Field(f, "txtAipLong")).Text = "4";
+            Click(f, "buttonGold1_Click");
+            var g = (DataGridView)Field(f, "lstResult");
+            Assert.Equal(4, g.Rows.Count);
+            double each = Math.Ceiling(10 * Price().price / 4 * 100) / 100;
+            Assert.Equal(each, Convert.ToDouble(Cell(g, "aip_total_amount", 3)), 2);
+            Assert.Equal(DateTime.Now.Date.AddMonths(3).ToString("yyyyMMdd"), Cell(g, "start_date", 3));
+        }
+
+        // 13.6 积存金交易任务: a buy of the day raises the unplanned exposure the dealer must cover.
+        [Fact]
+        public void HedgeTaskShowsTheDaysAccumulationExposure()
+        {
+            var f = Open(new veldadex.transRCS.form.FrmAipTradeTask());
+            f.ShowForm("");
+            var g = (DataGridView)Field(f, "dvgProduct");
+            Func<double> exposure = () => Convert.ToDouble(Cell(g, "expo_weight", Enumerable.Range(0, g.Rows.Count).First(r => Cell(g, "type", r) == "2" && Cell(g, "prod_code", r) == "Au99.99")));
+            double before = exposure();
+            RspT8200161 p = Price();
+            var req = new ReqT8200042 { account_no = Acct, protocol_id = Protocol, aip_prod_code = "AIP001", aip_mode = "1", aip_amount = 1120, match_price = p.sell_price, customer_type = "2" };
+            var rsp = new RspT8200042();
+            MsgUtil.TransForNormal(req, rsp);
+            Assert.Equal("00000000", rsp.rsp_code);
+            Click(f, "btnQry_Click");
+            Assert.Equal(before + Math.Round(1120 / p.sell_price, 5), exposure(), 4);
+        }
+    }
+}

@@ -1,0 +1,344 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control;
+using veldadex.trans.msg;
+using veldadex.transPIM.msg.req;
+using veldadex.transPIM.msg.rsp;
+using Xunit;
+
+namespace Veldadex.Tests
+{
+    /// <summary>
+    /// Runs a step of a screen with a WinForms timer of the test's own thread ticking inside any
+    /// modal loop it opens: message boxes are answered with their first button (OK / Yes) and
+    /// their texts kept; any other modal form goes to the given handler.
+    /// </summary>
+    static class CustModal
+    {
+        const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        public static List<string> Run(Action step, Action<Form> onDialog = null)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        Type ft = f.GetType();
+                        if (ft.Name == "MessageBoxForm")
+                        {
+                            texts.Add((string)ft.GetField("msgbox_text", F).GetValue(f));
+                            ((Button[])ft.GetField("buttons", F).GetValue(f)).First(b => b != null).PerformClick();
+                        }
+                        else if (f.Modal && onDialog != null && seen.Add(f))
+                            onDialog(f);
+                    }
+                };
+                t.Start();
+                step();
+                t.Stop();
+            }
+            return texts;
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, F).GetValue(o);
+        }
+
+        public static void Click(object o, string handler)
+        {
+            o.GetType().GetMethod(handler, F).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+    }
+
+    public class CustTests
+    {
+        const string Player = "20000001", PlayerPwd = "135790";
+
+        static void LoginAs(string user, string pwd)
+        {
+            Assert.Equal("00000000", Session.Login(user, pwd).rsp_code);
+        }
+
+        // 1.9: the login password changed on FrmPwdModifyPIM is the one the next login checks.
+        [Fact]
+        public void PasswordChangeTakesEffectAtNextLogin()
+        {
+            LoginAs(Player, PlayerPwd);
+            var frm = new veldadex.transPIM.form.system.FrmPwdModifyPIM("login");
+            try
+            {
+                frm.Show();
+                CustModal.Get<Control>(frm, "OldPwdBoxChar").Text = PlayerPwd;
+                CustModal.Get<Control>(frm, "NewPwdBoxChar").Text = "246813";
+                CustModal.Get<Control>(frm, "ConfirmPwdBoxChar").Text = "246813";
+                var texts = CustModal.Run(() => CustModal.Click(frm, "ConfirmButtonGold_Click"));
+                Assert.Contains("修改密码成功！", texts);
+                Assert.NotEqual("00000000", Session.Login(Player, PlayerPwd).rsp_code);
+                Assert.Equal("00000000", Session.Login(Player, "246813").rsp_code);
+            }
+            finally
+            {
+                // Back to the seeded password for the other tests.
+                ReqT8000010 req = new ReqT8000010();
+                req.account_no = Player;
+                req.old_exch_pwd = veldadex.comm.CommUtil.MD5("246813");
+                req.new_exch_pwd = veldadex.comm.CommUtil.MD5(PlayerPwd);
+                req.is_ver_pwd = "1";
+                MsgUtil.TransForNormal(req, new RspT8000010());
+                if (!frm.IsDisposed) frm.Close();
+            }
+        }
+
+        // 6.2 and 6.1: contact details saved on the agency screen are shown changed when the
+        // screen is opened again, and on the PIM customer screen.
+        [Fact]
+        public void ContactDetailsSavedShowOnReopenAndOnPimScreen()
+        {
+            LoginAs(Session.User, Session.Password);
+            var modify = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
+            modify.ShowForm("");
+            CustModal.Get<Control>(modify, "mobile_phone").Text = "13911112222";
+            CustModal.Get<Control>(modify, "tel").Text = "13811112222";
+            var texts = CustModal.Run(() => CustModal.Click(modify, "btnModify_Click"));
+            modify.Close();
+            Assert.Contains("个人客户信息修改成功！", texts);
+
+            var again = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
+            again.ShowForm("");
+            Assert.Equal("13911112222", CustModal.Get<Control>(again, "mobile_phone").Text);
+            Assert.Equal("13811112222", CustModal.Get<Control>(again, "tel").Text);
+            again.Close();
+
+            var pim = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
+            pim.ShowForm("");
+            Assert.Equal("13911112222", CustModal.Get<Control>(pim, "mobile_phone").Text);
+            pim.Close();
+        }
+
+        // 6.2: an unchanged screen is not sent.
+        [Fact]
+        public void UnchangedContactDetailsAreNotSent()
+        {
+            LoginAs(Session.User, Session.Password);
+            var modify = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
+            modify.ShowForm("");
+            var texts = CustModal.Run(() => CustModal.Click(modify, "btnModify_Click"));
+            modify.Close();
+            Assert.Equal(new[] { "客户信息没有改变" }, texts);
+        }
+
+        static DataGridView Shares(veldadex.prinoro.form.cust.FrmBrokerModif frm)
+        {
+            return CustModal.Get<DataGridView>(frm, "dgvPercent");
+        }
+
+        // 6.3: shares that do not total 100% are refused by the screen; a list that does is saved
+        // and read back.
+        [Fact]
+        public void ManagerSharesMustTotal100()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.prinoro.form.cust.FrmBrokerModif();
+            frm.ShowForm("");
+            Assert.Equal(2, Shares(frm).Rows.Count);
+            Shares(frm).Rows[1].Cells["percent"].Value = "30";
+            var texts = CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            Assert.Equal(new[] { "理财经理业绩占比之和应为100！" }, texts);
+
+            CustModal.Click(frm, "btnCancel_Click");
+            Assert.Equal("40", Convert.ToString(Shares(frm).Rows[1].Cells["percent"].Value));
+
+            Shares(frm).Rows[0].Cells["percent"].Value = "50";
+            Shares(frm).Rows[1].Cells["percent"].Value = "50";
+            texts = CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            Assert.Contains("理财经理信息修改成功", texts);
+            frm.Close();
+
+            var again = new veldadex.prinoro.form.cust.FrmBrokerModif();
+            again.ShowForm("");
+            Assert.Equal("50", Convert.ToString(Shares(again).Rows[0].Cells["percent"].Value));
+            Shares(again).Rows[0].Cells["percent"].Value = "60";
+            Shares(again).Rows[1].Cells["percent"].Value = "40";
+            CustModal.Run(() => CustModal.Click(again, "btnSave_Click"));
+            again.Close();
+        }
+
+        // 6.3 (PIM): the manager of an account's line of business is changed and read back.
+        [Fact]
+        public void PimManagerChangeIsReadBack()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.transPIM.form.cust.FrmBrokerModifPIM();
+            frm.ShowForm("");
+            var acct = CustModal.Get<ComboBoxChar>(frm, "cmbAccountNo");
+            var kind = CustModal.Get<ComboBoxChar>(frm, "cmbBusinessKind");
+            acct.SelectedItemValue = "6222020000000001";
+            kind.SelectedItemValue = "2000";
+            CustModal.Click(frm, "btnQuery_Click");
+            DataGridView grid = CustModal.Get<DataGridView>(frm, "dgvPercent");
+            Assert.Equal("B001", Convert.ToString(grid.Rows[0].Cells["broker_id"].Value));
+            grid.Rows[0].Cells["broker_id"].Value = "B002";
+            var texts = CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            Assert.Contains("理财经理信息修改成功", texts);
+            acct.SelectedItemValue = "6222020000000001";
+            kind.SelectedItemValue = "2000";
+            CustModal.Click(frm, "btnQuery_Click");
+            Assert.Equal("钱经理", Convert.ToString(grid.Rows[0].Cells["broker_name"].Value));
+            grid.Rows[0].Cells["broker_id"].Value = "B001";
+            CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            frm.Close();
+        }
+
+        static void PauseOrRecover(Form dlg, string radio, string pwd)
+        {
+            CustModal.Get<CheckBox>(dlg, radio).Checked = true;
+            CustModal.Get<Control>(dlg, "txtPassword").Text = pwd;
+            CustModal.Click(dlg, "btnOk_Click");
+            if (!dlg.IsDisposed) dlg.Close();
+        }
+
+        // 6.1: an account suspended on the customer screen is listed suspended and can be restored;
+        // a wrong password changes nothing.
+        [Fact]
+        public void AccountIsSuspendedAndRestored()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
+            frm.ShowForm("");
+            ListViewGold list = CustModal.Get<ListViewGold>(frm, "dgvAccount");
+            int row = list.Items.Cast<ListViewItem>().First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index;
+            Func<string> state = () => list.GetCellValue("pause_state", list.Items.Cast<ListViewItem>()
+                .First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index);
+
+            list.Items[row].Selected = true;
+            var texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => PauseOrRecover(d, "pauseAccount", "654321"));
+            Assert.Contains("交易密码错误！", texts);
+            Assert.Equal("正常", state());
+
+            list.Items[row].Selected = true;
+            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => PauseOrRecover(d, "pauseAccount", Session.Password));
+            Assert.Contains("暂停账户成功！", texts);
+            Assert.Equal("暂停", state());
+
+            list.Items[row].Selected = true;
+            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => PauseOrRecover(d, "goBack", Session.Password));
+            Assert.Contains("恢复账户成功！", texts);
+            Assert.Equal("正常", state());
+            frm.Close();
+        }
+
+        // 14.1: a contest is joined, listed, left, and cannot be joined again.
+        [Fact]
+        public void ContestIsJoinedListedAndLeft()
+        {
+            LoginAs(Player, PlayerPwd);
+            Action<Form> confirm = d =>
+            {
+                CustModal.Get<CheckBox>(d, "checkCommit").Checked = true;
+                CustModal.Get<Control>(d, "goldPWD").Text = PlayerPwd;
+                CustModal.Click(d, "confirm_Click");
+                if (!d.IsDisposed) d.Close();
+            };
+            var join = new veldadex.talmera.form.game.FrmJoinGame();
+            CustModal.Run(() => join.ShowForm(""));
+            ListViewGold games = CustModal.Get<ListViewGold>(join, "lvSearchResult");
+            Assert.Equal("G2025001", games.GetCellValue("match_no", 0));
+            var texts = CustModal.Run(() =>
+            {
+                games.Items[0].Checked = true;
+                games.Items[0].Selected = true;
+                CustModal.Click(join, "Join_Click");
+            }, confirm);
+            Assert.Contains(texts, t => t.StartsWith("恭喜您预报名成功"));
+
+            var quit = new veldadex.talmera.form.game.FrmQuitGameJoin();
+            quit.ShowForm("");
+            CustModal.Run(() => CustModal.Click(quit, "btnQuery_Click"));
+            ListViewGold mine = CustModal.Get<ListViewGold>(quit, "lvSearchResult");
+            Assert.Equal("已报名", mine.GetCellValue("cust_stat", 0));
+            texts = CustModal.Run(() =>
+            {
+                mine.Items[0].Selected = true;
+                CustModal.Click(quit, "quit_Click");
+            }, confirm);
+            Assert.Contains("退赛成功！", texts);
+            Assert.Equal("已退赛", CustModal.Get<Control>(quit, "acct_stat").Text);
+            quit.Close();
+
+            texts = CustModal.Run(() =>
+            {
+                games.Items[0].Checked = true;
+                games.Items[0].Selected = true;
+                CustModal.Click(join, "Join_Click");
+            }, confirm);
+            Assert.Contains("您已报名过本次大赛，不能再次报名！", texts);
+            join.Close();
+        }
+
+        // 7.3: the long P&L total is (last - open average) * lots * grams per lot.
+        [Fact]
+        public void PositionProfitUsesLastPrice()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.talmera.form.posiQuery.Query_NowTimePosi();
+            CustModal.Run(() => frm.ShowForm(""));
+            ListViewGold list = CustModal.Get<ListViewGold>(frm, "lvSearchResult");
+            Assert.Equal("Au(T+D)", list.GetCellValue("prod_code", 0));
+            Assert.Equal(veldadex.comm.CommUtil.FormatFund(((559.5m - 552.3m) * 2 * 1000).ToString()),
+                CustModal.Get<Control>(frm, "numberBoxGold1").Text);
+            frm.Close();
+        }
+
+        // 7.4: the deferred-compensation rates come back, the all-contract code shown as such.
+        [Fact]
+        public void DeferredFeeRatesAreListed()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.prinoro.form.other.FrmDefFee();
+            frm.ShowForm("");
+            CustModal.Get<DateTimePicker>(frm, "dtQryFromExch").Value = new DateTime(2025, 12, 1);
+            CustModal.Get<DateTimePicker>(frm, "dtQryEndExch").Value = new DateTime(2025, 12, 3);
+            CustModal.Run(() => CustModal.Click(frm, "btnQuery_Click"));
+            ListView list = CustModal.Get<ListView>(frm, "lsvResult");
+            Assert.Equal(3, list.Items.Count);
+            Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "所有合约代码");
+            frm.Close();
+        }
+
+        // 7.5: an OTC deal is added, listed, then delivered once.
+        [Fact]
+        public void OtcDealIsAddedAndDelivered()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.prinoro.form.otc.FrmOtcMatchFlow();
+            frm.ShowForm("");
+            CustModal.Click(frm, "btnAdd_Click");
+            CustModal.Get<ComboBoxChar>(frm, "cmbProdCode").SelectedItemValue = "Au99.99";
+            CustModal.Get<ComboBoxChar>(frm, "cmbPosiDirection").SelectedItemValue = "b";
+            CustModal.Get<Control>(frm, "txtMatchAmt").Text = "1000";
+            CustModal.Get<Control>(frm, "txtMatchPrice").Text = "550";
+            CustModal.Get<Control>(frm, "txtExchBal").Text = "550000";
+            var texts = CustModal.Run(() => CustModal.Click(frm, "btnOK_Click"));
+            Assert.Contains("增加成功", texts);
+            ListViewGold list = CustModal.Get<ListViewGold>(frm, "lsOtcMatchFlow");
+            int row = list.Items.Count - 1;
+            Assert.Equal("Au99.99", list.GetCellValue("prod_code", row));
+            Assert.Equal("否", list.GetCellValue("is_deal", row));
+
+            list.Items[row].Selected = true;
+            texts = CustModal.Run(() => CustModal.Click(frm, "btnDeliveryDeal_Click"));
+            Assert.Contains("记录交割处理成功!", texts);
+            Assert.Equal("是", list.GetCellValue("is_deal", list.Items.Count - 1));
+            frm.Close();
+        }
+    }
+}

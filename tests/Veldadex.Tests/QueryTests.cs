@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control;
+using veldadex.control.query;
+using veldadex.trans.form.other;
+using veldadex.trans.form.query;
+using veldadex.trans.form.trader;
+using veldadex.trans.msg;
+using veldadex.trans.msg.req;
+using veldadex.trans.msg.rsp;
+using Xunit;
+
+namespace Veldadex.Tests
+{
+    /// <summary>
+    /// Answers the modal boxes the screens raise (MessageBox, the save dialog of the Excel
+    /// export) from a WinForms timer, which runs inside their modal loop (Mono's forms). Each
+    /// message box text is kept; the first button (OK / Yes) is pressed.
+    /// </summary>
+    static class Boxes
+    {
+        public static readonly List<string> Texts = new List<string>();
+        public static string SavePath;
+        static Timer timer;
+        const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
+
+        public static void Start()
+        {
+            Texts.Clear();
+            SavePath = null;
+            if (timer != null) return;
+            timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    Type t = f.GetType();
+                    if (t.Name == "MessageBoxForm")
+                    {
+                        Texts.Add((string)t.GetField("msgbox_text", F).GetValue(f));
+                        ((Button[])t.GetField("buttons", F).GetValue(f)).First(b => b != null).PerformClick();
+                    }
+                    else if (t.Name == "DialogForm" && SavePath != null)
+                    {
+                        object dlg = t.GetField("owner", F).GetValue(f);
+                        Type ft = typeof(FileDialog);
+                        ((ComboBox)ft.GetField("fileNameComboBox", F).GetValue(dlg)).Text = SavePath;
+                        ((Button)ft.GetField("openSaveButton", F).GetValue(dlg)).PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Calls a private handler of a form (a button's Click).</summary>
+        public static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, F).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, F).GetValue(form);
+        }
+    }
+
+    public class QueryTests
+    {
+        public QueryTests()
+        {
+            Assert.Equal("00000000", Session.Login().rsp_code);
+            Boxes.Start();
+        }
+
+        static void SetCondition(Control box, string name, string value)
+        {
+            ((IQueryControl)box.Controls[name]).ControlValue = value;
+        }
+
+        [Fact]
+        public void QueryWithDateRangeListsOnlyThoseRowsAndExportsThem()
+        {
+            frmQuery frm = new frmQuery();
+            frm.ShowForm("QryFundFlow");
+            Control gb = Boxes.Field<Control>(frm, "gbQuery");
+            SetCondition(gb, "start_date", "20251201");
+            SetCondition(gb, "end_date", "20251206");
+            Boxes.Click(frm, "btnQuery_Click");
+
+            DataGridViewQuery grid = Boxes.Field<DataGridViewQuery>(frm, "dgqResult");
+            string[] dates = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["exch_date"].Value)).ToArray();
+            Assert.Equal(new[] { "20251205", "20251203" }, dates);
+
+            Boxes.SavePath = Path.Combine(Path.GetTempPath(), "qry-" + Guid.NewGuid().ToString("N") + ".xls");
+            Boxes.Click(frm, "btnToExcel_Click");
+            using (FileStream fs = File.OpenRead(Boxes.SavePath))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+                Assert.Equal(2, sheet.LastRowNum);
+                Assert.Equal("交易日期", sheet.GetRow(0).GetCell(0).StringCellValue);
+                Assert.Equal("20251203", sheet.GetRow(2).GetCell(0).StringCellValue);
+            }
+            frm.Close();
+        }
+
+        [Fact]
+        public void QueryPagesFollowThePageSize()
+        {
+            frmRennovelQuery frm = new frmRennovelQuery();
+            frm.ShowForm("QryMatchHis");
+            Control gb = Boxes.Field<Control>(frm, "gbQuery");
+            SetCondition(gb, "start_date", "20251101");
+            SetCondition(gb, "end_date", "20251213");
+            frm.GetType().GetMethod("QueryData", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int) }, null)
+                .Invoke(frm, new object[] { 2, 2 });
+            DataGridViewQuery grid = Boxes.Field<DataGridViewQuery>(frm, "dgqResult");
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal("20251128", Convert.ToString(grid.Rows[0].Cells["exch_date"].Value));
+            Assert.Equal(2, Boxes.Field<ComboBox>(frm, "cmbCurrPage").Items.Count);
+            frm.Close();
+        }
+
+        [Fact]
+        public void DailyStatementOpensFromTheReminderAndIsConfirmed()
+        {
+            Global.GSysStat = "1";
+            Global.LAST_EXCH_DATE = "20251210";
+            Global.AFFIRM_MARK = true;
+            frmReportQuery frm = new frmReportQuery();
+            frm.ShowForm("RptAcctSettleCollectTrader");
+            Application.DoEvents();
+            frmReportView view = Application.OpenForms.OfType<frmReportView>().Last();
+            Assert.Equal("20251210", view.Affirm_Date);
+            Assert.True(Boxes.Field<Control>(view, "btnAffirm").Visible);
+
+            Boxes.Click(view, "btnAffirm_Click");
+            Assert.Contains("日结单确认成功!", Boxes.Texts);
+
+            ReqT2201 req = new ReqT2201 { oper_flag = 1, acct_no = Global.GReqHead.user_id };
+            RspT2201 rsp = new RspT2201();
+            MsgUtil.TransForNormal(req, rsp);
+            Assert.Equal("20251210", rsp.affirm_date);
+            Assert.Equal(0, Session.Login().no_affirm_rpt_num);
+            frm.Close();
+        }
+
+        [Fact]
+        public void PasswordChangeNeedsTheOldPasswordAndCountsAtNextLogin()
+        {
+            FrmLoginPwdModify frm = new FrmLoginPwdModify();
+            frm.ShowForm("");
+            Func<string, string, bool> change = (oldPwd, newPwd) =>
+            {
+                Boxes.Texts.Clear();
+                Boxes.Field<TextBox>(frm, "OldPwdBoxChar").Text = oldPwd;
+                Boxes.Field<TextBox>(frm, "NewPwdBoxChar").Text = newPwd;
+                Boxes.Field<TextBox>(frm, "ConfirmPwdBoxChar").Text = newPwd;
+                Boxes.Click(frm, "ConfirmButtonGold_Click");
+                return Boxes.Texts.Contains("修改密码成功！");
+            };
+            Assert.False(change("999999", "246810"), string.Join("|", Boxes.Texts));
+            Assert.Contains("原密码错误！", Boxes.Texts);
+            Assert.Equal("00000000", Session.Login().rsp_code);
+
+            Assert.True(change(Session.Password, "246810"), string.Join("|", Boxes.Texts));
+            try
+            {
+                Assert.NotEqual("00000000", Session.Login(Session.User, Session.Password).rsp_code);
+                Assert.Equal("00000000", Session.Login(Session.User, "246810").rsp_code);
+            }
+            finally
+            {
+                // The screen refuses "123456" as too simple, so the seed password is put back directly.
+                RspT2022 back = new RspT2022();
+                MsgUtil.TransForNormal(new ReqT2022 { oper_flag = 1, acct_no = Session.User,
+                    old_exch_pwd = veldadex.comm.CommUtil.MD5("246810"), exch_pwd = veldadex.comm.CommUtil.MD5(Session.Password) }, back);
+                Assert.Equal("00000000", back.rsp_code);
+                Session.Login();
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void PickupAppliedForIsListedAndCancelled()
+        {
+            ReqT5101 app = new ReqT5101 { oper_flag = 2, acct_no = Global.GReqHead.user_id, cust_id = Global.GReqHead.user_id,
+                variety_id = "Au99.99", app_amount = "1000", city_code = "110000", stor_id = "S001", take_man = "张三",
+                cert_type_id = "s", cert_num = "110101198001010011", app_pwd = "123456", app_record = Global.GReqHead.user_id };
+            RspT5101 made = new RspT5101();
+            MsgUtil.TransForNormal(app, made);
+            Assert.Equal("00000000", made.rsp_code);
+
+            FrmTakeSheetFlowInterface frm = new FrmTakeSheetFlowInterface();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "dgvInFlow");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == made.local_sheet_no);
+            Assert.Equal("申请成功", Convert.ToString(row.Cells["stat"].Value));
+
+            grid.CurrentCell = row.Cells["local_sheet_no"];
+            row.Selected = true;
+            Boxes.Click(frm, "btnDel_Click");
+            Boxes.Click(frm, "btnQry_Click");
+            row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == made.local_sheet_no);
+            Assert.Equal("已撤销", Convert.ToString(row.Cells["stat"].Value));
+            frm.Close();
+        }
+    }
+}

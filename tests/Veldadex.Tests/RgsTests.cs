@@ -1,0 +1,409 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.ixnoVio.form;
+using veldadex.ixnoVio.form.formPop;
+using veldadex.ixnoVio.form.query;
+using veldadex.trans.msg;
+using Xunit;
+
+namespace Veldadex.Tests
+{
+    /// <summary>
+    /// Physical-gold screens (ixnoVio) against the stand-in (seed.rgs.txt): 张三 (10000001) has
+    /// the open physical-gold account 6222020000000011 (trading password 123456) holding 3 x P0002
+    /// and 2 x P0003, and 6222020000000001 not yet open. Each test works on its own products.
+    /// </summary>
+    public class RgsTests
+    {
+        const string User = "10000001";
+        const string Acct = "6222020000000011";
+        const string Pwd = "123456";
+
+        /// <summary>Texts of the message boxes the test answered (Yes to a question, OK to a notice).</summary>
+        static readonly List<string> Boxes = new List<string>();
+        /// <summary>What to do when a modal form of that type name opens (run from its message loop).</summary>
+        static readonly Dictionary<string, Action<Form>> Modal = new Dictionary<string, Action<Form>>();
+        static readonly HashSet<Form> Handled = new HashSet<Form>();
+        static Timer s_timer;
+
+        static void Start()
+        {
+            var rsp = Session.Login(User);
+            Assert.Equal("00000000", rsp.rsp_code);
+            Global.RGSExchDate = rsp.rgs_exch_date;
+            Global.hashAccountList = new HashtableMsg();
+            Boxes.Clear();
+            Modal.Clear();
+            // The timer answers on the thread that made it: each test makes its own.
+            if (s_timer != null) s_timer.Dispose();
+            s_timer = new Timer { Interval = 50 };
+            s_timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
+                        f.DialogResult = DialogResult.Yes;
+                    }
+                    else if (f.Modal && Modal.ContainsKey(f.GetType().Name) && Handled.Add(f))
+                    {
+                        Action<Form> a = Modal[f.GetType().Name];
+                        f.BeginInvoke((MethodInvoker)(() => a(f)));
+                    }
+                }
+            };
+            s_timer.Start();
+        }
+
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(o, args);
+        }
+
+        /// <summary>Sets Text through the control's own Text (some controls hide Control.Text).</summary>
+        static void SetText(object form, string field, string text)
+        {
+            object c = F<object>(form, field);
+            for (Type t = c.GetType(); t != null; t = t.BaseType)
+            {
+                PropertyInfo pi = t.GetProperty("Text", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (pi != null && pi.CanWrite) { pi.SetValue(c, text, null); return; }
+            }
+        }
+
+        static void Click(object form, string handler) { Call(form, handler, null, EventArgs.Empty); }
+
+        static DataGridViewCellMouseEventArgs MouseAt(int col, int row)
+        {
+            return new DataGridViewCellMouseEventArgs(col, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        }
+
+        /// <summary>The grid's rows as column name → text.</summary>
+        static List<Dictionary<string, string>> Rows(DataGridView g)
+        {
+            return g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => g.Columns.Cast<DataGridViewColumn>()
+                .ToDictionary(c => c.Name, c => Convert.ToString(r.Cells[c.Index].Value))).ToList();
+        }
+
+        static DataGridViewRow RowOf(DataGridView g, string col, string value)
+        {
+            return g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[col].Value) == value);
+        }
+
+        /// <summary>The holdings row of a product in the stock query screen (FrmRGSStockQry).</summary>
+        static Dictionary<string, string> Holding(string product)
+        {
+            var q = new FrmRGSStockQry();
+            q.ShowForm("");
+            SelectAcct(q);
+            F<DateTimePicker>(q, "startDateQry").Value = DateTime.Today.AddDays(-30);
+            F<DateTimePicker>(q, "endDateQry").Value = DateTime.Today;
+            Click(q, "btnQry_Click");
+            var row = Rows(F<DataGridView>(q, "dgvStockSerialNo")).FirstOrDefault(r => r["product_id"] == product);
+            q.Close();
+            return row;
+        }
+
+        /// <summary>Pieces kept by the bank for the product (0 when it is not held).</summary>
+        static int Kept(string product)
+        {
+            var h = Holding(product);
+            return h == null ? 0 : int.Parse(h["safekeep_num"]);
+        }
+
+        static void SelectAcct(object form, string acct = Acct)
+        {
+            F<veldadex.control.ComboBoxChar>(form, "accountNumQry").SelectedItemValue = acct;
+        }
+
+        /// <summary>12.2 + 12.7 + 12.8: a product put in the cart in the shop and paid with the trading
+        /// password shows in the holdings query; it is booked for pickup (the holding moves to 待提)
+        /// and the same-day cancel, refused with a wrong pickup password, gives it back.</summary>
+        [Fact]
+        public void ShopBuy_ShowsInHoldings_PickupBookedAndCancelled()
+        {
+            Start();
+            var shop = new FrmRGSSellProduct();
+            shop.ShowForm("");
+            SelectAcct(shop);
+            Click(shop, "btnQry_Click");
+            var grid = F<DataGridView>(shop, "dvgProduct");
+            var row = RowOf(grid, "product_id", "P0001");
+            grid.CurrentCell = row.Cells["product_name"];
+            Call(shop, "dvgProduct_CellMouseClick", null, MouseAt(2, row.Index));
+            SetText(shop, "buyNum", "1");
+            Click(shop, "btnAddToShopCar_Click");
+            Assert.Contains("加入购物车成功", Boxes);
+
+            Modal["FrmUserBuyProductNeedToKnow"] = f => { F<CheckBox>(f, "cbAccept").Checked = true; F<Button>(f, "btnYes").PerformClick(); };
+            Modal["FrmPayoff"] = f => { SetText(f, "txtGoldTraderPwd", Pwd); Click(f, "btnOk_Click"); };
+            var cart = new FrmShopping { Tag = Acct };
+            cart.ShowForm();
+            Click(cart, "btnPayOff_Click");
+            Assert.Contains("购买成功！", Boxes);
+            Assert.Contains("购物车更新成功。", Boxes);
+            shop.Close();
+
+            var h = Holding("P0001");
+            Assert.NotNull(h);
+            Assert.Equal("1", h["stocknum"]);
+            Assert.Equal("1", h["safekeep_num"]);
+
+            // Book the pickup of that piece at another Beijing outlet, for tomorrow.
+            var pk = new FrmRGSPickup();
+            pk.ShowForm("");
+            SelectAcct(pk);
+            Click(pk, "btnQry_Click");
+            var st = F<DataGridView>(pk, "dgvStockInfo");
+            var sr = RowOf(st, "product_id", "P0001");
+            sr.Cells["chkColumn"].Value = true;
+            st.CurrentCell = sr.Cells["product_name"];
+            Call(pk, "dgvStockInfo_CellContentClick", null, new DataGridViewCellEventArgs(0, sr.Index));
+            var branch = F<veldadex.control.CmbPickUpGoldBranchNew>(pk, "branchGoldPick1");
+            branch.Value = "11005302";
+            branch.Text = "[11005302]北京王府井支行";
+            F<veldadex.control.ComboBoxChar>(pk, "tjms").SelectedItemValue = "01";
+            F<DateTimePicker>(pk, "dtpPickupdate").Value = DateTime.ParseExact(Global.RGSExchDate, "yyyyMMdd", null).AddDays(1);
+            Modal["FrmYuYueTiJin"] = f =>
+            {
+                SetText(f, "exchPwd", Pwd);
+                SetText(f, "txtAppPwd", "888888");
+                SetText(f, "txtAppPwdReWrite", "888888");
+                Click(f, "btnCommit_Click");
+            };
+            Click(pk, "btnApply_Click");
+            Assert.Contains("预约提金成功！", Boxes);
+            pk.Close();
+            h = Holding("P0001");
+            Assert.Equal("0", h["safekeep_num"]);
+            Assert.Equal("1", h["dt_Num"]);
+
+            // Same-day cancel: a wrong pickup password is refused, the right one gives the piece back.
+            var pc = new FrmRGSPickupCancel();
+            pc.ShowForm("");
+            SelectAcct(pc);
+            Click(pc, "btnQry_Click");
+            var bg = F<DataGridView>(pc, "dgvgProductSerialNo");
+            Assert.Single(Rows(bg));
+            Call(pc, "dgvgProductSerialNo_CellMouseClick", null, MouseAt(1, 0));
+            bg.Rows[0].Cells["chkColumn"].Value = true;
+            SetText(pc, "txtAppPwd", "000000");
+            Click(pc, "btnDel_Click");
+            Assert.Contains("提金密码错误！", Boxes);
+            SetText(pc, "txtAppPwd", "888888");
+            Click(pc, "btnDel_Click");
+            Assert.Contains("撤销成功！", Boxes);
+            pc.Close();
+            h = Holding("P0001");
+            Assert.Equal("1", h["safekeep_num"]);
+            Assert.Equal("0", h["dt_Num"]);
+        }
+
+        /// <summary>12.2: paying with a wrong trading password is refused and nothing is bought.</summary>
+        [Fact]
+        public void Payoff_WrongTradingPassword_Refused()
+        {
+            Start();
+            var before = Holding("P0003");
+            var pay = new FrmPayoff { Tag = Acct };
+            var prod = new ArrayListMsg();
+            foreach (string c in new[] { "P0003", "如意金条5克", "1", "1", "", "2950.00", "" }) prod.Add(c);
+            var list = new ArrayListMsg();
+            list.Add(prod);
+            var bill = new ArrayListMsg();
+            for (int i = 0; i < 6; i++) bill.Add("");
+            var deli = new ArrayListMsg();
+            for (int i = 0; i < 9; i++) deli.Add("");
+            pay.is_outright_purchase = true;
+            pay.ShowForm(list, bill, deli, false, false);
+            SetText(pay, "txtGoldTraderPwd", "654321");
+            Click(pay, "btnOk_Click");
+            Assert.Contains(Boxes, b => b.Contains("交易密码错误"));
+            Assert.Equal(before["stocknum"], Holding("P0003")["stocknum"]);
+        }
+
+        /// <summary>12.1: the service is opened on the customer's second account; a second opening
+        /// of the same account is refused.</summary>
+        [Fact]
+        public void OpenService()
+        {
+            Start();
+            var add = new FrmRGSAdd();
+            add.ShowForm("");
+            Assert.Equal("张三", F<Control>(add, "custName").Text);
+            SetText(add, "accountNum", "6222020000000001");
+            SetText(add, "exchPwd", Pwd);
+            var ct = F<veldadex.control.ComboBoxChar>(add, "custType");
+            if (ct.Items.Count > 0 && ct.SelectedIndex < 0) ct.SelectedIndex = 0;
+            Click(add, "btnSave_Click");
+            Assert.Contains("加办贵金属实物金业务成功！", Boxes);
+            add.Close();
+            add = new FrmRGSAdd();
+            add.ShowForm("");
+            SetText(add, "accountNum", "6222020000000001");
+            SetText(add, "exchPwd", Pwd);
+            Click(add, "btnSave_Click");
+            Assert.Contains("该账户已开通实物金业务！", Boxes);
+            add.Close();
+        }
+        /// <summary>Picks a product in a screen's stock grid (dgvStockInfo) as a click on it does.</summary>
+        static void PickStock(object form, string product)
+        {
+            var st = F<DataGridView>(form, "dgvStockInfo");
+            var r = RowOf(st, "product_id", product);
+            st.CurrentCell = r.Cells["product_name"];
+            Call(form, "dgvStockInfo_CellMouseClick", null, MouseAt(2, r.Index));
+        }
+
+        /// <summary>12.4: one piece is bought back; the holding loses it.</summary>
+        [Fact]
+        public void BuyBack()
+        {
+            Start();
+            int before = Kept("P0002");
+            var bb = new FrmRGSBuyBack();
+            bb.ShowForm("");
+            SelectAcct(bb);
+            Click(bb, "btnQry_Click");
+            PickStock(bb, "P0002");
+            SetText(bb, "product_num", "1");
+            Click(bb, "btnAdd_Click");
+            SetText(bb, "exchPwd", Pwd);
+            Click(bb, "btnBuyBack_Click");
+            Assert.Contains("代保管回购成功！", Boxes);
+            bb.Close();
+            Assert.Equal(before - 1, Kept("P0002"));
+        }
+
+        /// <summary>12.6: one piece goes to 李四's account; a wrong payee name is refused first.</summary>
+        [Fact]
+        public void TransferGold()
+        {
+            Start();
+            int before = Kept("P0003");
+            var tg = new FrmRGSTransferGold();
+            tg.ShowForm("");
+            SelectAcct(tg);
+            Click(tg, "btnQry_Click");
+            PickStock(tg, "P0003");
+            SetText(tg, "product_num", "1");
+            SetText(tg, "inAccountNum", "6222020000000002");
+            SetText(tg, "inCustName", "王五");
+            Click(tg, "btnAdd_Click");
+            SetText(tg, "exchPwd", Pwd);
+            Click(tg, "btnTransferCost_Click");
+            Assert.Contains("转入账户户名不符！", Boxes);
+            SetText(tg, "inCustName", "李四");
+            if (F<DataGridView>(tg, "dgvBuyBackProduct").Rows.Count == 0)
+            {
+                PickStock(tg, "P0003");
+                SetText(tg, "product_num", "1");
+                Click(tg, "btnAdd_Click");
+            }
+            SetText(tg, "exchPwd", Pwd);
+            Click(tg, "btnTransferCost_Click");
+            Assert.Contains("转账汇金成功！", Boxes);
+            tg.Close();
+            Assert.Equal(before - 1, Kept("P0003"));
+        }
+
+        /// <summary>12.8: the trade-flow query lists what the account did (a buy-back here) and
+        /// its products.</summary>
+        [Fact]
+        public void ExchDetailQuery()
+        {
+            BuyBack();
+            var q = new FrmRGSExchDetailQry();
+            q.ShowForm("");
+            SelectAcct(q);
+            F<DateTimePicker>(q, "startDateQry").Value = DateTime.Today.AddDays(-30);
+            F<DateTimePicker>(q, "endDateQry").Value = DateTime.Today;
+            Click(q, "btnQry_Click");
+            var g = F<DataGridView>(q, "dgvExchDetailSerialNo");
+            var rows = Rows(g);
+            Assert.Contains(rows, r => r.Values.Contains("回购"));
+            int i = rows.FindIndex(r => r.Values.Contains("回购"));
+            g.CurrentCell = g.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Call(q, "dgvExchDetailSerialNo_CellMouseClick", null, MouseAt(1, i));
+            Assert.Contains(Rows(F<DataGridView>(q, "dgvProductInfo")), r => r.Values.Contains("P0002") || r.Values.Contains("如意金条50克"));
+            q.Close();
+        }
+        /// <summary>12.3: a pre-order (not yet arrived: 未到货 in the holdings) is cancelled the same
+        /// day from the cancel screen; the holding is empty again.</summary>
+        [Fact]
+        public void PreOrder_CancelledSameDay()
+        {
+            Start();
+            var ps = new FrmRGSPreSellProduct();
+            ps.ShowForm("");
+            SelectAcct(ps);
+            Click(ps, "btnQry_Click");
+            var g = F<DataGridView>(ps, "dvgProduct");
+            var r = RowOf(g, "product_id", "P0005");
+            g.CurrentCell = r.Cells["product_name"];
+            Call(ps, "dvgProduct_CellMouseClick_1", null, MouseAt(2, r.Index));
+            SetText(ps, "accountNum", Acct);
+            SetText(ps, "buyNum", "2");
+            SetText(ps, "exchPwd", Pwd);
+            Click(ps, "btnSave_Click");
+            Assert.Contains("预购成功！", Boxes);
+            ps.Close();
+            Assert.Equal("2", Holding("P0005")["wdh_num"]);
+
+            var pc = new FrmRGSPreSellProductCancel();
+            pc.ShowForm("");
+            SelectAcct(pc);
+            Click(pc, "btnQuery_Click");
+            var sg = F<DataGridView>(pc, "dgvSellServial");
+            var sr = sg.Rows.Cast<DataGridViewRow>().Last(x => !x.IsNewRow);
+            sg.CurrentCell = sr.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Call(pc, "dgvSellServial_CellMouseClick", null, MouseAt(1, sr.Index));
+            SetText(pc, "accountNum", Acct);
+            SetText(pc, "exchPwd", Pwd);
+            Click(pc, "btnSellCancel_Click");
+            Assert.Contains("撤销成功！", Boxes);
+            pc.Close();
+            Assert.Null(Holding("P0005"));
+        }
+        /// <summary>12.5: one 50 g bar is split into ten 5 g bars.</summary>
+        [Fact]
+        public void CombineSplit()
+        {
+            Start();
+            int b50 = Kept("P0002"), b5 = Kept("P0003");
+            var cs = new FrmRGSComSpiltGold();
+            cs.ShowForm("");
+            SelectAcct(cs);
+            Click(cs, "btnQry_Click");
+            var old = RowOf(F<DataGridView>(cs, "dgvGroupProductOld"), "product_id", "P0002");
+            old.Cells["chkColumn"].Value = true;
+            old.Cells["changeNum"].Value = "1";
+            var nw = RowOf(F<DataGridView>(cs, "dgvGroupProductNew"), "product_id", "P0003");
+            nw.Cells["chkColumn"].Value = true;
+            nw.Cells["product_num"].Value = "10";
+            SetText(cs, "exchPwd", Pwd);
+            Click(cs, "btnTransferProduct_Click");
+            Assert.Contains("组合拆分成功！", Boxes);
+            cs.Close();
+            Assert.Equal(b50 - 1, Kept("P0002"));
+            Assert.Equal(b5 + 10, Kept("P0003"));
+        }
+    }
+}

@@ -1,0 +1,336 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.broadcast;
+using veldadex.trans.form.trader;
+using veldadex.trans.msg;
+using veldadex.trans.msg.req;
+using veldadex.trans.msg.rsp;
+using Xunit;
+
+namespace Veldadex.Tests
+{
+    /// <summary>
+    /// Agency-gold trading screens (quote board, order entry, order/fill monitor, account
+    /// overview...) against the stand-in. The trader 1020000002 (seed.trader.txt) has its user id
+    /// equal to its account, as the order screens send acct_no = the login user id.
+    /// </summary>
+    public class TraderTests
+    {
+        const string Trader = "1020000002";
+
+        /// <summary>Message boxes answered by the test: their texts, in order.</summary>
+        static readonly List<string> Boxes = new List<string>();
+        static MainForm s_main;
+        static Form s_host;
+
+        /// <summary>The quote board's [APP] settings (market_* / price_* / prod_code_stor); written
+        /// into the test's Config.ini when it has none yet.</summary>
+        static readonly string[] BoardConfig = {
+            "market_view_field=instID｜合约｜∧name｜名称｜∧last｜最新价｜∧upDown｜涨跌｜∧upDownRate｜涨跌幅(%)｜∧bid1｜买价｜∧bidLot1｜买量｜∧ask1｜卖价｜∧askLot1｜卖量｜∧volume｜成交量｜∧weight｜成交重量｜∧turnOver｜成交金额｜∧open｜开盘价｜∧high｜最高价｜∧low｜最低价｜∧lastSettle｜昨结算｜∧Posi｜持仓量｜∧quoteTime｜行情时间｜∧",
+            "market_all_field=instID｜合约｜∧name｜名称｜∧last｜最新价｜∧upDown｜涨跌｜∧upDownRate｜涨跌幅(%)｜∧bid1｜买价｜∧bidLot1｜买量｜∧ask1｜卖价｜∧askLot1｜卖量｜∧volume｜成交量｜∧weight｜成交重量｜∧turnOver｜成交金额｜∧open｜开盘价｜∧high｜最高价｜∧low｜最低价｜∧close｜收盘价｜∧settle｜结算价｜∧lastSettle｜昨结算｜∧lastClose｜昨收盘｜∧highLimit｜涨停板｜∧lowLimit｜跌停板｜∧average｜均价｜∧Posi｜持仓量｜∧quoteDate｜行情日期｜∧quoteTime｜行情时间｜∧",
+            "market_color_field=last｜最新价｜∧upDown｜涨跌｜∧upDownRate｜涨跌幅(%)｜∧bid1｜买价｜∧ask1｜卖价｜∧open｜开盘价｜∧high｜最高价｜∧low｜最低价｜∧",
+            "market_all_color=last｜最新价｜∧upDown｜涨跌｜∧upDownRate｜涨跌幅(%)｜∧bid1｜买价｜∧ask1｜卖价｜∧open｜开盘价｜∧high｜最高价｜∧low｜最低价｜∧average｜均价｜∧settle｜结算价｜∧",
+            "market_format_field=turnOver∧",
+            "market_right_field=last∧upDown∧upDownRate∧bid1∧bidLot1∧ask1∧askLot1∧volume∧weight∧turnOver∧open∧high∧low∧lastSettle∧Posi∧",
+            "market_font=宋体∧10.5∧0∧",
+            "price_font=宋体∧10.5∧0∧",
+            "market_column_height=22",
+            "price_column_height=18",
+            "market_back_color=-1",
+            "market_normal_color=-16777216",
+            "market_up_color=-65536",
+            "market_down_color=-16744448",
+            "market_prod_color=-16776961",
+            "price_back_color=-1",
+            "price_buy_color=-65536",
+            "price_sale_color=-16744448",
+            "price_price_color=-16777216",
+            "price_amount_color=-16776961",
+            "prod_code_stor=Au99.99｜1｜∧Au99.95｜1｜∧Au(T+D)｜1｜∧Ag(T+D)｜1｜∧Au(T+5)｜1｜∧" };
+
+        /// <summary>Logs the trader in, makes the main form that owns the order and fill grids,
+        /// and starts the push link.</summary>
+        static void Start()
+        {
+            if (s_main != null) return;
+            Assert.Equal("00000000", Session.Login(Trader).rsp_code);
+            if (veldadex.comm.IniFile.readConfigByString("market_view_field").Length == 0)
+                foreach (string kv in BoardConfig)
+                    veldadex.comm.IniFile.IniWriteValue("APP", kv.Substring(0, kv.IndexOf('=')), kv.Substring(kv.IndexOf('=') + 1));
+            s_main = new MainForm();
+            Global.GMainForm = s_main;
+            s_main.InitDgvEntrFlow();
+            s_main.InitDgvMatchFlow();
+            // The upper panel the quote board sits in, as MainForm sets Global.GMarketPanel.
+            s_host = new Form { Size = new System.Drawing.Size(1000, 400) };
+            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
+            s_host.Controls.Add(split);
+            Global.GMarketPanel = split.Panel1;
+            s_host.Show();
+            // The push link registers with the login's user and password, as FrmLogin sets them.
+            Global.GBcMsgReqLink.user_id = Trader;
+            Global.GBcMsgReqLink.user_pwd = Global.GPassWord;
+            Global.GBcMsgReqLink.branch_id = Global.GReqHead.branch_id;
+            BroadcastServer.RunServer();
+            // The link registers on its own thread; the stand-in pushes only to registered links.
+            System.Threading.Thread.Sleep(1000);
+            // Answers every message box: Yes to a question, OK to a notice.
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm") continue;
+                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    lock (Boxes) Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            t.Start();
+        }
+
+        /// <summary>Hands the queued pushes to the main form's handler, as its dispose thread
+        /// does, until nothing more arrives for a while.</summary>
+        static void Pump(int quietMs = 600)
+        {
+            DateTime last = DateTime.Now;
+            while ((DateTime.Now - last).TotalMilliseconds < quietMs)
+            {
+                object m = BroadcastServer.Dequeue();
+                if (m == null) { Application.DoEvents(); System.Threading.Thread.Sleep(20); continue; }
+                s_main.dealBcRecvMsg((string)m);
+                last = DateTime.Now;
+            }
+        }
+
+        /// <summary>Hands pushes to the main form one by one until the condition holds.</summary>
+        static bool PumpUntil(Func<bool> cond, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                if (cond()) return true;
+                object m = BroadcastServer.Dequeue();
+                if (m == null) { Application.DoEvents(); System.Threading.Thread.Sleep(20); continue; }
+                s_main.dealBcRecvMsg((string)m);
+            }
+            return cond();
+        }
+
+        /// <summary>The quote the stand-in's seed holds for Au99.99, as its quote push carries it
+        /// (the test server runs without the periodic quote pushes).</summary>
+        static void QuotePush()
+        {
+            s_main.dealBcRecvMsg("#ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#lastSettle=560.0#last=560.0#open=560.0"
+                + "#high=560.0#low=560.0#highLimit=616.0#lowLimit=504.0#bid1=559.99#bidLot1=10#ask1=560.01#askLot1=10#");
+        }
+
+        /// <summary>Runs the message loop until the condition holds (or 3 s pass).</summary>
+        static void Idle(Func<bool> cond)
+        {
+            DateTime end = DateTime.Now.AddSeconds(3);
+            while (!cond() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
+        }
+
+        static List<DataGridViewRow> Rows(DataGridView g, string col, string value)
+        {
+            return g.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[col].Value) == value).ToList();
+        }
+
+        static RspT1020 Acct()
+        {
+            ReqT1020 req = new ReqT1020();
+            RspT1020 rsp = new RspT1020();
+            req.oper_flag = 1;
+            req.acct_no = Trader;
+            req.qry_fund = "1";
+            req.qry_storage = "1";
+            req.qry_defer = "1";
+            MsgUtil.TransForNormal(req, rsp);
+            return rsp;
+        }
+
+        /// <summary>FrmAcctInfo's fund grid: the value of the row with that caption.</summary>
+        static string FundCell(FrmAcctInfo f, string caption)
+        {
+            DataGridView g = Field<DataGridView>(f, "dgvFundInfo");
+            foreach (DataGridViewRow r in g.Rows)
+                if (Convert.ToString(r.Cells[0].Value) == caption) return Convert.ToString(r.Cells[1].Value);
+            return null;
+        }
+
+        static FrmTradeMarket s_board;
+
+        /// <summary>The quote board, open for the whole session as MainForm keeps it (the order
+        /// screens take their products and ladder from it), with the current quote.</summary>
+        static FrmTradeMarket Board()
+        {
+            if (s_board == null)
+            {
+                s_board = new FrmTradeMarket();
+                s_board.ShowForm("");
+                Application.DoEvents();
+            }
+            QuotePush();
+            return s_board;
+        }
+
+        // 2.1 + 3.2 (quote board) + 3.7 + 3.8: the quote shows on the board, the one-click buy at
+        // the ask is sent as ReqT4011, shows in the order grid by push, fills, and the account
+        // overview shows less money and more stock.
+        [Fact]
+        public void QuoteBoardBuyFillsAndAccountShowsIt()
+        {
+            Start();
+            FrmTradeMarket board = Board();
+            DataGridView prod = Field<DataGridView>(board, "dgvMarketProd");
+            Assert.Equal("560", Convert.ToString(Rows(prod, "instID", "Au99.99")[0].Cells["last"].Value));
+            board.Refush_MarketProd("Au99.99");
+            Field<TextBox>(board, "txtAmount").Text = "1";
+            Button buy = Field<Button>(board, "btn_buy");
+            Assert.Equal("560.01", buy.Text);
+            RspT1020 before = Acct();
+
+            Call(board, "btn_buy_Click", buy, EventArgs.Empty);
+
+            Assert.Contains("报单已发送！", Boxes);
+            bool seen = PumpUntil(() => s_main.DgvEntrFlow.Rows.Count > 0 && Rows(s_main.DgvEntrFlow, "prod_code", "Au99.99").Count > 0);
+            Assert.True(seen);
+            Assert.True(PumpUntil(() => Rows(s_main.DgvMatchFlow, "prod_code", "Au99.99").Count > 0));
+            Pump();
+            Assert.Empty(Rows(s_main.DgvEntrFlow, "prod_code", "Au99.99"));    // filled: gone from the live grid
+            Assert.Equal("1", Convert.ToString(Rows(s_main.DgvMatchFlow, "prod_code", "Au99.99")[0].Cells["match_amount"].Value));
+
+            FrmAcctInfo acct = new FrmAcctInfo(Trader, "李四", "Au99.99");
+            acct.DispFundInfo();
+            double cost = 560.01 * 1000 * (1 + 0.0008);
+            double expect = double.Parse(before.f_curr_bal) - cost;
+            Assert.Equal(expect, double.Parse(FundCell(acct, "当前余额").Replace(",", "")), 1);
+            RspT1020 after = Acct();
+            RspT1020 stor = (RspT1020)after.hlm_stor_info.ToObjects(after.GetType()).Cast<RspT1020>().First(s => s.s_variety_id == "Au99.99");
+            Assert.Equal(4000, double.Parse(stor.s_curr_amt), 1);
+        }
+
+        // 3.2 (FrmTradeCommit) + 3.6 + 3.7: a buy below the ask rests in the order grid (funds
+        // frozen), a timed cancel set through FrmAutoCancel takes it out and frees the funds.
+        [Fact]
+        public void CommitOrderRestsThenTimedCancelRemovesIt()
+        {
+            Start();
+            Board();
+            FrmTradeCommit commit = new FrmTradeCommit();
+            commit.Set_CurrProd("Au99.99", "现货买入", 559.00m, "1");
+            commit.Show();
+            Idle(() => Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
+            Control btn = Field<Control>(commit, "btnCommit");
+            Call(commit, "btnCommit_Click", btn, EventArgs.Empty);
+            Assert.Contains("报单已发送！", Boxes);
+            Assert.True(PumpUntil(() => Rows(s_main.DgvEntrFlow, "entr_price", "559.00").Count > 0));
+            Pump();
+            DataGridViewRow row = Rows(s_main.DgvEntrFlow, "entr_price", "559.00")[0];
+            Assert.Equal("1", Convert.ToString(row.Cells["remain_amount"].Value));
+            Assert.Equal("未成交", Convert.ToString(row.Cells["entr_stat"].Value));
+            string orderNo = Convert.ToString(row.Cells["order_no"].Value);
+            double frozen = double.Parse(Acct().f_exch_froz_bal);
+            Assert.Equal(559.00 * 1000 * 1.0008, frozen, 1);
+
+            FrmAutoCancel cancel = new FrmAutoCancel(new ArrayList { orderNo });
+            Field<DateTimePicker>(cancel, "AutoTime").Value = DateTime.Now;
+            Call(cancel, "btnOK_Click", null, EventArgs.Empty);
+            Assert.Contains("定时撤单请求已发送！", Boxes);
+            Assert.True(PumpUntil(() => Rows(s_main.DgvEntrFlow, "order_no", orderNo).Count == 0));
+            Assert.Equal(0, double.Parse(Acct().f_exch_froz_bal), 1);
+        }
+
+        // The board's own check: with no quantity nothing is sent.
+        [Fact]
+        public void EmptyQuantityIsRefusedByTheBoard()
+        {
+            Start();
+            FrmTradeMarket board = Board();
+            board.Refush_MarketProd("Au99.99");
+            Field<TextBox>(board, "txtAmount").Text = "";
+            int n = Boxes.Count;
+            Call(board, "btn_buy_Click", Field<Button>(board, "btn_buy"), EventArgs.Empty);
+            Assert.Equal("请输入委托数量！", Boxes.Last());
+            Assert.Equal(n + 1, Boxes.Count);   // no confirmation, no send
+        }
+
+        // A zero quantity passes the screens (none checks for 0) and the server refuses it.
+        [Fact]
+        public void ZeroQuantityIsRefused()
+        {
+            Start();
+            Board();
+            FrmTradeCommit commit = new FrmTradeCommit();
+            commit.Set_CurrProd("Au99.99", "现货买入", 560.01m, "0");
+            commit.Show();
+            Idle(() => Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
+            Call(commit, "btnCommit_Click", Field<Control>(commit, "btnCommit"), EventArgs.Empty);
+            Assert.Contains("委托数量必须大于0！", Boxes);
+            Assert.DoesNotContain("报单已发送！", Boxes.Skip(Boxes.LastIndexOf("委托数量必须大于0！")));
+        }
+            // 3.2 + 3.8: a deferred open long from FrmTradeCommit at the ask fills; FrmAcctInfo then
+        // shows the larger long position and the margin taken.
+        [Fact]
+        public void CommitDeferOpenFillsAndPositionShows()
+        {
+            Start();
+            Board();
+            RspT1020 before = Acct();
+            FrmTradeCommit commit = new FrmTradeCommit();
+            commit.Set_CurrProd("Au(T+D)", "延期开多仓", 559.51m, "1");
+            commit.Show();
+            Idle(() => Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
+            Call(commit, "btnCommit_Click", Field<Control>(commit, "btnCommit"), EventArgs.Empty);
+            Assert.True(PumpUntil(() => Rows(s_main.DgvMatchFlow, "prod_code", "Au(T+D)").Count > 0));
+            Pump();
+            Assert.Empty(Rows(s_main.DgvEntrFlow, "prod_code", "Au(T+D)"));
+            commit.Close();
+
+            FrmAcctInfo acct = new FrmAcctInfo(Trader, "李四", "Au(T+D)");
+            Call(acct, "DispDeferPosi", "Au(T+D)");
+            DataGridView posi = Field<DataGridView>(acct, "dgvPosiInfo");
+            string longs = posi.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[0].Value) == "当前多仓").Select(r => Convert.ToString(r.Cells[1].Value)).First();
+            Assert.Equal("4", longs);
+            acct.DispFundInfo();
+            double margin = 559.51 * 1000 * 0.07;
+            Assert.Equal(double.Parse(before.f_posi_margin) + margin, double.Parse(FundCell(acct, "持仓保证金").Replace(",", "")), 1);
+        }
+
+        // 4.3: FrmFlatManage lists the account's forced-liquidation orders of the date range.
+        [Fact]
+        public void FlatOrdersAreListed()
+        {
+            Start();
+            veldadex.trans.form.risk.FrmFlatManage frm = new veldadex.trans.form.risk.FrmFlatManage();
+            frm.ShowForm("");
+            Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 1, 1);
+            Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 1, 31);
+            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            DataGridView grid = Field<DataGridView>(frm, "dgOrderList");
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal("F0000001", Convert.ToString(grid.Rows[0].Cells["float_id"].Value));
+            Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 2, 1);
+            Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 2, 28);
+            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            Assert.Equal(0, grid.Rows.Count);
+            frm.Close();
+        }
+    }
+}
