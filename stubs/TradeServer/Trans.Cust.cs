@@ -248,6 +248,26 @@ namespace TradeServer
 
         #endregion
 
+        #region 机构、客户等级
+
+        /// <summary>T9010 分支机构: htm_branch_info, every row of table branch (branch_id,
+        /// branch_name, branch_level, parent_branch_id).</summary>
+        public void T9010(Request req, Reply rsp)
+        {
+            Table t = Store["branch"];
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_branch_info", t.Columns, t.Rows);
+        }
+
+        /// <summary>T9025 客户等级: htm_result, every row of table cust_grade.</summary>
+        public void T9025(Request req, Reply rsp)
+        {
+            Table t = Store["cust_grade"];
+            rsp.SetTable("htm_result", t.Columns, t.Rows);
+        }
+
+        #endregion
+
         #region 实盘大赛
 
         /// <summary>The contest entry of the customer still running (signed up, contest not ended).</summary>

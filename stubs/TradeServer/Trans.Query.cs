@@ -222,11 +222,147 @@ namespace TradeServer
         {
             Row user = UserByAcctField(req);
             if (user == null) { rsp.Fail("用户不存在"); return; }
+            if (req.Has("old_fund_pwd") || req.Has("fund_pwd"))
+            {
+                // 资金密码修改 (FrmAcctPwdModify): the same check on the fund password.
+                if (!SameHash(FundPwdHash(user), req["old_fund_pwd"])) { rsp.Fail("原资金密码错误！"); return; }
+                if (req["fund_pwd"].Length == 0) { rsp.Fail("新密码不能为空！"); return; }
+                user["fund_pwd_md5"] = req["fund_pwd"];
+                rsp.Set("oper_flag", req["oper_flag"]);
+                rsp.Msg = "修改密码成功";
+                return;
+            }
             if (!SameHash(PwdHash(user), req["old_exch_pwd"])) { rsp.Fail("原密码错误！"); return; }
             if (req["exch_pwd"].Length == 0) { rsp.Fail("新密码不能为空！"); return; }
             user["user_pwd_md5"] = req["exch_pwd"];
             rsp.Set("oper_flag", req["oper_flag"]);
             rsp.Msg = "修改密码成功";
+        }
+
+        #endregion
+
+        #region 资金密码、银行转账 T3021、出金申请 T3010、安全资金比率 T9058
+
+        /// <summary>The fund password's hash: users.fund_pwd_md5 once changed (T2022), else the
+        /// hash of the login password (the seed has no separate fund password).</summary>
+        public static string FundPwdHash(Row user)
+        {
+            return user["fund_pwd_md5"].Length > 0 ? user["fund_pwd_md5"] : Md5Hex(user["user_pwd"]);
+        }
+
+        /// <summary>The transfer screens send CommUtil.ShortMD5: the middle 16 characters.</summary>
+        private static bool FundPwdMatches(Row user, string shortMd5)
+        {
+            return SameHash(FundPwdHash(user).Substring(8, 16), shortMd5);
+        }
+
+        private static string AccessWayName(string way) { return way == "1" ? "入金" : way == "2" ? "出金" : way; }
+
+        /// <summary>T3021 银行转账 (FrmCashAccessSelf), oper_flag 2: access_way 1 transfers exch_bal
+        /// in from the bank, 2 out to the bank (no more than the drawable funds); the fund row
+        /// (T1020) and the fund flow (qry_fund_flow) change.</summary>
+        public void T3021(Request req, Reply rsp)
+        {
+            Row user = UserByAcctField(req);
+            if (user == null) { rsp.Fail("用户不存在"); return; }
+            if (!FundPwdMatches(user, req["fund_pwd"])) { rsp.Fail("资金密码错误！"); return; }
+            Row f = Store["fund"].First("acct_no", user["acct_no"]);
+            if (f == null) { rsp.Fail("资金账户不存在！"); return; }
+            double bal = req.Dbl("exch_bal", 0);
+            if (bal <= 0) { rsp.Fail("转账金额必须大于0！"); return; }
+            string way = req["access_way"];
+            if (way != "1" && way != "2") { rsp.Fail("请选择转账方向！"); return; }
+            double sign = way == "1" ? 1 : -1;
+            if (way == "2" && f.Dbl("f_can_get_bal") < bal) { rsp.Fail("可提资金不足！"); return; }
+            foreach (string c in new[] { "f_curr_bal", "f_can_use_bal", "f_can_get_bal" }) f.SetDbl(c, f.Dbl(c) + sign * bal, 2);
+            string sum = way == "1" ? "f_in_bal" : "f_out_bal";
+            f.SetDbl(sum, f.Dbl(sum) + bal, 2);
+            Row flow = Store["qry_fund_flow"].NewRow();
+            flow["acct_no"] = user["acct_no"];
+            flow["exch_date"] = SysDate("exch_date");
+            flow["serial_no"] = NextNo("fund_flow", "F" + Today, 4);
+            flow["access_way"] = AccessWayName(way);
+            flow["exch_bal"] = bal.ToString("0.00", CultureInfo.InvariantCulture);
+            flow["remark"] = req["remark"].Length > 0 ? req["remark"] : (way == "1" ? "银行转入" : "转出至银行");
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.Msg = (way == "1" ? "入金" : "出金") + "成功";
+        }
+
+        /// <summary>T3010 出入金申请 (FrmCashOutReq): 1 applies (fund password checked; an
+        /// out-application freezes the amount from the usable and drawable funds until the bank
+        /// reviews it); 4 lists the user's applications of the day in alm_custtype_list, columns
+        /// as the screen's grid.</summary>
+        public void T3010(Request req, Reply rsp)
+        {
+            Row user = UserByAcctField(req);
+            if (req["oper_flag"] == "4") user = Store["users"].First("user_id", req["cust_id"]) ?? UserOf(req);
+            if (user == null) { rsp.Fail("用户不存在"); return; }
+            Table t = Store["cash_apply"];
+            rsp.Set("oper_flag", req["oper_flag"]);
+            if (req["oper_flag"] == "4")
+            {
+                string[] cols = { "serial_no", "acct_no", "cust_abbr", "acct_stat", "access_way", "pre_avai", "_bal", "after_avai_bal", "account_no",
+                    "open_bank_name", "check_falg", "o_teller_id", "o_date", "c_teller_id", "c_date", "remark" };
+                rsp.SetList("alm_custtype_list", t.Where("acct_no", user["acct_no"]).Where(r => r["o_date"] == Today).Select(r => (IList<string>)r.Cells(cols)));
+                return;
+            }
+            if (req["oper_flag"] != "1") { rsp.Fail("不支持的操作：" + req["oper_flag"]); return; }
+            if (!FundPwdMatches(user, req["fund_pwd"])) { rsp.Fail("资金密码错误！"); return; }
+            Row f = Store["fund"].First("acct_no", user["acct_no"]);
+            if (f == null) { rsp.Fail("资金账户不存在！"); return; }
+            double bal = req.Dbl("exch_bal", 0);
+            if (bal <= 0) { rsp.Fail("申请金额必须大于0！"); return; }
+            string way = req["access_way"];
+            double pre = f.Dbl("f_can_use_bal");
+            if (way == "2")
+            {
+                if (f.Dbl("f_can_get_bal") < bal) { rsp.Fail("可提资金不足！"); return; }
+                f.SetDbl("f_can_use_bal", pre - bal, 2);
+                f.SetDbl("f_can_get_bal", f.Dbl("f_can_get_bal") - bal, 2);
+                f.SetDbl("f_exch_froz_bal", f.Dbl("f_exch_froz_bal") + bal, 2);
+            }
+            Row cust = Store["cust_acct"].First("acct_no", user["acct_no"]);
+            Row r2 = t.NewRow();
+            r2["serial_no"] = NextNo("cash_apply", "CA" + Today, 4);
+            r2["acct_no"] = user["acct_no"];
+            r2["cust_abbr"] = cust == null ? user["user_name"] : cust["c_cust_abbr"];
+            r2["acct_stat"] = "正常";
+            r2["access_way"] = AccessWayName(way);
+            r2["pre_avai"] = pre.ToString("0.00", CultureInfo.InvariantCulture);
+            r2["_bal"] = bal.ToString("0.00", CultureInfo.InvariantCulture);
+            r2["after_avai_bal"] = (way == "2" ? pre - bal : pre).ToString("0.00", CultureInfo.InvariantCulture);
+            r2["account_no"] = req["account_no"];
+            r2["open_bank_name"] = req["open_bank_name"];
+            r2["check_falg"] = "未复核";
+            r2["o_teller_id"] = req["o_teller_id"];
+            r2["o_date"] = Today;
+            r2["remark"] = req["remark"];
+            rsp.Msg = "申请成功";
+        }
+
+        /// <summary>T9058 递延安全资金比率 (FrmSystemPara): 1 reads the account's rate (safe_rate;
+        /// sys "safe_rate" when it has none) in htm_result; 2 sets it (0 &lt; rate &lt;= 1).</summary>
+        public void T9058(Request req, Reply rsp)
+        {
+            Table t = Store["safe_rate"];
+            Row r = t.First("acct_no", req["acct_no"]);
+            rsp.Set("oper_flag", req["oper_flag"]);
+            if (req["oper_flag"] == "2")
+            {
+                double rate = req.Dbl("rate", -1);
+                if (rate <= 0 || rate > 1) { rsp.Fail("安全资金比率必须大于0且不大于100%！"); return; }
+                if (r == null) { r = t.NewRow(); r["acct_no"] = req["acct_no"]; }
+                r["acct_type"] = req["acct_type"];
+                r["grade_id"] = req["grade_id"];
+                r["rate"] = rate.ToString("0.00", CultureInfo.InvariantCulture);
+                rsp.Set("rate", r["rate"]);
+                return;
+            }
+            string v = r != null ? r["rate"] : Store.Sys("safe_rate");
+            Row show = new Table("safe_rate").NewRow();
+            show["rate"] = v;
+            rsp.Set("rate", v);
+            if (v.Length > 0) rsp.SetTable("htm_result", new[] { "rate" }, new[] { show });
         }
 
         #endregion
@@ -310,6 +446,32 @@ namespace TradeServer
                 }
             }
             rsp.Fail("不支持的操作：" + req["oper_flag"]);
+        }
+
+        /// <summary>T5103 提货单打印查询 (FrmTakeSheetPrint, the print of FrmTakeSheetFlowInterface and
+        /// FrmLendTakeSheetFlow): the account's pickup applications (sheet_no matches the exchange
+        /// or the local sheet number; else app_exch_date in start_date..end_date) with the
+        /// customer, member and warehouse (table warehouse) filled in, columns in the order of
+        /// FrmTakeSheetPrint's grid.</summary>
+        public void T5103(Request req, Reply rsp)
+        {
+            Row user = req["acct_no"].Length > 0 || req["cust_id"].Length == 0 ? UserByAcctField(req) : (Store["users"].First("user_id", req["cust_id"]) ?? UserOf(req));
+            if (user == null) { rsp.Fail("用户不存在"); return; }
+            IEnumerable<Row> q = Store["take_sheet"].Where("acct_no", user["acct_no"]);
+            string no = req["sheet_no"].Length > 0 ? req["sheet_no"] : req["local_sheet_no"];
+            if (no.Length > 0) q = q.Where(r => r["sheet_no"] == no || r["local_sheet_no"] == no);
+            else q = q.Where(r => InRange(r["app_exch_date"], req["start_date"], req["end_date"]));
+            Row cust = Store["cust_acct"].First("acct_no", user["acct_no"]);
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetList("alm_take_sheet_detail", q.Select(r =>
+            {
+                Row w = Store["warehouse"].First("stor_id", r["stor_id"]);
+                Func<string, string> ws = c => w == null ? "" : w[c];
+                return (IList<string>)new[] { r["local_sheet_no"], r["sheet_no"], r["acct_no"], r["cust_id"], cust == null ? user["user_name"] : cust["c_cust_abbr"],
+                    user["member_id"], user["member_name"], ws("a_unit_code"), r["variety_id"], r["app_amount"], r["draw_type"], r["self_draw"], r["trade_draw"],
+                    r["city_code"], r["stor_id"], ws("stor_name"), ws("addr"), ws("link_man"), ws("tel"), r["take_man"], r["cert_type_id"], r["cert_num"],
+                    r["app_exch_date"], r["app_start_date"], r["app_end_date"], r["stat"], r["send_stat"], r["is_other_take"], r["take_affirm"], "00000000", "" };
+            }));
         }
 
         #endregion

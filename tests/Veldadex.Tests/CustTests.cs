@@ -38,7 +38,12 @@ namespace Veldadex.Tests
                             ((Button[])ft.GetField("buttons", F).GetValue(f)).First(b => b != null).PerformClick();
                         }
                         else if (f.Modal && onDialog != null && seen.Add(f))
-                            onDialog(f);
+                        {
+                            // Later, outside this tick: Mono does not tick a timer again while its
+                            // handler runs, so a box the handler raises is answered only from there.
+                            Form d = f;
+                            d.BeginInvoke(new Action(() => onDialog(d)));
+                        }
                     }
                 };
                 t.Start();
@@ -63,6 +68,13 @@ namespace Veldadex.Tests
     {
         const string Player = "20000001", PlayerPwd = "135790";
 
+        /// <summary>Runs a step that should raise no message box.</summary>
+        static void Quiet(Action step)
+        {
+            List<string> texts = CustModal.Run(step);
+            Assert.True(texts.Count == 0, string.Join(" | ", texts));
+        }
+
         static void LoginAs(string user, string pwd)
         {
             Assert.Equal("00000000", Session.Login(user, pwd).rsp_code);
@@ -76,7 +88,7 @@ namespace Veldadex.Tests
             var frm = new veldadex.transPIM.form.system.FrmPwdModifyPIM("login");
             try
             {
-                frm.Show();
+                Quiet(() => frm.Show());
                 CustModal.Get<Control>(frm, "OldPwdBoxChar").Text = PlayerPwd;
                 CustModal.Get<Control>(frm, "NewPwdBoxChar").Text = "246813";
                 CustModal.Get<Control>(frm, "ConfirmPwdBoxChar").Text = "246813";
@@ -105,7 +117,7 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var modify = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
-            modify.ShowForm("");
+            Quiet(() => modify.ShowForm(""));
             CustModal.Get<Control>(modify, "mobile_phone").Text = "13911112222";
             CustModal.Get<Control>(modify, "tel").Text = "13811112222";
             var texts = CustModal.Run(() => CustModal.Click(modify, "btnModify_Click"));
@@ -113,13 +125,13 @@ namespace Veldadex.Tests
             Assert.Contains("个人客户信息修改成功！", texts);
 
             var again = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
-            again.ShowForm("");
+            Quiet(() => again.ShowForm(""));
             Assert.Equal("13911112222", CustModal.Get<Control>(again, "mobile_phone").Text);
             Assert.Equal("13811112222", CustModal.Get<Control>(again, "tel").Text);
             again.Close();
 
             var pim = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
-            pim.ShowForm("");
+            Quiet(() => pim.ShowForm(""));
             Assert.Equal("13911112222", CustModal.Get<Control>(pim, "mobile_phone").Text);
             pim.Close();
         }
@@ -130,7 +142,7 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var modify = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
-            modify.ShowForm("");
+            Quiet(() => modify.ShowForm(""));
             var texts = CustModal.Run(() => CustModal.Click(modify, "btnModify_Click"));
             modify.Close();
             Assert.Equal(new[] { "客户信息没有改变" }, texts);
@@ -148,13 +160,13 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.prinoro.form.cust.FrmBrokerModif();
-            frm.ShowForm("");
+            Quiet(() => frm.ShowForm(""));
             Assert.Equal(2, Shares(frm).Rows.Count);
             Shares(frm).Rows[1].Cells["percent"].Value = "30";
             var texts = CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
             Assert.Equal(new[] { "理财经理业绩占比之和应为100！" }, texts);
 
-            CustModal.Click(frm, "btnCancel_Click");
+            Quiet(() => CustModal.Click(frm, "btnCancel_Click"));
             Assert.Equal("40", Convert.ToString(Shares(frm).Rows[1].Cells["percent"].Value));
 
             Shares(frm).Rows[0].Cells["percent"].Value = "50";
@@ -164,7 +176,7 @@ namespace Veldadex.Tests
             frm.Close();
 
             var again = new veldadex.prinoro.form.cust.FrmBrokerModif();
-            again.ShowForm("");
+            Quiet(() => again.ShowForm(""));
             Assert.Equal("50", Convert.ToString(Shares(again).Rows[0].Cells["percent"].Value));
             Shares(again).Rows[0].Cells["percent"].Value = "60";
             Shares(again).Rows[1].Cells["percent"].Value = "40";
@@ -178,12 +190,12 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.transPIM.form.cust.FrmBrokerModifPIM();
-            frm.ShowForm("");
+            Quiet(() => frm.ShowForm(""));
             var acct = CustModal.Get<ComboBoxChar>(frm, "cmbAccountNo");
             var kind = CustModal.Get<ComboBoxChar>(frm, "cmbBusinessKind");
             acct.SelectedItemValue = "6222020000000001";
             kind.SelectedItemValue = "2000";
-            CustModal.Click(frm, "btnQuery_Click");
+            Quiet(() => CustModal.Click(frm, "btnQuery_Click"));
             DataGridView grid = CustModal.Get<DataGridView>(frm, "dgvPercent");
             Assert.Equal("B001", Convert.ToString(grid.Rows[0].Cells["broker_id"].Value));
             grid.Rows[0].Cells["broker_id"].Value = "B002";
@@ -191,19 +203,24 @@ namespace Veldadex.Tests
             Assert.Contains("理财经理信息修改成功", texts);
             acct.SelectedItemValue = "6222020000000001";
             kind.SelectedItemValue = "2000";
-            CustModal.Click(frm, "btnQuery_Click");
+            Quiet(() => CustModal.Click(frm, "btnQuery_Click"));
             Assert.Equal("钱经理", Convert.ToString(grid.Rows[0].Cells["broker_name"].Value));
             grid.Rows[0].Cells["broker_id"].Value = "B001";
             CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
             frm.Close();
         }
 
+        static void T(string m) { System.IO.File.AppendAllText("/tmp/hL_trace.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + m + "\n"); }
         static void PauseOrRecover(Form dlg, string radio, string pwd)
         {
+            T("dialog " + dlg.GetType().Name);
             CustModal.Get<CheckBox>(dlg, radio).Checked = true;
             CustModal.Get<Control>(dlg, "txtPassword").Text = pwd;
+            T("ok click");
             CustModal.Click(dlg, "btnOk_Click");
+            T("ok done");
             if (!dlg.IsDisposed) dlg.Close();
+            T("closed");
         }
 
         // 6.1: an account suspended on the customer screen is listed suspended and can be restored;
@@ -213,12 +230,13 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
-            frm.ShowForm("");
+            Quiet(() => frm.ShowForm(""));
             ListViewGold list = CustModal.Get<ListViewGold>(frm, "dgvAccount");
             int row = list.Items.Cast<ListViewItem>().First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index;
             Func<string> state = () => list.GetCellValue("pause_state", list.Items.Cast<ListViewItem>()
                 .First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index);
 
+            T("start");
             list.Items[row].Selected = true;
             var texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => PauseOrRecover(d, "pauseAccount", "654321"));
             Assert.Contains("交易密码错误！", texts);
@@ -261,7 +279,7 @@ namespace Veldadex.Tests
             Assert.Contains(texts, t => t.StartsWith("恭喜您预报名成功"));
 
             var quit = new veldadex.talmera.form.game.FrmQuitGameJoin();
-            quit.ShowForm("");
+            Quiet(() => quit.ShowForm(""));
             CustModal.Run(() => CustModal.Click(quit, "btnQuery_Click"));
             ListViewGold mine = CustModal.Get<ListViewGold>(quit, "lvSearchResult");
             Assert.Equal("已报名", mine.GetCellValue("cust_stat", 0));
@@ -304,7 +322,7 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.prinoro.form.other.FrmDefFee();
-            frm.ShowForm("");
+            Quiet(() => frm.ShowForm(""));
             CustModal.Get<DateTimePicker>(frm, "dtQryFromExch").Value = new DateTime(2025, 12, 1);
             CustModal.Get<DateTimePicker>(frm, "dtQryEndExch").Value = new DateTime(2025, 12, 3);
             CustModal.Run(() => CustModal.Click(frm, "btnQuery_Click"));
@@ -320,15 +338,15 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.prinoro.form.otc.FrmOtcMatchFlow();
-            frm.ShowForm("");
-            CustModal.Click(frm, "btnAdd_Click");
+            Quiet(() => frm.ShowForm(""));
+            Quiet(() => CustModal.Click(frm, "btnAdd_Click"));
             CustModal.Get<ComboBoxChar>(frm, "cmbProdCode").SelectedItemValue = "Au99.99";
             CustModal.Get<ComboBoxChar>(frm, "cmbPosiDirection").SelectedItemValue = "b";
             CustModal.Get<Control>(frm, "txtMatchAmt").Text = "1000";
             CustModal.Get<Control>(frm, "txtMatchPrice").Text = "550";
             CustModal.Get<Control>(frm, "txtExchBal").Text = "550000";
             var texts = CustModal.Run(() => CustModal.Click(frm, "btnOK_Click"));
-            Assert.Contains("增加成功", texts);
+            Assert.True(texts.Contains("增加成功"), string.Join(" | ", texts));
             ListViewGold list = CustModal.Get<ListViewGold>(frm, "lsOtcMatchFlow");
             int row = list.Items.Count - 1;
             Assert.Equal("Au99.99", list.GetCellValue("prod_code", row));

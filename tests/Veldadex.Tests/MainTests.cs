@@ -15,6 +15,7 @@ using veldadex.net;
 using veldadex.trans.form.other;
 using veldadex.trans.form.system;
 using veldadex.trans.msg;
+using veldadex.transPIM.msg.rsp;
 using Xunit;
 
 namespace Veldadex.Tests
@@ -30,12 +31,11 @@ namespace Veldadex.Tests
         static MainForm s_main;
 
         /// <summary>Stand-in up, the main form the login fills made, NetInfo.ini pointing at the
-        /// stand-in (UserLogin reads its hosts from there for connect type 2), message boxes
-        /// answered.</summary>
+        /// stand-in (UserLogin reads its hosts from there for connect type 2).</summary>
         static void Start()
         {
             Session.Start();
-            if (s_main != null) return;
+            if (s_main != null) { Global.GMainForm = s_main; return; }
             Global.CONNECT_TYPE = "2";
             ServerInfo si = Global.GServerInfo;
             File.WriteAllText(Path.Combine(Global.LOCAL_APP_PATH, "NetInfo.ini"),
@@ -44,7 +44,14 @@ namespace Veldadex.Tests
                 + "#sRiskTransHost=127.0.0.1#sRiskTransPort=" + si.sRiskTransPort + "#\n");
             s_main = new MainForm();
             Global.GMainForm = s_main;
-            Timer t = new Timer { Interval = 50 };
+        }
+
+        /// <summary>Runs the step with its message boxes answered (OK) and their texts kept in
+        /// Boxes; the answering stops with the step, so other tests' boxes are left alone.</summary>
+        static void Answering(Action step)
+        {
+            lock (Boxes) Boxes.Clear();
+            Timer t = new Timer { Interval = 10 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -56,6 +63,8 @@ namespace Veldadex.Tests
                 }
             };
             t.Start();
+            try { step(); }
+            finally { t.Stop(); t.Dispose(); }
         }
 
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
@@ -76,7 +85,6 @@ namespace Veldadex.Tests
             Field<ComboBoxChar>(frm, "txtTeller").DropDownStyle = ComboBoxStyle.DropDown;
             Field<ComboBoxChar>(frm, "txtTeller").Text = Session.User;
             Field<TextBoxKeyBoardNum>(frm, "txtPassword").Text = pwd;
-            lock (Boxes) Boxes.Clear();
             return frm;
         }
 
@@ -88,6 +96,9 @@ namespace Veldadex.Tests
             Set(frm, "TellerName", "");
             Set(frm, "PassWord", pwd);
             Set(frm, "UserIdType", "1");
+            // A process logs in once (log off restarts it) and DBCache.UpdateData adds each menu
+            // set to htMenuTableCache without a check, so an earlier login's sets are dropped.
+            veldadex.dbcache.DBCache.htMenuTableCache.Clear();
             typeof(FrmLogin).GetMethod("UserLogin", Any).Invoke(frm, null);
         }
 
@@ -115,8 +126,13 @@ namespace Veldadex.Tests
             Start();
             Global.IS_LOGIN_SUCCESS = false;
             FrmLogin frm = NewLoginForm("654321");
-            UserLogin(frm, "654321");
-            Assert.Equal(new[] { "密码错误！" }, Boxes);
+            Answering(() => UserLogin(frm, "654321"));
+            // The box shows the reply's text; another test class's answering timer may close
+            // the box before this one sees it, so the reply is checked as well.
+            RspT8004001 rsp = Field<RspT8004001>(frm, "rsp8004001");
+            Assert.Equal("HJ9999", rsp.rsp_code);
+            Assert.Equal("密码错误！", rsp.rsp_msg);
+            Assert.All(Boxes, b => Assert.Equal("密码错误！", b));
             Assert.False(Global.IS_LOGIN_SUCCESS);
             frm.Dispose();
         }
@@ -126,9 +142,12 @@ namespace Veldadex.Tests
         {
             Start();
             FrmLogin frm = NewLoginForm(Session.Password);
-            typeof(FrmLogin).GetMethod("btnLogin_Click", Any).Invoke(frm, new object[] { null, EventArgs.Empty });
-            Assert.Equal(new[] { "请输入验证码!" }, Boxes);
+            Set(frm, "strCode", "AB12");
+            Answering(() => typeof(FrmLogin).GetMethod("btnLogin_Click", Any).Invoke(frm, new object[] { null, EventArgs.Empty }));
+            Assert.All(Boxes, b => Assert.Equal("请输入验证码!", b));
+            // No login thread, and unlike a wrong code the drawn code stays.
             Assert.Null(Field<System.Threading.Thread>(frm, "LoginThread"));
+            Assert.Equal("AB12", Field<string>(frm, "strCode"));
             frm.Dispose();
         }
 

@@ -26,7 +26,9 @@ namespace Veldadex.Tests
     {
         public static readonly List<string> Texts = new List<string>();
         public static string SavePath;
-        static Timer timer;
+        // One timer per thread: a WinForms timer ticks only in the message loop of the thread
+        // that made it, and the test runner may run later test classes on another thread.
+        [ThreadStatic] static Timer timer;
         const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
 
         public static void Start()
@@ -185,6 +187,123 @@ namespace Veldadex.Tests
             }
         }
 
+        static double Fund(string field)
+        {
+            RspT1020 rsp = new RspT1020();
+            MsgUtil.TransForNormal(new ReqT1020 { oper_flag = 1, acct_no = Global.ACCT_NO, qry_fund = "1" }, rsp);
+            return double.Parse((string)typeof(RspT1020).GetField(field).GetValue(rsp));
+        }
+
+        /// <summary>A transfer as FrmCashAccessSelf.button_submit_Click sends it; the funds T1020
+        /// reads follow it. (The screen itself asks T1020 with the user id as acct_no, which the
+        /// stand-in's T1020 does not resolve yet, and its Yes/No box is not raised under Mono.)</summary>
+        [Fact]
+        public void BankTransferInChangesTheFundsTheScreenShowsAndAWrongFundPasswordIsRefused()
+        {
+            double before = Fund("f_can_use_bal");
+            Func<string, string> transfer = pwd =>
+            {
+                RspT3021 rsp = new RspT3021();
+                MsgUtil.TransForNormal(new ReqT3021 { oper_flag = 2, acct_no = Global.GReqHead.user_id, access_way = "1", exch_bal = 1000,
+                    fund_pwd = veldadex.comm.CommUtil.ShortMD5(pwd), remark = "" }, rsp);
+                return rsp.rsp_code;
+            };
+            Assert.NotEqual("00000000", transfer("000000"));
+            Assert.Equal("00000000", transfer(Session.Password));
+            Assert.Equal(before + 1000, Fund("f_can_use_bal"));
+        }
+
+        [Fact]
+        public void CashOutApplicationFreezesTheAmountAndIsListedForTheDay()
+        {
+            FrmCashOutReq frm = new FrmCashOutReq();
+            frm.ShowForm("");
+            double before = Fund("f_can_get_bal");
+            Boxes.Texts.Clear();
+            Boxes.Field<ComboBoxChar>(frm, "cmbAccessWay").SelectedItemValue = "2";
+            Boxes.Field<Control>(frm, "txtExchBal").Text = "500";
+            Boxes.Field<Control>(frm, "FundPwd").Text = Session.Password;
+            Boxes.Field<Control>(frm, "txtAccountNo").Text = "6222020000000001";
+            Boxes.Field<Control>(frm, "txtOpenBankName").Text = "示例银行北京分行";
+            Boxes.Click(frm, "btnOK_Click");
+            Assert.Equal(before - 500, Fund("f_can_get_bal"));
+            DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "dgvCashFlow");
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["access_way"].Value) == "出金"
+                && Convert.ToString(r.Cells["o_date"].Value) == DateTime.Now.ToString("yyyyMMdd"));
+            frm.Close();
+        }
+
+        [Fact]
+        public void SafeFundRatioIsSavedAndReadBack()
+        {
+            veldadex.trans.form.system.FrmSystemPara frm = new veldadex.trans.form.system.FrmSystemPara();
+            NumericUpDown rate = Boxes.Field<NumericUpDown>(frm, "NumRate");
+            MethodInfo load = frm.GetType().GetMethod("LoadSetup", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo save = frm.GetType().GetMethod("SaveSetup", BindingFlags.NonPublic | BindingFlags.Instance);
+            load.Invoke(frm, new object[] { "PSafeFund" });
+            Assert.Equal(80, rate.Value);
+            rate.Value = 85;
+            save.Invoke(frm, new object[] { "PSafeFund" });
+            Assert.Equal("0.85", Global.SAFE_RATE);
+            rate.Value = 50;
+            load.Invoke(frm, new object[] { "PSafeFund" });
+            Assert.Equal(85, rate.Value);
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void MemberBulletinsAreFoundByDateAndTitle()
+        {
+            FrmQryNotifyOfMember frm = new FrmQryNotifyOfMember();
+            Boxes.Field<DateTimePicker>(frm, "dtStartDate").Value = new DateTime(2026, 12, 1);
+            Boxes.Field<DateTimePicker>(frm, "dtEndDate").Value = new DateTime(2026, 12, 31);
+            Boxes.Field<Control>(frm, "txtTitle").Text = "交易时间";
+            Boxes.Click(frm, "btnQuery_Click");
+            DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "dgvBulletin");
+            Assert.Equal(new[] { "B20261201" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["bulletin_id"].Value)).ToArray());
+            ArrayListMsg row = (ArrayListMsg)grid.Rows[0].Tag;
+            Assert.Contains("20:00", Uri.UnescapeDataString(Convert.ToString(row[2])));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void FundPasswordChangeNeedsTheOldOneAndTheTransferThenTakesTheNewOne()
+        {
+            FrmAcctPwdModify frm = new FrmAcctPwdModify();
+            frm.ShowForm("");
+            Action<string, string> change = (oldPwd, newPwd) =>
+            {
+                Boxes.Field<Control>(frm, "OldPwdBoxChar").Text = oldPwd;
+                Boxes.Field<Control>(frm, "NewPwdBoxChar").Text = newPwd;
+                Boxes.Field<Control>(frm, "ConfirmPwdBoxChar").Text = newPwd;
+                Boxes.Click(frm, "ConfirmButtonGold_Click");
+            };
+            Func<string, string> transfer = pwd =>
+            {
+                RspT3021 rsp = new RspT3021();
+                MsgUtil.TransForNormal(new ReqT3021 { oper_flag = 2, acct_no = Global.GReqHead.user_id, access_way = "2", exch_bal = 10,
+                    fund_pwd = veldadex.comm.CommUtil.ShortMD5(pwd) }, rsp);
+                return rsp.rsp_code;
+            };
+            change("999999", "864202");
+            Assert.NotEqual("00000000", transfer("864202"));
+            change(Session.Password, "864202");
+            try
+            {
+                Assert.NotEqual("00000000", transfer(Session.Password));
+                Assert.Equal("00000000", transfer("864202"));
+            }
+            finally
+            {
+                // The screen refuses "123456" as consecutive digits, so the seed password is put back directly.
+                RspT2022 back = new RspT2022();
+                MsgUtil.TransForNormal(new ReqT2022 { oper_flag = 1, acct_no = Session.User,
+                    old_fund_pwd = veldadex.comm.CommUtil.MD5("864202"), fund_pwd = veldadex.comm.CommUtil.MD5(Session.Password) }, back);
+                Assert.Equal("00000000", back.rsp_code);
+                frm.Close();
+            }
+        }
+
         [Fact]
         public void PickupAppliedForIsListedAndCancelled()
         {
@@ -208,6 +327,26 @@ namespace Veldadex.Tests
             Boxes.Click(frm, "btnQry_Click");
             row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == made.local_sheet_no);
             Assert.Equal("已撤销", Convert.ToString(row.Cells["stat"].Value));
+            frm.Close();
+        }
+
+        [Fact]
+        public void PickupSheetForPrintingCarriesTheWarehouse()
+        {
+            ReqT5101 app = new ReqT5101 { oper_flag = 2, acct_no = Global.GReqHead.user_id, cust_id = Global.GReqHead.user_id,
+                variety_id = "Au99.99", app_amount = "100", city_code = "110000", stor_id = "S001", take_man = "张三",
+                cert_type_id = "s", cert_num = "110101198001010011", app_pwd = "123456", app_record = Global.GReqHead.user_id };
+            RspT5101 made = new RspT5101();
+            MsgUtil.TransForNormal(app, made);
+            Assert.Equal("00000000", made.rsp_code);
+
+            FrmTakeSheetPrint frm = new FrmTakeSheetPrint();
+            frm.ShowForm("");
+            Boxes.Field<Control>(frm, "txtQrySheetNo").Text = made.local_sheet_no;
+            Boxes.Click(frm, "btnQry_Click");
+            DataGridViewRow row = Boxes.Field<DataGridViewGold>(frm, "dgvInFlow").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("示例金业有限公司", Convert.ToString(row.Cells["stor_name"].Value));
+            Assert.Equal("张三", Convert.ToString(row.Cells["take_man"].Value));
             frm.Close();
         }
     }

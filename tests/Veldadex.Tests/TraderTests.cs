@@ -16,12 +16,12 @@ namespace Veldadex.Tests
 {
     /// <summary>
     /// Agency-gold trading screens (quote board, order entry, order/fill monitor, account
-    /// overview...) against the stand-in. The trader 1020000002 (seed.trader.txt) has its user id
+    /// overview...) against the stand-in. The trader 1020000012 (seed.trader.txt) has its user id
     /// equal to its account, as the order screens send acct_no = the login user id.
     /// </summary>
     public class TraderTests
     {
-        const string Trader = "1020000002";
+        const string Trader = "1020000012";
 
         /// <summary>Message boxes answered by the test: their texts, in order.</summary>
         static readonly List<string> Boxes = new List<string>();
@@ -79,18 +79,23 @@ namespace Veldadex.Tests
             BroadcastServer.RunServer();
             // The link registers on its own thread; the stand-in pushes only to registered links.
             System.Threading.Thread.Sleep(1000);
-            // Answers every message box: Yes to a question, OK to a notice.
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
+            // Answers every message box: Yes to a question, OK to a notice. Other test classes'
+            // answering timers live on in the same process, so the box is also looked for when
+            // the message loop goes idle, which comes before any timer tick.
+            HashSet<Form> seen = new HashSet<Form>();
+            Action answer = () =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name != "MessageBoxForm") continue;
+                    if (f.GetType().Name != "MessageBoxForm" || !seen.Add(f)) continue;
                     FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     lock (Boxes) Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
                     f.DialogResult = DialogResult.Yes;
                 }
             };
+            Application.Idle += (s, e) => answer();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) => answer();
             t.Start();
         }
 
@@ -328,6 +333,117 @@ namespace Veldadex.Tests
             Assert.Equal("F0000001", Convert.ToString(grid.Rows[0].Cells["float_id"].Value));
             Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 2, 1);
             Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 2, 28);
+            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            Assert.Equal(0, grid.Rows.Count);
+            frm.Close();
+        }
+
+        // 2.2: an alert saved through FrmAlarmParaCfg (bid above 600, sound only) is left alone by
+        // MainForm.QuoAlarm on a quote below it and fires on one above it (its last-fired stamp
+        // replaces "begin").
+        [Fact]
+        public void PriceAlertFiresOnlyWhenTheQuoteCrossesIt()
+        {
+            Start();
+            veldadex.trans.form.system.FrmAlarmParaCfg cfg = new veldadex.trans.form.system.FrmAlarmParaCfg();
+            // Under the main form's workshop panel (not shown here) Load is not raised on Show.
+            cfg.Show();
+            Call(cfg, "FrmAlarmParaCfg_Load", null, EventArgs.Empty);
+            Call(cfg, "btnAdd_Click", null, EventArgs.Empty);
+            Field<veldadex.control.ComboBoxChar>(cfg, "cmbAlarmItem").SelectedItemValue = "Au99.95";
+            Field<veldadex.control.ComboBoxChar>(cfg, "cmbCondition").SelectedItemValue = "买>";
+            Field<TextBox>(cfg, "txtAlarmValue").Text = "600";
+            Field<veldadex.control.ComboBoxChar>(cfg, "cmbAlarmMode").SelectedItemValue = "2";
+            Field<DateTimePicker>(cfg, "dtStart").Value = DateTime.Today;
+            Field<DateTimePicker>(cfg, "dtEnd").Value = DateTime.Today.AddDays(1).AddSeconds(-1);
+            Call(cfg, "btnSave_Click", null, EventArgs.Empty);
+            Assert.Contains("操作成功!", Boxes);
+            cfg.Close();
+            veldadex.trans.msg.ArrayListMsg alarm = (veldadex.trans.msg.ArrayListMsg)Global.GHtAlarmCfg["Au99.95"];
+            Assert.Equal("600", Convert.ToString(alarm[1]));
+
+            s_main.QuoAlarm(new veldadex.broadcast.bcmsg.BcMsgInstQuotation { instID = "Au99.95", bid1 = 599.99, ask1 = 600.01 });
+            Assert.Equal("begin", Convert.ToString(((veldadex.trans.msg.ArrayListMsg)Global.GHtAlarmCfg["Au99.95"])[6]));
+            s_main.QuoAlarm(new veldadex.broadcast.bcmsg.BcMsgInstQuotation { instID = "Au99.95", bid1 = 600.01, ask1 = 600.03 });
+            Assert.NotEqual("begin", Convert.ToString(((veldadex.trans.msg.ArrayListMsg)Global.GHtAlarmCfg["Au99.95"])[6]));
+        }
+
+        // 3.5: a condition order added through FrmOrderTriggerSet shows in FrmConditionOrder's
+        // list as waiting; cancelling it there turns it to cancelled.
+        [Fact]
+        public void ConditionOrderIsListedAndCancelled()
+        {
+            Start();
+            FrmConditionOrder list = new FrmConditionOrder();
+            list.ShowForm("");
+            Call(list, "FrmConditionOrder_Load", null, EventArgs.Empty);
+            FrmOrderTriggerSet add = new FrmOrderTriggerSet(2);
+            add.Show();
+            Field<veldadex.control.ComboBoxChar>(add, "cmbProdCode").SelectedItemValue = "Au99.99";
+            Call(add, "cmbProdCode_SelectedIndexChanged", null, EventArgs.Empty);
+            Field<veldadex.control.ComboBoxChar>(add, "cmbExchCode").SelectedItemValue = "4011";
+            Field<veldadex.control.ComboBoxChar>(add, "cmbTriggerPriceType").SelectedItemValue = "last";
+            Field<veldadex.control.ComboBoxChar>(add, "operation").SelectedItemValue = "<=";
+            Field<TextBox>(add, "txtTriggerValue").Text = "550";
+            Field<veldadex.control.ComboBoxChar>(add, "entr_price_type").SelectedItemValue = "ask1";
+            Field<veldadex.control.ComboBoxChar>(add, "entr_price_offset_type").SelectedItemValue = "1";
+            Field<TextBox>(add, "entr_price_offset").Text = "0";
+            Field<TextBox>(add, "entr_amt").Text = "2";
+            Call(add, "btnSav_Click", null, EventArgs.Empty);
+            Assert.Contains("保存成功", Boxes);
+            add.Close();
+
+            DataGridView grid = Field<DataGridView>(list, "dgvResult");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Last(r => Convert.ToString(r.Cells[8].Value) == "Au99.99");
+            Assert.Equal("未发送", Convert.ToString(row.Cells[6].Value));
+            Assert.Equal("550", Convert.ToString(row.Cells[11].Value));
+            string seq = Convert.ToString(row.Cells[2].Value);
+            grid.ClearSelection();
+            row.Selected = true;
+            Call(list, "btnDelete_Click", null, EventArgs.Empty);
+            row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[2].Value) == seq);
+            Assert.Equal("已撤销", Convert.ToString(row.Cells[6].Value));
+            list.Close();
+        }
+
+        // 3.9: the calculator's close trial for one deferred long lot shows one lot fewer and the
+        // close fee of that lot (560 x 1000 g x 0.0008).
+        [Fact]
+        public void CloseTrialShowsLotsLeftAndFee()
+        {
+            Start();
+            Board();
+            FrmCovTry calc = new FrmCovTry();
+            calc.ShowForm("");
+            Field<veldadex.control.ComboBoxChar>(calc, "prod_code").SelectedItemValue = "Au(T+D)";
+            int usable = int.Parse(Field<Control>(calc, "lab_can_use_long").Text);
+            Field<veldadex.control.ComboBoxChar>(calc, "clear_stor_direct").SelectedItemValue = "s";
+            Field<TextBox>(calc, "clear_stor_price").Text = "560";
+            Field<TextBox>(calc, "clear_stor_number").Text = "1";
+            Call(calc, "try_do_Click", null, EventArgs.Empty);
+            Assert.Equal((usable - 1).ToString("#,##0.00"), Field<Control>(calc, "lab_remain_long").Text);
+            Assert.Equal("448.00", Field<Control>(calc, "lab_cov_exch_fare").Text);
+            calc.Close();
+        }
+
+        // 4.2: FrmRiskNotifyQuery lists the trader's risk notice of the time window and none
+        // outside it.
+        [Fact]
+        public void RiskNoticesAreListedByTime()
+        {
+            Start();
+            veldadex.trans.form.risk.FrmRiskNotifyQuery frm = new veldadex.trans.form.risk.FrmRiskNotifyQuery();
+            frm.ShowForm("");
+            Field<Control>(frm, "txtCustId").Text = Trader;
+            Field<veldadex.control.ComboBoxChar>(frm, "cmbAgentor").SelectedIndex = -1;
+            Field<Control>(frm, "txtbeiginTime").Text = "10:00:00";
+            Field<Control>(frm, "txtEndTime").Text = "11:00:00";
+            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            DataGridView grid = Field<DataGridView>(frm, "dgvResult");
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Contains("追加保证金", Convert.ToString(grid.Rows[0].Cells["content"].Value));
+            Field<Control>(frm, "txtbeiginTime").Text = "11:00:00";
+            Field<Control>(frm, "txtEndTime").Text = "12:00:00";
             Call(frm, "btnQuery_Click", null, EventArgs.Empty);
             Assert.Equal(0, grid.Rows.Count);
             frm.Close();

@@ -611,7 +611,7 @@ namespace veldadex.control
                     DataGridViewColumn mCol = Columns[v_almColumnName[i] as string];
                     // Widths must parse as short. Text that is not a number throws, and
                     // LoadConfigInfo's catch then stops applying the rest of the configuration.
-                    if (mCol != null) mCol.Width = short.Parse(v_almColumnWidth[i] as string);
+                    if (mCol != null) mCol.Width = Math.Max(mCol.MinimumWidth, short.Parse(v_almColumnWidth[i] as string));
                 }
             }
         }

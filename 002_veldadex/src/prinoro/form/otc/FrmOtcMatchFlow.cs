@@ -763,6 +763,8 @@ namespace veldadex.prinoro.form.otc
             dtQryExchDateEnd.Value = DateTime.Now;
             dtExchDate.Value = DateTime.Now;
             dtDeliveryDate.Value = DateTime.Now;
+            // The hidden delivery pickers were built End first, so Start can be later by a tick.
+            dtQryDeliveryDateStart.Value = dtQryDeliveryDateEnd.Value;
 
 
             SetControlEnable(m_iOpFlag);

@@ -586,7 +586,7 @@ namespace veldadex.trans.form.risk
                 // times.
                 reqT3064.begin_time = splitTime(txtbeiginTime.Text);
                 reqT3064.end_time = splitTime(txtEndTime.Text);
-
+                MsgUtil.RiskForTrans(reqT3064, rspT3064);
                 if (MsgUtil.CheckRspCode(rspT3064))
                 {
                     dgvResult.AddData(this.almColumnName, rspT3064.alm_result);

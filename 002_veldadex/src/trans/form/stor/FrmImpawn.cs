@@ -1546,7 +1546,6 @@ namespace veldadex.trans.form.stor
 				row.ReadOnly = false;
 
 				DataGridViewButtonCell btn = new DataGridViewButtonCell();
-				btn.UseColumnTextForButtonValue = true;
 				btn.Value = BUTTON_DEL;
 				row.Cells["oper_btn"] = btn;
 
@@ -1557,7 +1556,6 @@ namespace veldadex.trans.form.stor
 				bandInfo.ReadOnly = true;
 				//增加一个按钮
 				DataGridViewButtonCell buttonCell = new DataGridViewButtonCell();
-				buttonCell.UseColumnTextForButtonValue = true;
 				buttonCell.Value = BUTTON_ADD;
 				bandInfo.Cells["oper_btn"] = buttonCell;
 				//将按钮区的项目独立需要解锁
@@ -1568,7 +1566,6 @@ namespace veldadex.trans.form.stor
 			if(addOrDel == TYPE_DEL)
 			{
 				DataGridViewButtonCell btn = new DataGridViewButtonCell();
-				btn.UseColumnTextForButtonValue = true;
 				btn.Value = BUTTON_DEL;
 				row.Cells["oper_btn"] = btn;
 			}
@@ -1598,7 +1595,6 @@ namespace veldadex.trans.form.stor
 			// again.
 			int rownum = lsvDetail.Rows.Add();
 			DataGridViewButtonCell btn = new DataGridViewButtonCell();
-			btn.UseColumnTextForButtonValue = true;
 			btn.Value = BUTTON_ADD;
 			lsvDetail.Rows[rownum].Cells["oper_btn"] = btn;
 

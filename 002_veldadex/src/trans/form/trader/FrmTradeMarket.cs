@@ -994,7 +994,7 @@ namespace veldadex.trans.form.trader
             }
             FrmTradeCommit trade = new FrmTradeCommit();
             // A price of "-" or an empty price is sent as 0.
-            trade.Set_CurrProd(pinfo.prod_code, exchType, decimal.Parse(
+            trade.Set_CurrProd(pinfo.prod_code, DBCache.GetCodeDesc("exch_code", exchType), decimal.Parse(
                                 sPrice == null || sPrice.Equals("") || sPrice.Equals("-") ? "0" : sPrice),
                                 "0");
             trade.ShowDialog();

@@ -1,0 +1,165 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control;
+using veldadex.trans.form.stor;
+using veldadex.trans.msg;
+using veldadex.trans.msg.req;
+using veldadex.trans.msg.rsp;
+using Xunit;
+using ReqT5035 = veldadex.trans3.msg.req.ReqT5035;
+
+namespace Veldadex.Tests
+{
+    /// <summary>Pledge (质押) and lease (租借) screens against the stand-in: an application made
+    /// by one teller, reviewed by another (user 40000001 of seed.stor.txt), applied on the
+    /// screen, and what it does to the stock.</summary>
+    public class StorTests
+    {
+        const string Reviewer = "40000001";
+
+        public StorTests()
+        {
+            Assert.Equal("00000000", Session.Login().rsp_code);
+            Boxes.Start();
+        }
+
+        static double UsableStock(string variety)
+        {
+            RspT1020 rsp = new RspT1020();
+            MsgUtil.TransForNormal(new ReqT1020 { oper_flag = 1, acct_no = Global.ACCT_NO, qry_storage = "1" }, rsp);
+            for (int i = 0; i < rsp.hlm_stor_info.Count; i++)
+            {
+                Hashtable row = rsp.hlm_stor_info[i];
+                if (Convert.ToString(row["s_variety_id"]) == variety) return double.Parse(Convert.ToString(row["s_can_use_amt"]));
+            }
+            return 0;
+        }
+
+        /// <summary>Enters a pledge of the logged-in customer's stock as T5035 add (what
+        /// FrmImpawn.btnOK_Click sends).</summary>
+        static RspT5035 EnterPledge(long amt)
+        {
+            ReqT5035 req = new ReqT5035 { oper_flag = 2, impawn_flag = "CZ", out_cust_id = Global.CUST_ID, in_cust_id = "20000001",
+                contact_no = "ZYHT001", loan_no = "DK001", loan_bal = 100000, due_date = DateTime.Now.AddMonths(3).ToString("yyyyMMdd"),
+                impawn_std_amt = amt, count = 1, variety_id = "Au99.99", o_teller_id = Global.GReqHead.user_id };
+            ArrayListMsg line = new ArrayListMsg();
+            line.Add("");
+            line.Add(Global.ACCT_NO);
+            line.Add("Au99.99");
+            line.Add(amt.ToString());
+            req.alm_impawn_flow_detail.Add(line);
+            RspT5035 rsp = new RspT5035();
+            MsgUtil.TransForNormal(req, rsp);
+            Assert.Equal("00000000", rsp.rsp_code);
+            return rsp;
+        }
+
+        static string Review(string localNo, int flag)
+        {
+            RspT5035 rsp = new RspT5035();
+            MsgUtil.TransForNormal(new ReqT5035 { oper_flag = flag, local_impawn_no = localNo }, rsp);
+            return rsp.rsp_code;
+        }
+
+        [Fact]
+        public void PledgeReviewedByAnotherTellerIsAppliedOnTheScreenAndFreezesTheStock()
+        {
+            string no = EnterPledge(200).local_impawn_no;
+            Assert.Equal("00000000", Session.Login(Reviewer, Session.Password).rsp_code);
+            Assert.Equal("00000000", Review(no, 8));
+            Session.Login();
+            double before = UsableStock("Au99.99");
+
+            FrmImpawn frm = new FrmImpawn();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvInFlow");
+            Func<int> find = () => Enumerable.Range(0, list.Items.Count).Single(i => list.GetCellValue("local_impawn_no", i) == no);
+            Assert.Equal("复核通过", list.GetCellValue("impawn_stat", find()));
+            Assert.NotEqual(IntPtr.Zero, list.Handle);
+            list.Items[find()].Selected = true;
+            Assert.Equal(1, list.SelectedItems.Count);
+            Boxes.Texts.Clear();
+            Boxes.Click(frm, "btnApply_Click");
+            Assert.Contains("质押申请操作执行成功！", Boxes.Texts);
+            Assert.Equal("申请成功", list.GetCellValue("impawn_stat", find()));
+            Assert.NotEqual("", list.GetCellValue("impawn_check_no", find()));
+            Assert.Equal(before - 200, UsableStock("Au99.99"));
+            frm.Close();
+        }
+
+        static ArrayListMsg Line(params string[] cells)
+        {
+            ArrayListMsg l = new ArrayListMsg();
+            foreach (string c in cells) l.Add(c);
+            ArrayListMsg all = new ArrayListMsg();
+            all.Add(l);
+            return all;
+        }
+
+        /// <summary>Sends a request as the reviewer and logs back in as the customer.</summary>
+        static string AsReviewer(ReqBase req, RspBase rsp)
+        {
+            Assert.Equal("00000000", Session.Login(Reviewer, Session.Password).rsp_code);
+            MsgUtil.TransForNormal(req, rsp);
+            Session.Login();
+            return rsp.rsp_code;
+        }
+
+        [Fact]
+        public void LeaseAppliedIsListedForReturnAndTheReturnGivesTheStockBack()
+        {
+            double before = UsableStock("Au99.99");
+            ReqT5037 lend = new ReqT5037 { oper_flag = 2, lend_type = "1", lend_flag = "CC", out_cust_id = Global.CUST_ID, in_cust_id = "20000001",
+                contact_no = "ZJHT001", due_date = DateTime.Now.AddMonths(1).ToString("yyyyMMdd"), lend_rate = "0.02", days = "30",
+                lend_std_amt = 100, count = 1, stor_id = "S001", variety_id = "Au99.99",
+                alm_lend_flow_detail = Line("", Global.ACCT_NO, "S001", "Au99.99", "100") };
+            RspT5037 made = new RspT5037();
+            MsgUtil.TransForNormal(lend, made);
+            Assert.Equal("00000000", made.rsp_code);
+            Assert.Equal("00000000", AsReviewer(new ReqT5037 { oper_flag = 8, local_lend_no = made.local_lend_no }, new RspT5037()));
+            RspT5037 applied = new RspT5037();
+            MsgUtil.TransForNormal(new ReqT5037 { oper_flag = 5, local_lend_no = made.local_lend_no }, applied);
+            Assert.Equal("00000000", applied.rsp_code);
+            Assert.Equal(before - 100, UsableStock("Au99.99"));
+
+            FrmLendReturn frm = new FrmLendReturn();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            ListViewGold leases = Boxes.Field<ListViewGold>(frm, "lsvCanCancelFlow");
+            int i = Enumerable.Range(0, leases.Items.Count).Single(n => leases.GetCellValue("local_lend_no", n) == made.local_lend_no);
+            Assert.Equal("100", leases.GetCellValue("can_cancel_amt", i));
+            string checkNo = leases.GetCellValue("lend_check_no", i);
+
+            RspT5109 ret = new RspT5109();
+            MsgUtil.TransForNormal(new ReqT5109 { oper_flag = 2, lend_check_no = checkNo, c_lend_amt = 60, count = 1,
+                alm_lend_flow_detail_cancel = Line("", Global.ACCT_NO, "S001", "Au99.99", "60") }, ret);
+            Assert.Equal("00000000", ret.rsp_code);
+            Assert.Equal("00000000", AsReviewer(new ReqT5109 { oper_flag = 6, c_local_lend_no = ret.c_local_lend_no }, new RspT5109()));
+            RspT5109 done = new RspT5109();
+            MsgUtil.TransForNormal(new ReqT5109 { oper_flag = 5, c_local_lend_no = ret.c_local_lend_no }, done);
+            Assert.Equal("00000000", done.rsp_code);
+
+            Boxes.Click(frm, "btnQry_Click");
+            i = Enumerable.Range(0, leases.Items.Count).Single(n => leases.GetCellValue("local_lend_no", n) == made.local_lend_no);
+            Assert.Equal("部分注销", leases.GetCellValue("lend_stat", i));
+            Assert.Equal("40", leases.GetCellValue("can_cancel_amt", i));
+            ListViewGold returns = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
+            Assert.Contains(Enumerable.Range(0, returns.Items.Count), n => returns.GetCellValue("c_local_lend_no", n) == ret.c_local_lend_no
+                && returns.GetCellValue("c_lend_stat", n) == "申请成功");
+            Assert.Equal(before - 40, UsableStock("Au99.99"));
+            frm.Close();
+        }
+
+        [Fact]
+        public void PledgeCannotBeReviewedByTheTellerWhoEnteredItNorAppliedUnreviewed()
+        {
+            string no = EnterPledge(200).local_impawn_no;
+            Assert.NotEqual("00000000", Review(no, 8));
+            Assert.NotEqual("00000000", Review(no, 5));
+        }
+    }
+}
