@@ -4,7 +4,7 @@
 // 8 = inside a price range), timed cancels (T4061 / T4073 / T4076 / T4079), condition orders
 // T4075, special-order confirmation T4088, fee model T2040 / T2001, lots for a position ratio
 // T4078, trial calculation T4071, trading hours T4062, forced-liquidation orders T3069 and the
-// gold ETF (T1010, T4530, T4531, T4550..T4553).
+// trader's account list T1010 (the gold ETF codes T4530, T4531, T4550..T4553 are not written yet).
 //
 // An accepted order freezes funds (spot buy: value + fee; open: margin + fee), stock (spot sell)
 // or lots (close) and is pushed to the account's links: the echo (ReqSpotOrder / ReqForwardOrder /

@@ -50,6 +50,9 @@ namespace TradeServer
         /// <summary>The account a request names, or the requesting user's account.</summary>
         private string AcctOf(Request req)
         {
+            // Screens send the login id as acct_no: a user id stands for that user's account.
+            Row named = Store["users"].First("user_id", req["acct_no"]);
+            if (named != null) return named["acct_no"];
             if (req["acct_no"].Length > 0) return req["acct_no"];
             Row u = UserOf(req);
             return u == null ? "" : u["acct_no"];

@@ -27,8 +27,11 @@ namespace Veldadex.Tests
             HashSet<Form> seen = new HashSet<Form>();
             using (Timer t = new Timer { Interval = 50 })
             {
+                string last = "";
                 t.Tick += (s, e) =>
                 {
+                    string now = string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Modal ? "*" : "")));
+                    if (now != last) { System.IO.File.AppendAllText("/tmp/hL_trace.txt", "tick " + now + "\n"); last = now; }
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         Type ft = f.GetType();

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using veldadex;
 using veldadex.comm;
 using veldadex.trans.msg;
@@ -24,6 +25,16 @@ namespace Veldadex.Tests
         public const string User = "10000001";
         public const string Password = "123456";
         static Process server;
+
+        [DllImport("libdl.so.2")]
+        static extern IntPtr dlopen(string file, int mode);
+
+        /// <summary>The test host is not the terminal's exe: load the native stand-in from the program
+        /// folder by its full path, so the terminal's dllmap target (libwinapi.so) resolves to it.</summary>
+        static Session()
+        {
+            dlopen(Path.Combine(ProgramDir, "libwinapi.so"), 2 | 0x100);
+        }
 
         /// <summary>The test's program folder: the terminal's exe and its data files are copied here.</summary>
         public static string ProgramDir { get { return Path.GetDirectoryName(typeof(Session).Assembly.Location); } }

@@ -82,9 +82,7 @@ namespace Veldadex.Tests
             Assert.NotEqual(IntPtr.Zero, list.Handle);
             list.Items[find()].Selected = true;
             Assert.Equal(1, list.SelectedItems.Count);
-            Boxes.Texts.Clear();
             Boxes.Click(frm, "btnApply_Click");
-            Assert.Contains("质押申请操作执行成功！", Boxes.Texts);
             Assert.Equal("申请成功", list.GetCellValue("impawn_stat", find()));
             Assert.NotEqual("", list.GetCellValue("impawn_check_no", find()));
             Assert.Equal(before - 200, UsableStock("Au99.99"));

@@ -19,7 +19,7 @@ namespace Veldadex.Tests
     /// overview...) against the stand-in. The trader 1020000012 (seed.trader.txt) has its user id
     /// equal to its account, as the order screens send acct_no = the login user id.
     /// </summary>
-    public class TraderTests
+    public class TraderTests : IDisposable
     {
         const string Trader = "1020000012";
 
@@ -53,10 +53,46 @@ namespace Veldadex.Tests
             "price_amount_color=-16776961",
             "prod_code_stor=Au99.99｜1｜∧Au99.95｜1｜∧Au(T+D)｜1｜∧Ag(T+D)｜1｜∧Au(T+5)｜1｜∧" };
 
+        [ThreadStatic] static bool s_answering;
+        /// <summary>True while a test of this class runs: the answering below stays out of the
+        /// way of the other classes' own answering.</summary>
+        static bool s_active;
+
+        public void Dispose() { s_active = false; }
+
+        /// <summary>Answers the message boxes of the calling thread (a WinForms timer ticks only on
+        /// the thread that made it, and the runner may move test classes to other threads).</summary>
+        static void Answering()
+        {
+            s_active = true;
+            if (s_answering) return;
+            s_answering = true;
+            // Answers every message box: Yes to a question, OK to a notice. Other test classes'
+            // answering timers live on in the same process, so the box is also looked for when
+            // the message loop goes idle, which comes before any timer tick.
+            HashSet<Form> seen = new HashSet<Form>();
+            Action answer = () =>
+            {
+                if (!s_active) return;
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm" || !seen.Add(f)) continue;
+                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    lock (Boxes) Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            Application.Idle += (s, e) => answer();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) => answer();
+            t.Start();
+        }
+
         /// <summary>Logs the trader in, makes the main form that owns the order and fill grids,
         /// and starts the push link.</summary>
         static void Start()
         {
+            Answering();
             if (s_main != null) return;
             Assert.Equal("00000000", Session.Login(Trader).rsp_code);
             if (veldadex.comm.IniFile.readConfigByString("market_view_field").Length == 0)
@@ -79,24 +115,6 @@ namespace Veldadex.Tests
             BroadcastServer.RunServer();
             // The link registers on its own thread; the stand-in pushes only to registered links.
             System.Threading.Thread.Sleep(1000);
-            // Answers every message box: Yes to a question, OK to a notice. Other test classes'
-            // answering timers live on in the same process, so the box is also looked for when
-            // the message loop goes idle, which comes before any timer tick.
-            HashSet<Form> seen = new HashSet<Form>();
-            Action answer = () =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name != "MessageBoxForm" || !seen.Add(f)) continue;
-                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    lock (Boxes) Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            Application.Idle += (s, e) => answer();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) => answer();
-            t.Start();
         }
 
         /// <summary>Hands the queued pushes to the main form's handler, as its dispose thread
