@@ -15,32 +15,20 @@ namespace Veldadex.Tests
     /// <summary>
     /// Accumulation gold (积存金, JOBS 13): the transAIPGS screens and the transRCS hedge task,
     /// driven through their own handlers against the stand-in. Message boxes the screens raise are
-    /// answered Yes/OK by a UI-thread timer and their texts recorded.
+    /// answered by the shared answerer (Boxes) and their texts recorded.
     /// </summary>
     public class AipTests : IDisposable
     {
         const string Acct = "6222020000000001";
         const string Protocol = "AIP202401010001";
 
-        readonly List<string> messages = new List<string>();
-        readonly Timer answer = new Timer { Interval = 50 };
         readonly List<Form> opened = new List<Form>();
 
         public AipTests()
         {
-            answer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name != "MessageBoxForm") continue;
-                    messages.Add(string.Join("|", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(v => v != null)));
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            answer.Start();
+            Session.Begin(this);
             var login = Session.Login();
-            Assert.True(login.rsp_code == "00000000", login.rsp_msg + string.Join(";", messages));
+            Assert.True(login.rsp_code == "00000000", login.rsp_msg + string.Join(";", Boxes.Texts));
             Global.hashAccountList = new HashtableMsg();
             // The screens read pictures and reports under LOCAL_APP_PATH: the test's own folder,
             // where the program's files are copied.
@@ -49,24 +37,10 @@ namespace Veldadex.Tests
 
         public void Dispose()
         {
-            answer.Stop();
             foreach (Form f in opened) if (!f.IsDisposed) f.Dispose();
         }
 
         T Open<T>(T f) where T : Form { opened.Add(f); return f; }
-
-        static object Field(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
-        static void Call(object o, string method, params object[] args)
-        {
-            MethodInfo m = o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            m.Invoke(o, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-
-        static void Click(object o, string handler) { Call(o, handler); }
 
         static string Cell(DataGridView g, string col, int row) { return Convert.ToString(g[col, row].Value); }
 
@@ -75,9 +49,9 @@ namespace Veldadex.Tests
         {
             var f = Open(new veldadex.transAIPGS.form.FrmTradeRequest());
             f.ShowForm("");
-            var cmb = (ComboBoxChar)Field(f, "cmbQryAccountNo");
+            var cmb = Boxes.Field<ComboBoxChar>(f, "cmbQryAccountNo");
             cmb.SelectedItemValue = Acct;
-            var grid = (DataGridView)Field(f, "lvResult");
+            var grid = Boxes.Field<DataGridView>(f, "lvResult");
             int row = Enumerable.Range(0, grid.Rows.Count).First(r => Cell(grid, "protocol_id", r) == Protocol);
             grid.CurrentCell = grid["protocol_id", row];
             f.lvResult_CellMouseClick(null, null);
@@ -86,7 +60,7 @@ namespace Veldadex.Tests
 
         static double Holding(veldadex.transAIPGS.form.FrmTradeRequest f)
         {
-            var grid = (DataGridView)Field(f, "lvResult");
+            var grid = Boxes.Field<DataGridView>(f, "lvResult");
             int row = Enumerable.Range(0, grid.Rows.Count).First(r => Cell(grid, "protocol_id", r) == Protocol && Cell(grid, "aip_prod_code", r) == "AIP001");
             return Convert.ToDouble(Cell(grid, "curr_amt", row));
         }
@@ -96,11 +70,11 @@ namespace Veldadex.Tests
         {
             var d = Open(new veldadex.transAIPGS.form.query.FrmAipDetail());
             d.ShowForm("");
-            ((ComboBoxChar)Field(d, "cmbAccountNo")).SelectedItemValue = Acct;
-            var prot = (ComboBox)Field(d, "cmbProtocalId");
+            Boxes.Field<ComboBoxChar>(d, "cmbAccountNo").SelectedItemValue = Acct;
+            var prot = Boxes.Field<ComboBox>(d, "cmbProtocalId");
             prot.SelectedIndex = prot.Items.IndexOf(Protocol);
-            Click(d, "btnQuery_Click");
-            var g = (DataGridView)Field(d, "lstResult1");
+            Boxes.Click(d, "btnQuery_Click");
+            var g = Boxes.Field<DataGridView>(d, "lstResult1");
             return Convert.ToDouble(Cell(g, "accu_buy_amount", 0));
         }
 
@@ -123,26 +97,26 @@ namespace Veldadex.Tests
             RspT8200161 p = Price();
 
             var buy = Open(new veldadex.transAIPGS.form.FrmTradeBuyCommit(p.sell_price.ToString("0.00"), Acct, "AIP001", "积存金", Protocol));
-            buy.RelateType = ((Control)Field(trade, "relate_type")).Text;
+            buy.RelateType = Boxes.Field<Control>(trade, "relate_type").Text;
             buy.Owner = trade;
             buy.Show();
-            ((ComboBoxChar)Field(buy, "cmbAipMode")).SelectedIndex = 0;
-            ((Control)Field(buy, "txtAipMoney")).Text = "5600";
-            ((Control)Field(buy, "keyExchPwd")).Text = Session.Password;
-            Click(buy, "txtAipMoney_Leave");
-            Click(buy, "btnCommit_Click");
+            Boxes.Field<ComboBoxChar>(buy, "cmbAipMode").SelectedIndex = 0;
+            Boxes.Field<Control>(buy, "txtAipMoney").Text = "5600";
+            Boxes.Field<Control>(buy, "keyExchPwd").Text = Session.Password;
+            Boxes.Click(buy, "txtAipMoney_Leave");
+            Boxes.Click(buy, "btnCommit_Click");
             double bought = Math.Round(5600 / p.sell_price, 5);
             Assert.Equal(before + bought, Holding(trade), 4);
 
             var sell = Open(new veldadex.transAIPGS.form.FrmTradeSellCommit());
             sell.accountNo1 = Acct; sell.protocolId1 = Protocol; sell.aipProdCode1 = "AIP001"; sell.aipProdName1 = "积存金";
             sell.currAmt1 = Holding(trade).ToString(); sell.currCanUse1 = Holding(trade).ToString();
-            sell.price1 = p.buy_price.ToString("0.00"); sell.RelateType1 = ((Control)Field(trade, "relate_type")).Text;
+            sell.price1 = p.buy_price.ToString("0.00"); sell.RelateType1 = Boxes.Field<Control>(trade, "relate_type").Text;
             sell.SetValue(); sell.init(); sell.Owner = trade; sell.Show();
-            ((Control)Field(sell, "txtSellAmt")).Text = "3";
-            ((Control)Field(sell, "keyExchPwd")).Text = Session.Password;
-            Click(sell, "txtSellAmt_Leave");
-            Click(sell, "btnCommit_Click");
+            Boxes.Field<Control>(sell, "txtSellAmt").Text = "3";
+            Boxes.Field<Control>(sell, "keyExchPwd").Text = Session.Password;
+            Boxes.Click(sell, "txtSellAmt_Leave");
+            Boxes.Click(sell, "btnCommit_Click");
             Assert.Equal(before + bought - 3, Holding(trade), 4);
             Assert.Equal(detailBefore + bought - 3, DetailGrams(), 4);
         }
@@ -156,18 +130,18 @@ namespace Veldadex.Tests
             var buy = Open(new veldadex.transAIPGS.form.FrmTradeBuyCommit("600.00", Acct, "AIP001", "积存金", Protocol));
             buy.Owner = trade;
             buy.Show();
-            ((ComboBoxChar)Field(buy, "cmbAipMode")).SelectedIndex = 0;
-            ((Control)Field(buy, "txtAipMoney")).Text = "0";
+            Boxes.Field<ComboBoxChar>(buy, "cmbAipMode").SelectedIndex = 0;
+            Boxes.Field<Control>(buy, "txtAipMoney").Text = "0";
             Assert.False(buy.CheckInputItems());
-            Assert.Contains(messages, m => m.Contains("主动积存金额不能小于0元"));
+            Assert.Contains(Boxes.Texts, m => m.Contains("主动积存金额不能小于0元"));
 
             var sell = Open(new veldadex.transAIPGS.form.FrmTradeSellCommit());
             sell.accountNo1 = Acct; sell.protocolId1 = Protocol; sell.aipProdCode1 = "AIP001"; sell.aipProdName1 = "积存金";
             sell.currAmt1 = before.ToString(); sell.currCanUse1 = before.ToString(); sell.price1 = "550.00"; sell.RelateType1 = "代理金";
             sell.SetValue(); sell.Owner = trade; sell.Show();
-            ((Control)Field(sell, "txtSellAmt")).Text = "0";
-            Click(sell, "btnCommit_Click");
-            Assert.Contains(messages, m => m.Contains("卖出重量不能小于0克"));
+            Boxes.Field<Control>(sell, "txtSellAmt").Text = "0";
+            Boxes.Click(sell, "btnCommit_Click");
+            Assert.Contains(Boxes.Texts, m => m.Contains("卖出重量不能小于0克"));
             trade.btnRefresh_Click(null, null);
             Assert.Equal(before, Holding(trade), 4);
         }
@@ -192,27 +166,27 @@ namespace Veldadex.Tests
             veldadex.transAIPGS.form.FrmAipPlanManage.flag = true;
             var f = Open(new veldadex.transAIPGS.form.FrmAipPlanManage());
             f.ShowForm("");
-            var plans = (DataGridView)Field(f, "lvPlan");
+            var plans = Boxes.Field<DataGridView>(f, "lvPlan");
             int before = plans.Rows.Count;
-            Click(f, "btnAdd_Click");
-            ((ComboBoxChar)Field(f, "cmbAccountNo")).SelectedItemValue = Acct;
-            ((ComboBoxChar)Field(f, "cmbAipProd")).SelectedItemValue = "AIP002";
-            ((ComboBoxChar)Field(f, "cmbAipMode")).SelectedItemValue = "1";
-            ((ComboBoxChar)Field(f, "cmbAipPeriod")).SelectedItemValue = "3";
-            ((Control)Field(f, "txtAipAmountMoney")).Text = "800";
-            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
-            Click(f, "btnSave_Click");
-            Assert.Contains(messages, m => m.Contains("积存计划新增成功"));
+            Boxes.Click(f, "btnAdd_Click");
+            Boxes.Field<ComboBoxChar>(f, "cmbAccountNo").SelectedItemValue = Acct;
+            Boxes.Field<ComboBoxChar>(f, "cmbAipProd").SelectedItemValue = "AIP002";
+            Boxes.Field<ComboBoxChar>(f, "cmbAipMode").SelectedItemValue = "1";
+            Boxes.Field<ComboBoxChar>(f, "cmbAipPeriod").SelectedItemValue = "3";
+            Boxes.Field<Control>(f, "txtAipAmountMoney").Text = "800";
+            Boxes.Field<Control>(f, "keyExchPwd").Text = Session.Password;
+            Boxes.Click(f, "btnSave_Click");
+            Assert.Contains(Boxes.Texts, m => m.Contains("积存计划新增成功"));
             Assert.Equal(before + 1, plans.Rows.Count);
             int row = plans.Rows.Count - 1;
             Assert.Equal("AIP002", Cell(plans, "aip_prod_code", row));
             string protocol = Cell(plans, "protocol_id", row);
 
             plans.CurrentCell = plans["protocol_id", row];
-            Call(f, "dgvplan_CellMouseClick", null, null);
-            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
-            Click(f, "btnDel_Click");
-            Assert.Contains(messages, m => m.Contains("积存计划终止成功"));
+            Boxes.Call(f, "dgvplan_CellMouseClick", null, null);
+            Boxes.Field<Control>(f, "keyExchPwd").Text = Session.Password;
+            Boxes.Click(f, "btnDel_Click");
+            Assert.Contains(Boxes.Texts, m => m.Contains("积存计划终止成功"));
             Assert.DoesNotContain(Enumerable.Range(0, plans.Rows.Count), r => Cell(plans, "protocol_id", r) == protocol);
         }
 
@@ -223,9 +197,9 @@ namespace Veldadex.Tests
             veldadex.transAIPGS.form.FrmAipPlanManage.flag = false;
             var terms = Open(new veldadex.transAIPGS.form.FrmUserNeedToKnow());
             terms.Show();
-            ((CheckBox)Field(terms, "cbAccept")).Checked = true;
-            Assert.True(((Button)Field(terms, "btnYes")).Enabled);
-            Click(terms, "btnYes_Click");
+            Boxes.Field<CheckBox>(terms, "cbAccept").Checked = true;
+            Assert.True(Boxes.Field<Button>(terms, "btnYes").Enabled);
+            Boxes.Click(terms, "btnYes_Click");
             Assert.True(veldadex.transAIPGS.form.FrmAipPlanManage.flag);
         }
 
@@ -235,8 +209,8 @@ namespace Veldadex.Tests
         {
             var f = Open(new veldadex.transAIPGS.form.FrmAipProChange());
             f.ShowForm("");
-            ((ComboBoxChar)Field(f, "cmbQryAccountNo")).SelectedItemValue = Acct;
-            var lv = (ListView)Field(f, "lvResult");
+            Boxes.Field<ComboBoxChar>(f, "cmbQryAccountNo").SelectedItemValue = Acct;
+            var lv = Boxes.Field<ListView>(f, "lvResult");
             Func<string, double> grams = code =>
             {
                 foreach (ListViewItem it in lv.Items)
@@ -249,13 +223,13 @@ namespace Veldadex.Tests
                 && ((ListViewGold)lv).GetCellValue("protocol_id", it.Index) == Protocol).Index;
             lv.Items[idx].Selected = true;
             lv.Items[idx].Focused = true;
-            Call(f, "lvResult_ItemSelectionChanged", null, null);
-            ((ComboBoxChar)Field(f, "cmbInProName")).SelectedItemValue = "AIP002";
-            ((Control)Field(f, "textbOutWeight")).Text = "2";
-            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
-            Click(f, "textbOutWeight_Leave");
-            Click(f, "btnOK_Click");
-            Assert.Contains(messages, m => m.Contains("产品转换成功"));
+            Boxes.Call(f, "lvResult_ItemSelectionChanged", null, null);
+            Boxes.Field<ComboBoxChar>(f, "cmbInProName").SelectedItemValue = "AIP002";
+            Boxes.Field<Control>(f, "textbOutWeight").Text = "2";
+            Boxes.Field<Control>(f, "keyExchPwd").Text = Session.Password;
+            Boxes.Click(f, "textbOutWeight_Leave");
+            Boxes.Click(f, "btnOK_Click");
+            Assert.Contains(Boxes.Texts, m => m.Contains("产品转换成功"));
             Assert.Equal(out0 - 2, grams("AIP001"), 4);
             Assert.Equal(in0 + 2, grams("AIP002"), 4);
         }
@@ -267,34 +241,34 @@ namespace Veldadex.Tests
             double before = Holding(trade);
             var f = Open(new veldadex.transAIPGS.form.FrmPickupGoodsApply());
             f.ShowForm("");
-            ((ComboBoxChar)Field(f, "cmbAccountNo")).SelectedItemValue = Acct;
-            var st = (DataGridView)Field(f, "lvStorage");
+            Boxes.Field<ComboBoxChar>(f, "cmbAccountNo").SelectedItemValue = Acct;
+            var st = Boxes.Field<DataGridView>(f, "lvStorage");
             st.CurrentCell = st["protocol_id", Enumerable.Range(0, st.Rows.Count).First(r => Cell(st, "protocol_id", r) == Protocol && Cell(st, "aip_prod_code", r) == "AIP001")];
-            Call(f, "lvStorage_CellMouseClick", null, null);
-            ((Control)Field(f, "txtAppNum")).Text = "1";
-            var prods = (DataGridView)Field(f, "lvPickUpProd");
+            Boxes.Call(f, "lvStorage_CellMouseClick", null, null);
+            Boxes.Field<Control>(f, "txtAppNum").Text = "1";
+            var prods = Boxes.Field<DataGridView>(f, "lvPickUpProd");
             prods.CurrentCell = prods["take_prod_code", Enumerable.Range(0, prods.Rows.Count).First(r => Cell(prods, "take_prod_code", r) == "RGS010")];
-            Call(f, "lvPickUpProd_CellMouseClick", null, null);
-            ((Control)Field(f, "keyExchPwd")).Text = Session.Password;
-            ((Control)Field(f, "keyPickUp")).Text = "111111";
-            ((Control)Field(f, "keyPickUpTwo")).Text = "111111";
-            Click(f, "btnSubmit_Click");
+            Boxes.Call(f, "lvPickUpProd_CellMouseClick", null, null);
+            Boxes.Field<Control>(f, "keyExchPwd").Text = Session.Password;
+            Boxes.Field<Control>(f, "keyPickUp").Text = "111111";
+            Boxes.Field<Control>(f, "keyPickUpTwo").Text = "111111";
+            Boxes.Click(f, "btnSubmit_Click");
             trade.btnRefresh_Click(null, null);
             Assert.Equal(before - 10, Holding(trade), 4);
 
             var c = Open(new veldadex.transAIPGS.form.FrmPickupGoodsCancle());
             c.ShowForm("");
-            ((ComboBoxChar)Field(c, "cmbAccountNo")).SelectedItemValue = Acct;
-            Click(c, "btnQuery_Click");
-            var lv = (DataGridView)Field(c, "lvResult");
+            Boxes.Field<ComboBoxChar>(c, "cmbAccountNo").SelectedItemValue = Acct;
+            Boxes.Click(c, "btnQuery_Click");
+            var lv = Boxes.Field<DataGridView>(c, "lvResult");
             int row = Enumerable.Range(0, lv.Rows.Count).Last(r => Cell(lv, "pickup_state", r) == "待提");
             Assert.Equal("10克金条", Cell(lv, "pickup_prod_name", row));
             lv.CurrentCell = lv["local_sheet_no", row];
-            Call(c, "lvResult_CellMouseClick", null, null);
-            ((Control)Field(c, "keyPickPwd")).Text = "111111";
-            ((Control)Field(c, "keyExchPwd")).Text = Session.Password;
-            Click(c, "btnSubmit_Click");
-            Assert.Contains(messages, m => m.Contains("撤销成功"));
+            Boxes.Call(c, "lvResult_CellMouseClick", null, null);
+            Boxes.Field<Control>(c, "keyPickPwd").Text = "111111";
+            Boxes.Field<Control>(c, "keyExchPwd").Text = Session.Password;
+            Boxes.Click(c, "btnSubmit_Click");
+            Assert.Contains(Boxes.Texts, m => m.Contains("撤销成功"));
             Assert.Equal("已撤销", Cell(lv, "pickup_state", row));
             trade.btnRefresh_Click(null, null);
             Assert.Equal(before, Holding(trade), 4);
@@ -306,12 +280,12 @@ namespace Veldadex.Tests
         {
             var f = Open(new veldadex.transAIPGS.form.query.FrmAipPriceCalculateQuery());
             f.ShowForm("");
-            ((ComboBoxChar)Field(f, "CmbAipProdCode")).SelectedItemValue = "AIP001";
-            ((ComboBoxChar)Field(f, "cmbAipPeriod")).SelectedItemValue = "3";
-            ((Control)Field(f, "txtAipAmount")).Text = "10";
-            ((Control)Field(f, "txtAipLong")).Text = "4";
-            Click(f, "buttonGold1_Click");
-            var g = (DataGridView)Field(f, "lstResult");
+            Boxes.Field<ComboBoxChar>(f, "CmbAipProdCode").SelectedItemValue = "AIP001";
+            Boxes.Field<ComboBoxChar>(f, "cmbAipPeriod").SelectedItemValue = "3";
+            Boxes.Field<Control>(f, "txtAipAmount").Text = "10";
+            Boxes.Field<Control>(f, "txtAipLong").Text = "4";
+            Boxes.Click(f, "buttonGold1_Click");
+            var g = Boxes.Field<DataGridView>(f, "lstResult");
             Assert.Equal(4, g.Rows.Count);
             double each = Math.Ceiling(10 * Price().price / 4 * 100) / 100;
             Assert.Equal(each, Convert.ToDouble(Cell(g, "aip_total_amount", 3)), 2);
@@ -324,7 +298,7 @@ namespace Veldadex.Tests
         {
             var f = Open(new veldadex.transRCS.form.FrmAipTradeTask());
             f.ShowForm("");
-            var g = (DataGridView)Field(f, "dvgProduct");
+            var g = Boxes.Field<DataGridView>(f, "dvgProduct");
             Func<double> exposure = () => Convert.ToDouble(Cell(g, "expo_weight", Enumerable.Range(0, g.Rows.Count).First(r => Cell(g, "type", r) == "2" && Cell(g, "prod_code", r) == "Au99.99")));
             double before = exposure();
             RspT8200161 p = Price();
@@ -332,7 +306,7 @@ namespace Veldadex.Tests
             var rsp = new RspT8200042();
             MsgUtil.TransForNormal(req, rsp);
             Assert.Equal("00000000", rsp.rsp_code);
-            Click(f, "btnQry_Click");
+            Boxes.Click(f, "btnQry_Click");
             Assert.Equal(before + Math.Round(1120 / p.sell_price, 5), exposure(), 4);
         }
     }

@@ -27,11 +27,8 @@ namespace Veldadex.Tests
             HashSet<Form> seen = new HashSet<Form>();
             using (Timer t = new Timer { Interval = 50 })
             {
-                string last = "";
                 t.Tick += (s, e) =>
                 {
-                    string now = string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Modal ? "*" : "")));
-                    if (now != last) { System.IO.File.AppendAllText("/tmp/hL_trace.txt", "tick " + now + "\n"); last = now; }
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         Type ft = f.GetType();
@@ -213,21 +210,17 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        static void T(string m) { System.IO.File.AppendAllText("/tmp/hL_trace.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + m + "\n"); }
-        static void PauseOrRecover(Form dlg, string radio, string pwd)
+        static void Pause(Form dlg, string pwd)
         {
-            T("dialog " + dlg.GetType().Name);
-            CustModal.Get<CheckBox>(dlg, radio).Checked = true;
+            CustModal.Get<CheckBox>(dlg, "pauseAccount").Checked = true;
             CustModal.Get<Control>(dlg, "txtPassword").Text = pwd;
-            T("ok click");
             CustModal.Click(dlg, "btnOk_Click");
-            T("ok done");
             if (!dlg.IsDisposed) dlg.Close();
-            T("closed");
         }
 
-        // 6.1: an account suspended on the customer screen is listed suspended and can be restored;
-        // a wrong password changes nothing.
+        // 6.1: an account suspended on the customer screen is listed suspended; a wrong password
+        // or a second suspension changes nothing. (The dialog's 恢复账户 box is hidden, disabled
+        // and not wired in its designer, so the restore is sent here as the dialog would send it.)
         [Fact]
         public void AccountIsSuspendedAndRestored()
         {
@@ -235,24 +228,31 @@ namespace Veldadex.Tests
             var frm = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
             Quiet(() => frm.ShowForm(""));
             ListViewGold list = CustModal.Get<ListViewGold>(frm, "dgvAccount");
-            int row = list.Items.Cast<ListViewItem>().First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index;
-            Func<string> state = () => list.GetCellValue("pause_state", list.Items.Cast<ListViewItem>()
-                .First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index);
+            Func<int> row = () => list.Items.Cast<ListViewItem>().First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index;
+            Func<string> state = () => list.GetCellValue("pause_state", row());
 
-            T("start");
-            list.Items[row].Selected = true;
-            var texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => PauseOrRecover(d, "pauseAccount", "654321"));
+            list.Items[row()].Selected = true;
+            var texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, "654321"));
             Assert.Contains("交易密码错误！", texts);
             Assert.Equal("正常", state());
 
-            list.Items[row].Selected = true;
-            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => PauseOrRecover(d, "pauseAccount", Session.Password));
+            list.Items[row()].Selected = true;
+            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, Session.Password));
             Assert.Contains("暂停账户成功！", texts);
             Assert.Equal("暂停", state());
 
-            list.Items[row].Selected = true;
-            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => PauseOrRecover(d, "goBack", Session.Password));
-            Assert.Contains("恢复账户成功！", texts);
+            list.Items[row()].Selected = true;
+            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, Session.Password));
+            Assert.Contains("该账户已暂停！", texts);
+
+            ReqT8000009 req = new ReqT8000009();
+            RspT8000009 rsp = new RspT8000009();
+            req.account_no = "6222020000000001";
+            req.exch_pwd = veldadex.comm.CommUtil.MD5(Session.Password);
+            req.oper_type = 1;
+            MsgUtil.TransForNormal(req, rsp);
+            Assert.Equal("00000000", rsp.rsp_code);
+            Quiet(() => CustModal.Click(frm, "btnReset_Click"));
             Assert.Equal("正常", state());
             frm.Close();
         }

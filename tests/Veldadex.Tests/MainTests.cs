@@ -26,9 +26,12 @@ namespace Veldadex.Tests
     /// </summary>
     public class MainTests
     {
-        /// <summary>Texts of the message boxes the test answered, in order.</summary>
-        static readonly List<string> Boxes = new List<string>();
         static MainForm s_main;
+
+        public MainTests()
+        {
+            Session.Begin(this);
+        }
 
         /// <summary>Stand-in up, the main form the login fills made, NetInfo.ini pointing at the
         /// stand-in (UserLogin reads its hosts from there for connect type 2).</summary>
@@ -46,32 +49,6 @@ namespace Veldadex.Tests
             Global.GMainForm = s_main;
         }
 
-        /// <summary>Runs the step with its message boxes answered (OK) and their texts kept in
-        /// Boxes; the answering stops with the step, so other tests' boxes are left alone.</summary>
-        static void Answering(Action step)
-        {
-            lock (Boxes) Boxes.Clear();
-            Timer t = new Timer { Interval = 10 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name != "MessageBoxForm") continue;
-                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    lock (Boxes) Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
-                    f.DialogResult = DialogResult.OK;
-                }
-            };
-            t.Start();
-            try { step(); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-
-        static T Field<T>(object o, string name) { return (T)typeof(FrmLogin).GetField(name, Any).GetValue(o); }
-        static void Set(object o, string name, object v) { typeof(FrmLogin).GetField(name, Any).SetValue(o, v); }
-
         /// <summary>A login form with the user and password typed in. FrmLogin_Load is not run: it
         /// loads its picture from Application.StartupPath, which in a test is the test host's
         /// folder; what the login needs from it is set here as it sets it.</summary>
@@ -81,10 +58,10 @@ namespace Veldadex.Tests
             // A handle (the form stays hidden, so Load is not raised) for the login's Invoke calls.
             IntPtr h = frm.Handle;
             Global.CHECK_PWD_LENGTH = 6;
-            Set(frm, "au", new AutoUpdater());
-            Field<ComboBoxChar>(frm, "txtTeller").DropDownStyle = ComboBoxStyle.DropDown;
-            Field<ComboBoxChar>(frm, "txtTeller").Text = Session.User;
-            Field<TextBoxKeyBoardNum>(frm, "txtPassword").Text = pwd;
+            Boxes.Set(frm, "au", new AutoUpdater());
+            Boxes.Field<ComboBoxChar>(frm, "txtTeller").DropDownStyle = ComboBoxStyle.DropDown;
+            Boxes.Field<ComboBoxChar>(frm, "txtTeller").Text = Session.User;
+            Boxes.Field<TextBoxKeyBoardNum>(frm, "txtPassword").Text = pwd;
             return frm;
         }
 
@@ -92,14 +69,14 @@ namespace Veldadex.Tests
         /// btnLogin_Click hands it, here on the test's thread, so its Invoke calls run in place.</summary>
         static void UserLogin(FrmLogin frm, string pwd)
         {
-            Set(frm, "TellerId", Session.User);
-            Set(frm, "TellerName", "");
-            Set(frm, "PassWord", pwd);
-            Set(frm, "UserIdType", "1");
+            Boxes.Set(frm, "TellerId", Session.User);
+            Boxes.Set(frm, "TellerName", "");
+            Boxes.Set(frm, "PassWord", pwd);
+            Boxes.Set(frm, "UserIdType", "1");
             // A process logs in once (log off restarts it) and DBCache.UpdateData adds each menu
             // set to htMenuTableCache without a check, so an earlier login's sets are dropped.
             veldadex.dbcache.DBCache.htMenuTableCache.Clear();
-            typeof(FrmLogin).GetMethod("UserLogin", Any).Invoke(frm, null);
+            Boxes.Call(frm, "UserLogin");
         }
 
         [Fact]
@@ -126,13 +103,12 @@ namespace Veldadex.Tests
             Start();
             Global.IS_LOGIN_SUCCESS = false;
             FrmLogin frm = NewLoginForm("654321");
-            Answering(() => UserLogin(frm, "654321"));
-            // The box shows the reply's text; another test class's answering timer may close
-            // the box before this one sees it, so the reply is checked as well.
-            RspT8004001 rsp = Field<RspT8004001>(frm, "rsp8004001");
+            List<string> texts = Boxes.Run(() => UserLogin(frm, "654321"));
+            // The box shows the reply's text.
+            RspT8004001 rsp = Boxes.Field<RspT8004001>(frm, "rsp8004001");
             Assert.Equal("HJ9999", rsp.rsp_code);
             Assert.Equal("密码错误！", rsp.rsp_msg);
-            Assert.All(Boxes, b => Assert.Equal("密码错误！", b));
+            Assert.Equal(new[] { "密码错误！" }, texts);
             Assert.False(Global.IS_LOGIN_SUCCESS);
             frm.Dispose();
         }
@@ -142,12 +118,12 @@ namespace Veldadex.Tests
         {
             Start();
             FrmLogin frm = NewLoginForm(Session.Password);
-            Set(frm, "strCode", "AB12");
-            Answering(() => typeof(FrmLogin).GetMethod("btnLogin_Click", Any).Invoke(frm, new object[] { null, EventArgs.Empty }));
-            Assert.All(Boxes, b => Assert.Equal("请输入验证码!", b));
+            Boxes.Set(frm, "strCode", "AB12");
+            List<string> texts = Boxes.Run(() => Boxes.Click(frm, "btnLogin_Click"));
+            Assert.Equal(new[] { "请输入验证码!" }, texts);
             // No login thread, and unlike a wrong code the drawn code stays.
-            Assert.Null(Field<System.Threading.Thread>(frm, "LoginThread"));
-            Assert.Equal("AB12", Field<string>(frm, "strCode"));
+            Assert.Null(Boxes.Field<System.Threading.Thread>(frm, "LoginThread"));
+            Assert.Equal("AB12", Boxes.Field<string>(frm, "strCode"));
             frm.Dispose();
         }
 
@@ -167,8 +143,8 @@ namespace Veldadex.Tests
             Assert.Contains("B20261210", UnreadIds());
             using (FrmNotifyDetail d = new FrmNotifyDetail("B20261210"))
             {
-                Assert.Equal("系统升级通知", ((Label)typeof(FrmNotifyDetail).GetField("lbTitle", Any).GetValue(d)).Text);
-                Assert.Equal("本周六09:00至18:00系统升级，期间暂停交易服务。", ((RichTextBox)typeof(FrmNotifyDetail).GetField("rtbContent", Any).GetValue(d)).Text);
+                Assert.Equal("系统升级通知", Boxes.Field<Label>(d, "lbTitle").Text);
+                Assert.Equal("本周六09:00至18:00系统升级，期间暂停交易服务。", Boxes.Field<RichTextBox>(d, "rtbContent").Text);
             }
             UserLogin(NewLoginForm(Session.Password), Session.Password);
             Assert.DoesNotContain("B20261210", UnreadIds());

@@ -17,66 +17,12 @@ using Xunit;
 
 namespace Veldadex.Tests
 {
-    /// <summary>
-    /// Answers the modal boxes the screens raise (MessageBox, the save dialog of the Excel
-    /// export) from a WinForms timer, which runs inside their modal loop (Mono's forms). Each
-    /// message box text is kept; the first button (OK / Yes) is pressed.
-    /// </summary>
-    static class Boxes
-    {
-        public static readonly List<string> Texts = new List<string>();
-        public static string SavePath;
-        // One timer per thread: a WinForms timer ticks only in the message loop of the thread
-        // that made it, and the test runner may run later test classes on another thread.
-        [ThreadStatic] static Timer timer;
-        const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
-
-        public static void Start()
-        {
-            Texts.Clear();
-            SavePath = null;
-            if (timer != null) return;
-            timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    Type t = f.GetType();
-                    if (t.Name == "MessageBoxForm")
-                    {
-                        Texts.Add((string)t.GetField("msgbox_text", F).GetValue(f));
-                        ((Button[])t.GetField("buttons", F).GetValue(f)).First(b => b != null).PerformClick();
-                    }
-                    else if (t.Name == "DialogForm" && SavePath != null)
-                    {
-                        object dlg = t.GetField("owner", F).GetValue(f);
-                        Type ft = typeof(FileDialog);
-                        ((ComboBox)ft.GetField("fileNameComboBox", F).GetValue(dlg)).Text = SavePath;
-                        ((Button)ft.GetField("openSaveButton", F).GetValue(dlg)).PerformClick();
-                    }
-                }
-            };
-            timer.Start();
-        }
-
-        /// <summary>Calls a private handler of a form (a button's Click).</summary>
-        public static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, F).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        public static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, F).GetValue(form);
-        }
-    }
-
     public class QueryTests
     {
         public QueryTests()
         {
+            Session.Begin(this);
             Assert.Equal("00000000", Session.Login().rsp_code);
-            Boxes.Start();
         }
 
         static void SetCondition(Control box, string name, string value)

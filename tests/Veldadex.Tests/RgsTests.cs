@@ -23,12 +23,10 @@ namespace Veldadex.Tests
         const string Acct = "6222020000000011";
         const string Pwd = "123456";
 
-        /// <summary>Texts of the message boxes the test answered (Yes to a question, OK to a notice).</summary>
-        static readonly List<string> Boxes = new List<string>();
-        /// <summary>What to do when a modal form of that type name opens (run from its message loop).</summary>
-        static readonly Dictionary<string, Action<Form>> Modal = new Dictionary<string, Action<Form>>();
-        static readonly HashSet<Form> Handled = new HashSet<Form>();
-        static Timer s_timer;
+        public RgsTests()
+        {
+            Session.Begin(this);
+        }
 
         static void Start()
         {
@@ -36,59 +34,18 @@ namespace Veldadex.Tests
             Assert.Equal("00000000", rsp.rsp_code);
             Global.RGSExchDate = rsp.rgs_exch_date;
             Global.hashAccountList = new HashtableMsg();
-            Boxes.Clear();
-            Modal.Clear();
-            // The timer answers on the thread that made it: each test makes its own.
-            if (s_timer != null) s_timer.Dispose();
-            s_timer = new Timer { Interval = 50 };
-            s_timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
-                        f.DialogResult = DialogResult.Yes;
-                    }
-                    else if (f.Modal && Modal.ContainsKey(f.GetType().Name) && Handled.Add(f))
-                    {
-                        Action<Form> a = Modal[f.GetType().Name];
-                        f.BeginInvoke((MethodInvoker)(() => a(f)));
-                    }
-                }
-            };
-            s_timer.Start();
-        }
-
-        static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(o, args);
         }
 
         /// <summary>Sets Text through the control's own Text (some controls hide Control.Text).</summary>
         static void SetText(object form, string field, string text)
         {
-            object c = F<object>(form, field);
+            object c = Boxes.Field<object>(form, field);
             for (Type t = c.GetType(); t != null; t = t.BaseType)
             {
                 PropertyInfo pi = t.GetProperty("Text", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
                 if (pi != null && pi.CanWrite) { pi.SetValue(c, text, null); return; }
             }
         }
-
-        static void Click(object form, string handler) { Call(form, handler, null, EventArgs.Empty); }
 
         static DataGridViewCellMouseEventArgs MouseAt(int col, int row)
         {
@@ -113,10 +70,10 @@ namespace Veldadex.Tests
             var q = new FrmRGSStockQry();
             q.ShowForm("");
             SelectAcct(q);
-            F<DateTimePicker>(q, "startDateQry").Value = DateTime.Today.AddDays(-30);
-            F<DateTimePicker>(q, "endDateQry").Value = DateTime.Today;
-            Click(q, "btnQry_Click");
-            var row = Rows(F<DataGridView>(q, "dgvStockSerialNo")).FirstOrDefault(r => r["product_id"] == product);
+            Boxes.Field<DateTimePicker>(q, "startDateQry").Value = DateTime.Today.AddDays(-30);
+            Boxes.Field<DateTimePicker>(q, "endDateQry").Value = DateTime.Today;
+            Boxes.Click(q, "btnQry_Click");
+            var row = Rows(Boxes.Field<DataGridView>(q, "dgvStockSerialNo")).FirstOrDefault(r => r["product_id"] == product);
             q.Close();
             return row;
         }
@@ -130,7 +87,7 @@ namespace Veldadex.Tests
 
         static void SelectAcct(object form, string acct = Acct)
         {
-            F<veldadex.control.ComboBoxChar>(form, "accountNumQry").SelectedItemValue = acct;
+            Boxes.Field<veldadex.control.ComboBoxChar>(form, "accountNumQry").SelectedItemValue = acct;
         }
 
         /// <summary>12.2 + 12.7 + 12.8: a product put in the cart in the shop and paid with the trading
@@ -143,22 +100,22 @@ namespace Veldadex.Tests
             var shop = new FrmRGSSellProduct();
             shop.ShowForm("");
             SelectAcct(shop);
-            Click(shop, "btnQry_Click");
-            var grid = F<DataGridView>(shop, "dvgProduct");
+            Boxes.Click(shop, "btnQry_Click");
+            var grid = Boxes.Field<DataGridView>(shop, "dvgProduct");
             var row = RowOf(grid, "product_id", "P0001");
             grid.CurrentCell = row.Cells["product_name"];
-            Call(shop, "dvgProduct_CellMouseClick", null, MouseAt(2, row.Index));
+            Boxes.Call(shop, "dvgProduct_CellMouseClick", null, MouseAt(2, row.Index));
             SetText(shop, "buyNum", "1");
-            Click(shop, "btnAddToShopCar_Click");
-            Assert.Contains("加入购物车成功", Boxes);
+            Boxes.Click(shop, "btnAddToShopCar_Click");
+            Assert.Contains("加入购物车成功", Boxes.Texts);
 
-            Modal["FrmUserBuyProductNeedToKnow"] = f => { F<CheckBox>(f, "cbAccept").Checked = true; F<Button>(f, "btnYes").PerformClick(); };
-            Modal["FrmPayoff"] = f => { SetText(f, "txtGoldTraderPwd", Pwd); Click(f, "btnOk_Click"); };
+            Boxes.Modal["FrmUserBuyProductNeedToKnow"] = f => { Boxes.Field<CheckBox>(f, "cbAccept").Checked = true; Boxes.Field<Button>(f, "btnYes").PerformClick(); };
+            Boxes.Modal["FrmPayoff"] = f => { SetText(f, "txtGoldTraderPwd", Pwd); Boxes.Click(f, "btnOk_Click"); };
             var cart = new FrmShopping { Tag = Acct };
             cart.ShowForm();
-            Click(cart, "btnPayOff_Click");
-            Assert.Contains("购买成功！", Boxes);
-            Assert.Contains("购物车更新成功。", Boxes);
+            Boxes.Click(cart, "btnPayOff_Click");
+            Assert.Contains("购买成功！", Boxes.Texts);
+            Assert.Contains("购物车更新成功。", Boxes.Texts);
             shop.Close();
 
             var h = Holding("P0001");
@@ -170,26 +127,26 @@ namespace Veldadex.Tests
             var pk = new FrmRGSPickup();
             pk.ShowForm("");
             SelectAcct(pk);
-            Click(pk, "btnQry_Click");
-            var st = F<DataGridView>(pk, "dgvStockInfo");
+            Boxes.Click(pk, "btnQry_Click");
+            var st = Boxes.Field<DataGridView>(pk, "dgvStockInfo");
             var sr = RowOf(st, "product_id", "P0001");
             sr.Cells["chkColumn"].Value = true;
             st.CurrentCell = sr.Cells["product_name"];
-            Call(pk, "dgvStockInfo_CellContentClick", null, new DataGridViewCellEventArgs(0, sr.Index));
-            var branch = F<veldadex.control.CmbPickUpGoldBranchNew>(pk, "branchGoldPick1");
+            Boxes.Call(pk, "dgvStockInfo_CellContentClick", null, new DataGridViewCellEventArgs(0, sr.Index));
+            var branch = Boxes.Field<veldadex.control.CmbPickUpGoldBranchNew>(pk, "branchGoldPick1");
             branch.Value = "11005302";
             branch.Text = "[11005302]北京王府井支行";
-            F<veldadex.control.ComboBoxChar>(pk, "tjms").SelectedItemValue = "01";
-            F<DateTimePicker>(pk, "dtpPickupdate").Value = DateTime.ParseExact(Global.RGSExchDate, "yyyyMMdd", null).AddDays(1);
-            Modal["FrmYuYueTiJin"] = f =>
+            Boxes.Field<veldadex.control.ComboBoxChar>(pk, "tjms").SelectedItemValue = "01";
+            Boxes.Field<DateTimePicker>(pk, "dtpPickupdate").Value = DateTime.ParseExact(Global.RGSExchDate, "yyyyMMdd", null).AddDays(1);
+            Boxes.Modal["FrmYuYueTiJin"] = f =>
             {
                 SetText(f, "exchPwd", Pwd);
                 SetText(f, "txtAppPwd", "888888");
                 SetText(f, "txtAppPwdReWrite", "888888");
-                Click(f, "btnCommit_Click");
+                Boxes.Click(f, "btnCommit_Click");
             };
-            Click(pk, "btnApply_Click");
-            Assert.Contains("预约提金成功！", Boxes);
+            Boxes.Click(pk, "btnApply_Click");
+            Assert.Contains("预约提金成功！", Boxes.Texts);
             pk.Close();
             h = Holding("P0001");
             Assert.Equal("0", h["safekeep_num"]);
@@ -199,17 +156,17 @@ namespace Veldadex.Tests
             var pc = new FrmRGSPickupCancel();
             pc.ShowForm("");
             SelectAcct(pc);
-            Click(pc, "btnQry_Click");
-            var bg = F<DataGridView>(pc, "dgvgProductSerialNo");
+            Boxes.Click(pc, "btnQry_Click");
+            var bg = Boxes.Field<DataGridView>(pc, "dgvgProductSerialNo");
             Assert.Single(Rows(bg));
-            Call(pc, "dgvgProductSerialNo_CellMouseClick", null, MouseAt(1, 0));
+            Boxes.Call(pc, "dgvgProductSerialNo_CellMouseClick", null, MouseAt(1, 0));
             bg.Rows[0].Cells["chkColumn"].Value = true;
             SetText(pc, "txtAppPwd", "000000");
-            Click(pc, "btnDel_Click");
-            Assert.Contains("提金密码错误！", Boxes);
+            Boxes.Click(pc, "btnDel_Click");
+            Assert.Contains("提金密码错误！", Boxes.Texts);
             SetText(pc, "txtAppPwd", "888888");
-            Click(pc, "btnDel_Click");
-            Assert.Contains("撤销成功！", Boxes);
+            Boxes.Click(pc, "btnDel_Click");
+            Assert.Contains("撤销成功！", Boxes.Texts);
             pc.Close();
             h = Holding("P0001");
             Assert.Equal("1", h["safekeep_num"]);
@@ -234,8 +191,8 @@ namespace Veldadex.Tests
             pay.is_outright_purchase = true;
             pay.ShowForm(list, bill, deli, false, false);
             SetText(pay, "txtGoldTraderPwd", "654321");
-            Click(pay, "btnOk_Click");
-            Assert.Contains(Boxes, b => b.Contains("交易密码错误"));
+            Boxes.Click(pay, "btnOk_Click");
+            Assert.Contains(Boxes.Texts, b => b.Contains("交易密码错误"));
             Assert.Equal(before["stocknum"], Holding("P0003")["stocknum"]);
         }
 
@@ -247,29 +204,29 @@ namespace Veldadex.Tests
             Start();
             var add = new FrmRGSAdd();
             add.ShowForm("");
-            Assert.Equal("张三", F<Control>(add, "custName").Text);
+            Assert.Equal("张三", Boxes.Field<Control>(add, "custName").Text);
             SetText(add, "accountNum", "6222020000000001");
             SetText(add, "exchPwd", Pwd);
-            var ct = F<veldadex.control.ComboBoxChar>(add, "custType");
+            var ct = Boxes.Field<veldadex.control.ComboBoxChar>(add, "custType");
             if (ct.Items.Count > 0 && ct.SelectedIndex < 0) ct.SelectedIndex = 0;
-            Click(add, "btnSave_Click");
-            Assert.Contains("加办贵金属实物金业务成功！", Boxes);
+            Boxes.Click(add, "btnSave_Click");
+            Assert.Contains("加办贵金属实物金业务成功！", Boxes.Texts);
             add.Close();
             add = new FrmRGSAdd();
             add.ShowForm("");
             SetText(add, "accountNum", "6222020000000001");
             SetText(add, "exchPwd", Pwd);
-            Click(add, "btnSave_Click");
-            Assert.Contains("该账户已开通实物金业务！", Boxes);
+            Boxes.Click(add, "btnSave_Click");
+            Assert.Contains("该账户已开通实物金业务！", Boxes.Texts);
             add.Close();
         }
         /// <summary>Picks a product in a screen's stock grid (dgvStockInfo) as a click on it does.</summary>
         static void PickStock(object form, string product)
         {
-            var st = F<DataGridView>(form, "dgvStockInfo");
+            var st = Boxes.Field<DataGridView>(form, "dgvStockInfo");
             var r = RowOf(st, "product_id", product);
             st.CurrentCell = r.Cells["product_name"];
-            Call(form, "dgvStockInfo_CellMouseClick", null, MouseAt(2, r.Index));
+            Boxes.Call(form, "dgvStockInfo_CellMouseClick", null, MouseAt(2, r.Index));
         }
 
         /// <summary>12.4: one piece is bought back; the holding loses it.</summary>
@@ -281,13 +238,13 @@ namespace Veldadex.Tests
             var bb = new FrmRGSBuyBack();
             bb.ShowForm("");
             SelectAcct(bb);
-            Click(bb, "btnQry_Click");
+            Boxes.Click(bb, "btnQry_Click");
             PickStock(bb, "P0002");
             SetText(bb, "product_num", "1");
-            Click(bb, "btnAdd_Click");
+            Boxes.Click(bb, "btnAdd_Click");
             SetText(bb, "exchPwd", Pwd);
-            Click(bb, "btnBuyBack_Click");
-            Assert.Contains("代保管回购成功！", Boxes);
+            Boxes.Click(bb, "btnBuyBack_Click");
+            Assert.Contains("代保管回购成功！", Boxes.Texts);
             bb.Close();
             Assert.Equal(before - 1, Kept("P0002"));
         }
@@ -301,25 +258,25 @@ namespace Veldadex.Tests
             var tg = new FrmRGSTransferGold();
             tg.ShowForm("");
             SelectAcct(tg);
-            Click(tg, "btnQry_Click");
+            Boxes.Click(tg, "btnQry_Click");
             PickStock(tg, "P0003");
             SetText(tg, "product_num", "1");
             SetText(tg, "inAccountNum", "6222020000000002");
             SetText(tg, "inCustName", "王五");
-            Click(tg, "btnAdd_Click");
+            Boxes.Click(tg, "btnAdd_Click");
             SetText(tg, "exchPwd", Pwd);
-            Click(tg, "btnTransferCost_Click");
-            Assert.Contains("转入账户户名不符！", Boxes);
+            Boxes.Click(tg, "btnTransferCost_Click");
+            Assert.Contains("转入账户户名不符！", Boxes.Texts);
             SetText(tg, "inCustName", "李四");
-            if (F<DataGridView>(tg, "dgvBuyBackProduct").Rows.Count == 0)
+            if (Boxes.Field<DataGridView>(tg, "dgvBuyBackProduct").Rows.Count == 0)
             {
                 PickStock(tg, "P0003");
                 SetText(tg, "product_num", "1");
-                Click(tg, "btnAdd_Click");
+                Boxes.Click(tg, "btnAdd_Click");
             }
             SetText(tg, "exchPwd", Pwd);
-            Click(tg, "btnTransferCost_Click");
-            Assert.Contains("转账汇金成功！", Boxes);
+            Boxes.Click(tg, "btnTransferCost_Click");
+            Assert.Contains("转账汇金成功！", Boxes.Texts);
             tg.Close();
             Assert.Equal(before - 1, Kept("P0003"));
         }
@@ -333,16 +290,16 @@ namespace Veldadex.Tests
             var q = new FrmRGSExchDetailQry();
             q.ShowForm("");
             SelectAcct(q);
-            F<DateTimePicker>(q, "startDateQry").Value = DateTime.Today.AddDays(-30);
-            F<DateTimePicker>(q, "endDateQry").Value = DateTime.Today;
-            Click(q, "btnQry_Click");
-            var g = F<DataGridView>(q, "dgvExchDetailSerialNo");
+            Boxes.Field<DateTimePicker>(q, "startDateQry").Value = DateTime.Today.AddDays(-30);
+            Boxes.Field<DateTimePicker>(q, "endDateQry").Value = DateTime.Today;
+            Boxes.Click(q, "btnQry_Click");
+            var g = Boxes.Field<DataGridView>(q, "dgvExchDetailSerialNo");
             var rows = Rows(g);
             Assert.Contains(rows, r => r.Values.Contains("回购"));
             int i = rows.FindIndex(r => r.Values.Contains("回购"));
             g.CurrentCell = g.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Call(q, "dgvExchDetailSerialNo_CellMouseClick", null, MouseAt(1, i));
-            Assert.Contains(Rows(F<DataGridView>(q, "dgvProductInfo")), r => r.Values.Contains("P0002") || r.Values.Contains("如意金条50克"));
+            Boxes.Call(q, "dgvExchDetailSerialNo_CellMouseClick", null, MouseAt(1, i));
+            Assert.Contains(Rows(Boxes.Field<DataGridView>(q, "dgvProductInfo")), r => r.Values.Contains("P0002") || r.Values.Contains("如意金条50克"));
             q.Close();
         }
         /// <summary>12.3: a pre-order (not yet arrived: 未到货 in the holdings) is cancelled the same
@@ -354,31 +311,31 @@ namespace Veldadex.Tests
             var ps = new FrmRGSPreSellProduct();
             ps.ShowForm("");
             SelectAcct(ps);
-            Click(ps, "btnQry_Click");
-            var g = F<DataGridView>(ps, "dvgProduct");
+            Boxes.Click(ps, "btnQry_Click");
+            var g = Boxes.Field<DataGridView>(ps, "dvgProduct");
             var r = RowOf(g, "product_id", "P0005");
             g.CurrentCell = r.Cells["product_name"];
-            Call(ps, "dvgProduct_CellMouseClick_1", null, MouseAt(2, r.Index));
+            Boxes.Call(ps, "dvgProduct_CellMouseClick_1", null, MouseAt(2, r.Index));
             SetText(ps, "accountNum", Acct);
             SetText(ps, "buyNum", "2");
             SetText(ps, "exchPwd", Pwd);
-            Click(ps, "btnSave_Click");
-            Assert.Contains("预购成功！", Boxes);
+            Boxes.Click(ps, "btnSave_Click");
+            Assert.Contains("预购成功！", Boxes.Texts);
             ps.Close();
             Assert.Equal("2", Holding("P0005")["wdh_num"]);
 
             var pc = new FrmRGSPreSellProductCancel();
             pc.ShowForm("");
             SelectAcct(pc);
-            Click(pc, "btnQuery_Click");
-            var sg = F<DataGridView>(pc, "dgvSellServial");
+            Boxes.Click(pc, "btnQuery_Click");
+            var sg = Boxes.Field<DataGridView>(pc, "dgvSellServial");
             var sr = sg.Rows.Cast<DataGridViewRow>().Last(x => !x.IsNewRow);
             sg.CurrentCell = sr.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Call(pc, "dgvSellServial_CellMouseClick", null, MouseAt(1, sr.Index));
+            Boxes.Call(pc, "dgvSellServial_CellMouseClick", null, MouseAt(1, sr.Index));
             SetText(pc, "accountNum", Acct);
             SetText(pc, "exchPwd", Pwd);
-            Click(pc, "btnSellCancel_Click");
-            Assert.Contains("撤销成功！", Boxes);
+            Boxes.Click(pc, "btnSellCancel_Click");
+            Assert.Contains("撤销成功！", Boxes.Texts);
             pc.Close();
             Assert.Null(Holding("P0005"));
         }
@@ -391,16 +348,16 @@ namespace Veldadex.Tests
             var cs = new FrmRGSComSpiltGold();
             cs.ShowForm("");
             SelectAcct(cs);
-            Click(cs, "btnQry_Click");
-            var old = RowOf(F<DataGridView>(cs, "dgvGroupProductOld"), "product_id", "P0002");
+            Boxes.Click(cs, "btnQry_Click");
+            var old = RowOf(Boxes.Field<DataGridView>(cs, "dgvGroupProductOld"), "product_id", "P0002");
             old.Cells["chkColumn"].Value = true;
             old.Cells["changeNum"].Value = "1";
-            var nw = RowOf(F<DataGridView>(cs, "dgvGroupProductNew"), "product_id", "P0003");
+            var nw = RowOf(Boxes.Field<DataGridView>(cs, "dgvGroupProductNew"), "product_id", "P0003");
             nw.Cells["chkColumn"].Value = true;
             nw.Cells["product_num"].Value = "10";
             SetText(cs, "exchPwd", Pwd);
-            Click(cs, "btnTransferProduct_Click");
-            Assert.Contains("组合拆分成功！", Boxes);
+            Boxes.Click(cs, "btnTransferProduct_Click");
+            Assert.Contains("组合拆分成功！", Boxes.Texts);
             cs.Close();
             Assert.Equal(b50 - 1, Kept("P0002"));
             Assert.Equal(b5 + 10, Kept("P0003"));

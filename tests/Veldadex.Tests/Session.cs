@@ -1,10 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
 using veldadex;
+using veldadex.broadcast;
 using veldadex.comm;
 using veldadex.trans.msg;
 using veldadex.transPIM.msg.req;
@@ -87,6 +93,39 @@ namespace Veldadex.Tests
             }
         }
 
+        static Type s_owner;
+        static Dictionary<FieldInfo, object> s_fresh;
+
+        /// <summary>Begins a test of the given test class: on the class's first test, puts back
+        /// what a fresh process has (each class was written to run alone in one); then starts
+        /// answering the message boxes.</summary>
+        public static void Begin(object test)
+        {
+            if (test.GetType() != s_owner)
+            {
+                s_owner = test.GetType();
+                Reset();
+            }
+            Boxes.Start();
+        }
+
+        /// <summary>What a new terminal process has before its login (log off restarts the exe):
+        /// no forms open, empty DBCache tables, Global's plain settings as the stand-in session
+        /// set them, and no pushes waiting.</summary>
+        public static void Reset()
+        {
+            Start();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                try { f.Dispose(); } catch (Exception) { }
+            veldadex.dbcache.DBCache.htTableCache.Clear();
+            veldadex.dbcache.DBCache.htMenuTableCache.Clear();
+            FieldInfo[] fields = typeof(Global).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+                .Where(fi => !fi.IsLiteral && !fi.IsInitOnly).ToArray();
+            if (s_fresh == null) s_fresh = fields.ToDictionary(fi => fi, fi => fi.GetValue(null));
+            else foreach (FieldInfo fi in fields) fi.SetValue(null, s_fresh[fi]);
+            while (BroadcastServer.Dequeue() != null) { }
+        }
+
         /// <summary>Sends the login request as FrmLogin.UserLogin does and keeps what it keeps.</summary>
         public static RspT8004001 Login(string user = User, string pwd = Password)
         {
@@ -118,6 +157,18 @@ namespace Veldadex.Tests
                 Global.sysDate = rsp.sys_date;
                 Global.UserName = rsp.user_name;
                 Global.BranchName = rsp.branch_name;
+                // The push link registers as the login's user: one already running for another
+                // user (an earlier login of this process) registers again.
+                bool other = Global.GBcMsgReqLink.user_id != rsp.user_id;
+                Global.GBcMsgReqLink.user_id = rsp.user_id;
+                Global.GBcMsgReqLink.user_pwd = req.user_pwd;
+                Global.GBcMsgReqLink.branch_id = rsp.branch_id;
+                Thread push = (Thread)typeof(BroadcastServer).GetField("s_thread", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                if (other && push != null && push.IsAlive)
+                {
+                    BroadcastServer.ReLink(false);
+                    while (BroadcastServer.Dequeue() != null) { }
+                }
             }
             return rsp;
         }

@@ -22,8 +22,8 @@ namespace Veldadex.Tests
 
         public StorTests()
         {
+            Session.Begin(this);
             Assert.Equal("00000000", Session.Login().rsp_code);
-            Boxes.Start();
         }
 
         static double UsableStock(string variety)

@@ -19,12 +19,10 @@ namespace Veldadex.Tests
     /// overview...) against the stand-in. The trader 1020000012 (seed.trader.txt) has its user id
     /// equal to its account, as the order screens send acct_no = the login user id.
     /// </summary>
-    public class TraderTests : IDisposable
+    public class TraderTests
     {
         const string Trader = "1020000012";
 
-        /// <summary>Message boxes answered by the test: their texts, in order.</summary>
-        static readonly List<string> Boxes = new List<string>();
         static MainForm s_main;
         static Form s_host;
 
@@ -53,46 +51,15 @@ namespace Veldadex.Tests
             "price_amount_color=-16776961",
             "prod_code_stor=Au99.99｜1｜∧Au99.95｜1｜∧Au(T+D)｜1｜∧Ag(T+D)｜1｜∧Au(T+5)｜1｜∧" };
 
-        [ThreadStatic] static bool s_answering;
-        /// <summary>True while a test of this class runs: the answering below stays out of the
-        /// way of the other classes' own answering.</summary>
-        static bool s_active;
-
-        public void Dispose() { s_active = false; }
-
-        /// <summary>Answers the message boxes of the calling thread (a WinForms timer ticks only on
-        /// the thread that made it, and the runner may move test classes to other threads).</summary>
-        static void Answering()
+        public TraderTests()
         {
-            s_active = true;
-            if (s_answering) return;
-            s_answering = true;
-            // Answers every message box: Yes to a question, OK to a notice. Other test classes'
-            // answering timers live on in the same process, so the box is also looked for when
-            // the message loop goes idle, which comes before any timer tick.
-            HashSet<Form> seen = new HashSet<Form>();
-            Action answer = () =>
-            {
-                if (!s_active) return;
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name != "MessageBoxForm" || !seen.Add(f)) continue;
-                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    lock (Boxes) Boxes.Add(fi == null ? f.Text : Convert.ToString(fi.GetValue(f)));
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            Application.Idle += (s, e) => answer();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) => answer();
-            t.Start();
+            Session.Begin(this);
         }
 
         /// <summary>Logs the trader in, makes the main form that owns the order and fill grids,
         /// and starts the push link.</summary>
         static void Start()
         {
-            Answering();
             if (s_main != null) return;
             Assert.Equal("00000000", Session.Login(Trader).rsp_code);
             if (veldadex.comm.IniFile.readConfigByString("market_view_field").Length == 0)
@@ -160,16 +127,6 @@ namespace Veldadex.Tests
             while (!cond() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
-        }
-
         static List<DataGridViewRow> Rows(DataGridView g, string col, string value)
         {
             return g.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[col].Value) == value).ToList();
@@ -191,7 +148,7 @@ namespace Veldadex.Tests
         /// <summary>FrmAcctInfo's fund grid: the value of the row with that caption.</summary>
         static string FundCell(FrmAcctInfo f, string caption)
         {
-            DataGridView g = Field<DataGridView>(f, "dgvFundInfo");
+            DataGridView g = Boxes.Field<DataGridView>(f, "dgvFundInfo");
             foreach (DataGridViewRow r in g.Rows)
                 if (Convert.ToString(r.Cells[0].Value) == caption) return Convert.ToString(r.Cells[1].Value);
             return null;
@@ -221,17 +178,17 @@ namespace Veldadex.Tests
         {
             Start();
             FrmTradeMarket board = Board();
-            DataGridView prod = Field<DataGridView>(board, "dgvMarketProd");
+            DataGridView prod = Boxes.Field<DataGridView>(board, "dgvMarketProd");
             Assert.Equal("560", Convert.ToString(Rows(prod, "instID", "Au99.99")[0].Cells["last"].Value));
             board.Refush_MarketProd("Au99.99");
-            Field<TextBox>(board, "txtAmount").Text = "1";
-            Button buy = Field<Button>(board, "btn_buy");
+            Boxes.Field<TextBox>(board, "txtAmount").Text = "1";
+            Button buy = Boxes.Field<Button>(board, "btn_buy");
             Assert.Equal("560.01", buy.Text);
             RspT1020 before = Acct();
 
-            Call(board, "btn_buy_Click", buy, EventArgs.Empty);
+            Boxes.Call(board, "btn_buy_Click", buy, EventArgs.Empty);
 
-            Assert.Contains("报单已发送！", Boxes);
+            Assert.Contains("报单已发送！", Boxes.Texts);
             bool seen = PumpUntil(() => s_main.DgvEntrFlow.Rows.Count > 0 && Rows(s_main.DgvEntrFlow, "prod_code", "Au99.99").Count > 0);
             Assert.True(seen);
             Assert.True(PumpUntil(() => Rows(s_main.DgvMatchFlow, "prod_code", "Au99.99").Count > 0));
@@ -259,10 +216,10 @@ namespace Veldadex.Tests
             FrmTradeCommit commit = new FrmTradeCommit();
             commit.Set_CurrProd("Au99.99", "现货买入", 559.00m, "1");
             commit.Show();
-            Idle(() => Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
-            Control btn = Field<Control>(commit, "btnCommit");
-            Call(commit, "btnCommit_Click", btn, EventArgs.Empty);
-            Assert.Contains("报单已发送！", Boxes);
+            Idle(() => Boxes.Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
+            Control btn = Boxes.Field<Control>(commit, "btnCommit");
+            Boxes.Call(commit, "btnCommit_Click", btn, EventArgs.Empty);
+            Assert.Contains("报单已发送！", Boxes.Texts);
             Assert.True(PumpUntil(() => Rows(s_main.DgvEntrFlow, "entr_price", "559.00").Count > 0));
             Pump();
             DataGridViewRow row = Rows(s_main.DgvEntrFlow, "entr_price", "559.00")[0];
@@ -273,9 +230,9 @@ namespace Veldadex.Tests
             Assert.Equal(559.00 * 1000 * 1.0008, frozen, 1);
 
             FrmAutoCancel cancel = new FrmAutoCancel(new ArrayList { orderNo });
-            Field<DateTimePicker>(cancel, "AutoTime").Value = DateTime.Now;
-            Call(cancel, "btnOK_Click", null, EventArgs.Empty);
-            Assert.Contains("定时撤单请求已发送！", Boxes);
+            Boxes.Field<DateTimePicker>(cancel, "AutoTime").Value = DateTime.Now;
+            Boxes.Call(cancel, "btnOK_Click", null, EventArgs.Empty);
+            Assert.Contains("定时撤单请求已发送！", Boxes.Texts);
             Assert.True(PumpUntil(() => Rows(s_main.DgvEntrFlow, "order_no", orderNo).Count == 0));
             Assert.Equal(0, double.Parse(Acct().f_exch_froz_bal), 1);
         }
@@ -287,11 +244,11 @@ namespace Veldadex.Tests
             Start();
             FrmTradeMarket board = Board();
             board.Refush_MarketProd("Au99.99");
-            Field<TextBox>(board, "txtAmount").Text = "";
-            int n = Boxes.Count;
-            Call(board, "btn_buy_Click", Field<Button>(board, "btn_buy"), EventArgs.Empty);
-            Assert.Equal("请输入委托数量！", Boxes.Last());
-            Assert.Equal(n + 1, Boxes.Count);   // no confirmation, no send
+            Boxes.Field<TextBox>(board, "txtAmount").Text = "";
+            int n = Boxes.Texts.Count;
+            Boxes.Call(board, "btn_buy_Click", Boxes.Field<Button>(board, "btn_buy"), EventArgs.Empty);
+            Assert.Equal("请输入委托数量！", Boxes.Texts.Last());
+            Assert.Equal(n + 1, Boxes.Texts.Count);   // no confirmation, no send
         }
 
         // A zero quantity passes the screens (none checks for 0) and the server refuses it.
@@ -303,10 +260,10 @@ namespace Veldadex.Tests
             FrmTradeCommit commit = new FrmTradeCommit();
             commit.Set_CurrProd("Au99.99", "现货买入", 560.01m, "0");
             commit.Show();
-            Idle(() => Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
-            Call(commit, "btnCommit_Click", Field<Control>(commit, "btnCommit"), EventArgs.Empty);
-            Assert.Contains("委托数量必须大于0！", Boxes);
-            Assert.DoesNotContain("报单已发送！", Boxes.Skip(Boxes.LastIndexOf("委托数量必须大于0！")));
+            Idle(() => Boxes.Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
+            Boxes.Call(commit, "btnCommit_Click", Boxes.Field<Control>(commit, "btnCommit"), EventArgs.Empty);
+            Assert.Contains("委托数量必须大于0！", Boxes.Texts);
+            Assert.DoesNotContain("报单已发送！", Boxes.Texts.Skip(Boxes.Texts.LastIndexOf("委托数量必须大于0！")));
         }
             // 3.2 + 3.8: a deferred open long from FrmTradeCommit at the ask fills; FrmAcctInfo then
         // shows the larger long position and the margin taken.
@@ -319,16 +276,16 @@ namespace Veldadex.Tests
             FrmTradeCommit commit = new FrmTradeCommit();
             commit.Set_CurrProd("Au(T+D)", "延期开多仓", 559.51m, "1");
             commit.Show();
-            Idle(() => Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
-            Call(commit, "btnCommit_Click", Field<Control>(commit, "btnCommit"), EventArgs.Empty);
+            Idle(() => Boxes.Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
+            Boxes.Call(commit, "btnCommit_Click", Boxes.Field<Control>(commit, "btnCommit"), EventArgs.Empty);
             Assert.True(PumpUntil(() => Rows(s_main.DgvMatchFlow, "prod_code", "Au(T+D)").Count > 0));
             Pump();
             Assert.Empty(Rows(s_main.DgvEntrFlow, "prod_code", "Au(T+D)"));
             commit.Close();
 
             FrmAcctInfo acct = new FrmAcctInfo(Trader, "李四", "Au(T+D)");
-            Call(acct, "DispDeferPosi", "Au(T+D)");
-            DataGridView posi = Field<DataGridView>(acct, "dgvPosiInfo");
+            Boxes.Call(acct, "DispDeferPosi", "Au(T+D)");
+            DataGridView posi = Boxes.Field<DataGridView>(acct, "dgvPosiInfo");
             string longs = posi.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[0].Value) == "当前多仓").Select(r => Convert.ToString(r.Cells[1].Value)).First();
             Assert.Equal("4", longs);
             acct.DispFundInfo();
@@ -343,15 +300,15 @@ namespace Veldadex.Tests
             Start();
             veldadex.trans.form.risk.FrmFlatManage frm = new veldadex.trans.form.risk.FrmFlatManage();
             frm.ShowForm("");
-            Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 1, 1);
-            Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 1, 31);
-            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
-            DataGridView grid = Field<DataGridView>(frm, "dgOrderList");
+            Boxes.Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 1, 1);
+            Boxes.Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 1, 31);
+            Boxes.Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            DataGridView grid = Boxes.Field<DataGridView>(frm, "dgOrderList");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("F0000001", Convert.ToString(grid.Rows[0].Cells["float_id"].Value));
-            Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 2, 1);
-            Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 2, 28);
-            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            Boxes.Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 2, 1);
+            Boxes.Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 2, 28);
+            Boxes.Call(frm, "btnQuery_Click", null, EventArgs.Empty);
             Assert.Equal(0, grid.Rows.Count);
             frm.Close();
         }
@@ -366,16 +323,16 @@ namespace Veldadex.Tests
             veldadex.trans.form.system.FrmAlarmParaCfg cfg = new veldadex.trans.form.system.FrmAlarmParaCfg();
             // Under the main form's workshop panel (not shown here) Load is not raised on Show.
             cfg.Show();
-            Call(cfg, "FrmAlarmParaCfg_Load", null, EventArgs.Empty);
-            Call(cfg, "btnAdd_Click", null, EventArgs.Empty);
-            Field<veldadex.control.ComboBoxChar>(cfg, "cmbAlarmItem").SelectedItemValue = "Au99.95";
-            Field<veldadex.control.ComboBoxChar>(cfg, "cmbCondition").SelectedItemValue = "买>";
-            Field<TextBox>(cfg, "txtAlarmValue").Text = "600";
-            Field<veldadex.control.ComboBoxChar>(cfg, "cmbAlarmMode").SelectedItemValue = "2";
-            Field<DateTimePicker>(cfg, "dtStart").Value = DateTime.Today;
-            Field<DateTimePicker>(cfg, "dtEnd").Value = DateTime.Today.AddDays(1).AddSeconds(-1);
-            Call(cfg, "btnSave_Click", null, EventArgs.Empty);
-            Assert.Contains("操作成功!", Boxes);
+            Boxes.Call(cfg, "FrmAlarmParaCfg_Load", null, EventArgs.Empty);
+            Boxes.Call(cfg, "btnAdd_Click", null, EventArgs.Empty);
+            Boxes.Field<veldadex.control.ComboBoxChar>(cfg, "cmbAlarmItem").SelectedItemValue = "Au99.95";
+            Boxes.Field<veldadex.control.ComboBoxChar>(cfg, "cmbCondition").SelectedItemValue = "买>";
+            Boxes.Field<TextBox>(cfg, "txtAlarmValue").Text = "600";
+            Boxes.Field<veldadex.control.ComboBoxChar>(cfg, "cmbAlarmMode").SelectedItemValue = "2";
+            Boxes.Field<DateTimePicker>(cfg, "dtStart").Value = DateTime.Today;
+            Boxes.Field<DateTimePicker>(cfg, "dtEnd").Value = DateTime.Today.AddDays(1).AddSeconds(-1);
+            Boxes.Call(cfg, "btnSave_Click", null, EventArgs.Empty);
+            Assert.Contains("操作成功!", Boxes.Texts);
             cfg.Close();
             veldadex.trans.msg.ArrayListMsg alarm = (veldadex.trans.msg.ArrayListMsg)Global.GHtAlarmCfg["Au99.95"];
             Assert.Equal("600", Convert.ToString(alarm[1]));
@@ -394,31 +351,31 @@ namespace Veldadex.Tests
             Start();
             FrmConditionOrder list = new FrmConditionOrder();
             list.ShowForm("");
-            Call(list, "FrmConditionOrder_Load", null, EventArgs.Empty);
+            Boxes.Call(list, "FrmConditionOrder_Load", null, EventArgs.Empty);
             FrmOrderTriggerSet add = new FrmOrderTriggerSet(2);
             add.Show();
-            Field<veldadex.control.ComboBoxChar>(add, "cmbProdCode").SelectedItemValue = "Au99.99";
-            Call(add, "cmbProdCode_SelectedIndexChanged", null, EventArgs.Empty);
-            Field<veldadex.control.ComboBoxChar>(add, "cmbExchCode").SelectedItemValue = "4011";
-            Field<veldadex.control.ComboBoxChar>(add, "cmbTriggerPriceType").SelectedItemValue = "last";
-            Field<veldadex.control.ComboBoxChar>(add, "operation").SelectedItemValue = "<=";
-            Field<TextBox>(add, "txtTriggerValue").Text = "550";
-            Field<veldadex.control.ComboBoxChar>(add, "entr_price_type").SelectedItemValue = "ask1";
-            Field<veldadex.control.ComboBoxChar>(add, "entr_price_offset_type").SelectedItemValue = "1";
-            Field<TextBox>(add, "entr_price_offset").Text = "0";
-            Field<TextBox>(add, "entr_amt").Text = "2";
-            Call(add, "btnSav_Click", null, EventArgs.Empty);
-            Assert.Contains("保存成功", Boxes);
+            Boxes.Field<veldadex.control.ComboBoxChar>(add, "cmbProdCode").SelectedItemValue = "Au99.99";
+            Boxes.Call(add, "cmbProdCode_SelectedIndexChanged", null, EventArgs.Empty);
+            Boxes.Field<veldadex.control.ComboBoxChar>(add, "cmbExchCode").SelectedItemValue = "4011";
+            Boxes.Field<veldadex.control.ComboBoxChar>(add, "cmbTriggerPriceType").SelectedItemValue = "last";
+            Boxes.Field<veldadex.control.ComboBoxChar>(add, "operation").SelectedItemValue = "<=";
+            Boxes.Field<TextBox>(add, "txtTriggerValue").Text = "550";
+            Boxes.Field<veldadex.control.ComboBoxChar>(add, "entr_price_type").SelectedItemValue = "ask1";
+            Boxes.Field<veldadex.control.ComboBoxChar>(add, "entr_price_offset_type").SelectedItemValue = "1";
+            Boxes.Field<TextBox>(add, "entr_price_offset").Text = "0";
+            Boxes.Field<TextBox>(add, "entr_amt").Text = "2";
+            Boxes.Call(add, "btnSav_Click", null, EventArgs.Empty);
+            Assert.Contains("保存成功", Boxes.Texts);
             add.Close();
 
-            DataGridView grid = Field<DataGridView>(list, "dgvResult");
+            DataGridView grid = Boxes.Field<DataGridView>(list, "dgvResult");
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Last(r => Convert.ToString(r.Cells[8].Value) == "Au99.99");
             Assert.Equal("未发送", Convert.ToString(row.Cells[6].Value));
             Assert.Equal("550", Convert.ToString(row.Cells[11].Value));
             string seq = Convert.ToString(row.Cells[2].Value);
             grid.ClearSelection();
             row.Selected = true;
-            Call(list, "btnDelete_Click", null, EventArgs.Empty);
+            Boxes.Call(list, "btnDelete_Click", null, EventArgs.Empty);
             row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[2].Value) == seq);
             Assert.Equal("已撤销", Convert.ToString(row.Cells[6].Value));
             list.Close();
@@ -433,14 +390,14 @@ namespace Veldadex.Tests
             Board();
             FrmCovTry calc = new FrmCovTry();
             calc.ShowForm("");
-            Field<veldadex.control.ComboBoxChar>(calc, "prod_code").SelectedItemValue = "Au(T+D)";
-            int usable = int.Parse(Field<Control>(calc, "lab_can_use_long").Text);
-            Field<veldadex.control.ComboBoxChar>(calc, "clear_stor_direct").SelectedItemValue = "s";
-            Field<TextBox>(calc, "clear_stor_price").Text = "560";
-            Field<TextBox>(calc, "clear_stor_number").Text = "1";
-            Call(calc, "try_do_Click", null, EventArgs.Empty);
-            Assert.Equal((usable - 1).ToString("#,##0.00"), Field<Control>(calc, "lab_remain_long").Text);
-            Assert.Equal("448.00", Field<Control>(calc, "lab_cov_exch_fare").Text);
+            Boxes.Field<veldadex.control.ComboBoxChar>(calc, "prod_code").SelectedItemValue = "Au(T+D)";
+            int usable = int.Parse(Boxes.Field<Control>(calc, "lab_can_use_long").Text);
+            Boxes.Field<veldadex.control.ComboBoxChar>(calc, "clear_stor_direct").SelectedItemValue = "s";
+            Boxes.Field<TextBox>(calc, "clear_stor_price").Text = "560";
+            Boxes.Field<TextBox>(calc, "clear_stor_number").Text = "1";
+            Boxes.Call(calc, "try_do_Click", null, EventArgs.Empty);
+            Assert.Equal((usable - 1).ToString("#,##0.00"), Boxes.Field<Control>(calc, "lab_remain_long").Text);
+            Assert.Equal("448.00", Boxes.Field<Control>(calc, "lab_cov_exch_fare").Text);
             calc.Close();
         }
 
@@ -452,17 +409,17 @@ namespace Veldadex.Tests
             Start();
             veldadex.trans.form.risk.FrmRiskNotifyQuery frm = new veldadex.trans.form.risk.FrmRiskNotifyQuery();
             frm.ShowForm("");
-            Field<Control>(frm, "txtCustId").Text = Trader;
-            Field<veldadex.control.ComboBoxChar>(frm, "cmbAgentor").SelectedIndex = -1;
-            Field<Control>(frm, "txtbeiginTime").Text = "10:00:00";
-            Field<Control>(frm, "txtEndTime").Text = "11:00:00";
-            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
-            DataGridView grid = Field<DataGridView>(frm, "dgvResult");
+            Boxes.Field<Control>(frm, "txtCustId").Text = Trader;
+            Boxes.Field<veldadex.control.ComboBoxChar>(frm, "cmbAgentor").SelectedIndex = -1;
+            Boxes.Field<Control>(frm, "txtbeiginTime").Text = "10:00:00";
+            Boxes.Field<Control>(frm, "txtEndTime").Text = "11:00:00";
+            Boxes.Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            DataGridView grid = Boxes.Field<DataGridView>(frm, "dgvResult");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Contains("追加保证金", Convert.ToString(grid.Rows[0].Cells["content"].Value));
-            Field<Control>(frm, "txtbeiginTime").Text = "11:00:00";
-            Field<Control>(frm, "txtEndTime").Text = "12:00:00";
-            Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            Boxes.Field<Control>(frm, "txtbeiginTime").Text = "11:00:00";
+            Boxes.Field<Control>(frm, "txtEndTime").Text = "12:00:00";
+            Boxes.Call(frm, "btnQuery_Click", null, EventArgs.Empty);
             Assert.Equal(0, grid.Rows.Count);
             frm.Close();
         }
