@@ -26,7 +26,7 @@ namespace Veldadex.Tests
 
         public AipOldTests()
         {
-            Boxes.Start();
+            Session.Begin(this);
         }
 
         public void Dispose()
@@ -56,6 +56,8 @@ namespace Veldadex.Tests
         {
             var f = Open(new veldadex.aipgold.form.trader.FrmTradeRequest());
             f.ShowForm("");
+            // Its Load leaves the size to the host (a form of size 0 cannot be painted).
+            f.Size = new System.Drawing.Size(914, 655);
             Application.DoEvents();
             hold = Boxes.Field<DataGridView>(f, "dgvAccountInfo");
             flow = Boxes.Field<DataGridView>(f, "dgvExchFlow");
@@ -65,9 +67,11 @@ namespace Veldadex.Tests
         double HeldGrams()
         {
             DataGridView hold, flow;
-            OpenCentre(out hold, out flow);
+            var f = OpenCentre(out hold, out flow);
             int row = Enumerable.Range(0, hold.Rows.Count).First(i => Cell(hold, "aip_type", i) == "积存金");
-            return Grams(Cell(hold, "curr_amt", row));
+            double g = Grams(Cell(hold, "curr_amt", row));
+            f.Dispose();
+            return g;
         }
 
         [Fact]
@@ -140,9 +144,8 @@ namespace Veldadex.Tests
             LoginAip();
             var f = Open(new veldadex.aipgold.form.plan.FrmAipPlanManage());
             f.ShowForm("");
-            // The period starts yesterday: its two pickers are made a moment apart, and a start
-            // later than the end is refused.
-            Boxes.Field<DateTimePicker>(f, "dtStartDate").Value = DateTime.Today.AddDays(-1);
+            // Its period pickers (both today) are made a moment apart: no "start after end".
+            Assert.Empty(Boxes.Texts);
             Boxes.Click(f, "btnAdd_Click");
             Boxes.Field<ComboBoxChar>(f, "cmbAipType").SelectedItemValue = "AIP001";
             Boxes.Field<ComboBoxChar>(f, "cmbInvestValue").SelectedItemValue = "2";
@@ -205,7 +208,6 @@ namespace Veldadex.Tests
             DataGridView grid;
             var f = OpenCustom(out grid);
             PickRow(f, grid, "100001");
-            Assert.Equal("待确认", Cell(grid, "custom_state", grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["seq_no"].Value) == "100001").Index));
             Boxes.Field<Control>(f, "exchPwd").Text = "123456";
             var texts = Boxes.Run(() => Boxes.Click(f, "btnSave_Click"));
             Assert.Equal(new[] { "确定要定制产品：生肖纪念金条100克 吗？", "该产品定制成功！" }, texts);

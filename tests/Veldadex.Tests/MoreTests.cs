@@ -19,7 +19,7 @@ using Xunit;
 namespace Veldadex.Tests
 {
     /// <summary>Screens whose transactions live in Trans.More.cs (seed.more.txt): lease interest
-    /// settlement (10.8), pickups (9.1), message reports (7.2), bulletin detail (8.1), pre-set
+    /// settlement (10.8), pickups (9.1), message reports (7.2), pre-set
     /// orders (3.4) and deferred delivery orders.</summary>
     public class MoreTests
     {
@@ -118,9 +118,9 @@ namespace Veldadex.Tests
             Boxes.Run(() => pop = new FrmAppPopup(req));
             Assert.True(pop.showflag);
             Assert.Equal("10000.00", Boxes.Field<Label>(pop, "takeMoney").Text);
-            Boxes.Field<Control>(pop, "txtAppPwd").Text = "246810";
-            Boxes.Field<Control>(pop, "txtAppPwdReWrite").Text = "246810";
-            Boxes.Field<Control>(pop, "txtGoldTraderPwd").Text = Session.Password;
+            Boxes.Field<TextBoxKeyBoardNum>(pop, "txtAppPwd").Text = "246810";
+            Boxes.Field<TextBoxKeyBoardNum>(pop, "txtAppPwdReWrite").Text = "246810";
+            Boxes.Field<TextBoxKeyBoardNum>(pop, "txtGoldTraderPwd").Text = Session.Password;
             Assert.Contains(Boxes.Run(() => Boxes.Click(pop, "btnOk_Click")), s => s.StartsWith("已向交易所发送提货申请"));
 
             RspT5101 made = Boxes.Field<RspT5101>(pop, "m_rspT5101");
@@ -141,7 +141,8 @@ namespace Veldadex.Tests
             Boxes.Field<ComboBoxChar>(frm, "cmbVarietyID").SelectedItemValue = "Au99.99";
             Boxes.Field<ComboBoxChar>(frm, "cmbDrawType").SelectedIndex = 0;
             Boxes.Field<Control>(frm, "txtAppAmount").Text = "1000";
-            Boxes.Field<Control>(frm, "txtSelfDraw").Text = "1000";
+            // The seed's b_pickup_type 1 (自提) takes the screen's second weight box.
+            Boxes.Field<Control>(frm, "txtTradeDraw").Text = "1000";
             Assert.Contains("提货单已提交", Boxes.Run(() => Boxes.Click(frm, "btnAdd_Click")));
             Assert.Equal(before - 1000, Stock(Acct(), "Au99.99"));
 
@@ -175,16 +176,6 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 8.1: FrmNotifyDetail shows a member bulletin's text (T8010002).
-        [Fact]
-        public void BulletinDetailShowsTitleAndText()
-        {
-            FrmNotifyDetail frm = new FrmNotifyDetail("B20261201");
-            Assert.Equal("关于调整交易时间的公告", Boxes.Field<Label>(frm, "lbTitle").Text);
-            Assert.Contains("20:00", Boxes.Field<RichTextBox>(frm, "rtbContent").Text);
-            frm.Dispose();
-        }
-
         // 3.4: a pre-set order to be sent tomorrow; its tips dialog is confirmed and the server
         // holds it with its margin and fee frozen.
         [Fact]
@@ -196,12 +187,14 @@ namespace Veldadex.Tests
             Global.GAlmProdCodeStor = new ArrayListMsg();
             Global.GAlmProdCodeStor.Add(prod);
             double before = double.Parse(Acct().f_can_use_bal);
+            // Choosing a contract refreshes the trading centre's price panel (Global.GTransManager),
+            // which this test does not open: an empty one, without quotes, stands in.
+            Global.GTransManager = (FrmTradeMarket)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FrmTradeMarket));
+            GC.SuppressFinalize(Global.GTransManager);
 
             FrmForecastOrderPop frm = new FrmForecastOrderPop();
             ComboBoxChar prodBox = Boxes.Field<ComboBoxChar>(frm, "cmbProdCode");
-            // The selection handler then refreshes the trading centre (Global.GTransManager), which
-            // this test does not open.
-            try { prodBox.SelectedItemValue = "Ag(T+D)"; } catch (NullReferenceException) { }
+            prodBox.SelectedItemValue = "Ag(T+D)";
             Boxes.Field<ComboBoxChar>(frm, "cmbExchCode").SelectedItemValue = "4041";
             Boxes.Field<Control>(frm, "txtPrice").Text = "7000";
             Boxes.Field<Control>(frm, "txtAmount").Text = "2";

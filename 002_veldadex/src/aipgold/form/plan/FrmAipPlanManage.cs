@@ -153,8 +153,8 @@ namespace veldadex.aipgold.form.plan
             // The detail fields are cleared first so they no longer show a row from the old result
             // list.
             ClearInput();
-            // This compares the full DateTime values, while only the yyyyMMdd part is sent.
-            if (dtStartDate.Value > dtEndDate.Value)
+            // This compares the dates only, the yyyyMMdd part that is sent.
+            if (dtStartDate.Value.Date > dtEndDate.Value.Date)
             {
                 CommUtil.ShowErrMsg("起始日期不能大于终止日期！");
             }
