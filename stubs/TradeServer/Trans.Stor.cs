@@ -474,7 +474,8 @@ namespace TradeServer
             {
                 Row ph = Store["lend"].First("lend_check_no", req["lend_check_no"]);
                 if (ph == null) { rsp.Fail("【租借登记不存在：" + req["lend_check_no"] + "】"); return; }
-                rsp.SetList("alm_lend_flow_detail_can_cancel", CanCancelRows(Lend, ph));
+                // The trans3 renewal and status-change dialogs read the lease's follow-up cells after the 7.
+                rsp.SetList("alm_lend_flow_detail_can_cancel", CanCancelRows(Lend, ph).Select(r => (IList<string>)r.Concat(LeaseFollowUpCells(ph)).ToList()));
                 return;
             }
             string op = StorOp(req["oper_flag"], "add", "modify", "delete", "apply", "pass", "fail");

@@ -11,6 +11,7 @@
 // what is still lent (lend_std_amt - cancel_amt) less the other live ones of the lease.
 // Stock transfers (库存划转 TG504): 2 enters one (stat 1) with lines [variety, store, weight],
 // 4 submits it: the account's stock of each variety goes to the counterparty (stat 3).
+// Also the warehouse and city lists the pickup screens load (T1006, T1007).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -162,6 +163,19 @@ namespace TradeServer
             return Lng(lease, "lend_std_amt") - Lng(lease, "cancel_amt") - live;
         }
 
+        /// <summary>For T5109 oper_flag 9 (Trans.Stor.cs), the cells the trans3 renewal and status
+        /// change dialogs read after the 7 there (indexes 7-13): renewed, renewal frozen, still
+        /// renewable, change frozen, changed, still changeable, applied for pickup.</summary>
+        private IList<string> LeaseFollowUpCells(Row lease)
+        {
+            Func<LeaseApp, string[], long> sum = (k, stats) => Store[k.Table].Where("sheet_no", lease["lend_check_no"])
+                .Where(r => stats.Contains(r["apply_state"])).Sum(r => Lng(r, "std_weight"));
+            StorTotals(Lend, lease);
+            return new[] { sum(Relet, new[] { "3" }), sum(Relet, new[] { "1", "2" }), LeaseAppCan(Relet, lease, null),
+                sum(LendChange, new[] { "1", "2" }), sum(LendChange, new[] { "3" }), LeaseAppCan(LendChange, lease, null),
+                Lng(lease, "take_apply_amt") }.Select(v => v.ToString(CultureInfo.InvariantCulture)).ToList();
+        }
+
         #endregion
 
         #region 库存划转 TG504
@@ -249,6 +263,37 @@ namespace TradeServer
                 }
             }
             rsp.Fail("不支持的操作：" + req["oper_flag"]);
+        }
+
+        #endregion
+
+        #region 仓库 T1006, 城市 T1007 (DBCache.GetStorName / GetCityCodeInfo)
+
+        /// <summary>T1006 仓库: the warehouses (table warehouse, with what table stor_city adds:
+        /// city_code the cities served, comma-separated; is_take 1 has a pickup point;
+        /// use_variety_type) in htm_stor_info.</summary>
+        public void T1006(Request req, Reply rsp)
+        {
+            Table t = new Table("stor_info");
+            foreach (Row w in Store["warehouse"].Rows)
+            {
+                if (req["stor_id"].Length > 0 && w["stor_id"] != req["stor_id"]) continue;
+                Row c = Store["stor_city"].First("stor_id", w["stor_id"]);
+                Row r = t.NewRow();
+                foreach (string col in new[] { "stor_id", "stor_name", "addr", "tel", "link_man" }) r[col] = w[col];
+                foreach (string col in new[] { "fax", "zip_code", "use_variety_type", "is_take", "city_code" }) r[col] = c == null ? "" : c[col];
+            }
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_stor_info", t.Columns, t.Rows);
+        }
+
+        /// <summary>T1007 城市: the cities (table city: all_stor_id the warehouses serving it,
+        /// comma-separated) in htm_code_list.</summary>
+        public void T1007(Request req, Reply rsp)
+        {
+            Table t = Store["city"];
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_code_list", t.Columns, req["city_code"].Length > 0 ? t.Where("city_code", req["city_code"]).ToList() : t.Rows);
         }
 
         #endregion

@@ -12,66 +12,19 @@ using Xunit;
 
 namespace Veldadex.Tests
 {
-    /// <summary>
-    /// Runs a step of a screen with a WinForms timer of the test's own thread ticking inside any
-    /// modal loop it opens: message boxes are answered with their first button (OK / Yes) and
-    /// their texts kept; any other modal form goes to the given handler.
-    /// </summary>
-    static class CustModal
-    {
-        const BindingFlags F = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        public static List<string> Run(Action step, Action<Form> onDialog = null)
-        {
-            List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            using (Timer t = new Timer { Interval = 50 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        Type ft = f.GetType();
-                        if (ft.Name == "MessageBoxForm")
-                        {
-                            texts.Add((string)ft.GetField("msgbox_text", F).GetValue(f));
-                            ((Button[])ft.GetField("buttons", F).GetValue(f)).First(b => b != null).PerformClick();
-                        }
-                        else if (f.Modal && onDialog != null && seen.Add(f))
-                        {
-                            // Later, outside this tick: Mono does not tick a timer again while its
-                            // handler runs, so a box the handler raises is answered only from there.
-                            Form d = f;
-                            d.BeginInvoke(new Action(() => onDialog(d)));
-                        }
-                    }
-                };
-                t.Start();
-                step();
-                t.Stop();
-            }
-            return texts;
-        }
-
-        public static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, F).GetValue(o);
-        }
-
-        public static void Click(object o, string handler)
-        {
-            o.GetType().GetMethod(handler, F).Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-    }
-
     public class CustTests
     {
         const string Player = "20000001", PlayerPwd = "135790";
 
+        public CustTests()
+        {
+            Session.Begin(this);
+        }
+
         /// <summary>Runs a step that should raise no message box.</summary>
         static void Quiet(Action step)
         {
-            List<string> texts = CustModal.Run(step);
+            List<string> texts = Boxes.Run(step);
             Assert.True(texts.Count == 0, string.Join(" | ", texts));
         }
 
@@ -89,10 +42,10 @@ namespace Veldadex.Tests
             try
             {
                 Quiet(() => frm.Show());
-                CustModal.Get<Control>(frm, "OldPwdBoxChar").Text = PlayerPwd;
-                CustModal.Get<Control>(frm, "NewPwdBoxChar").Text = "246813";
-                CustModal.Get<Control>(frm, "ConfirmPwdBoxChar").Text = "246813";
-                var texts = CustModal.Run(() => CustModal.Click(frm, "ConfirmButtonGold_Click"));
+                Boxes.Field<Control>(frm, "OldPwdBoxChar").Text = PlayerPwd;
+                Boxes.Field<Control>(frm, "NewPwdBoxChar").Text = "246813";
+                Boxes.Field<Control>(frm, "ConfirmPwdBoxChar").Text = "246813";
+                var texts = Boxes.Run(() => Boxes.Click(frm, "ConfirmButtonGold_Click"));
                 Assert.Contains("修改密码成功！", texts);
                 Assert.NotEqual("00000000", Session.Login(Player, PlayerPwd).rsp_code);
                 Assert.Equal("00000000", Session.Login(Player, "246813").rsp_code);
@@ -118,21 +71,21 @@ namespace Veldadex.Tests
             LoginAs(Session.User, Session.Password);
             var modify = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
             Quiet(() => modify.ShowForm(""));
-            CustModal.Get<Control>(modify, "mobile_phone").Text = "13911112222";
-            CustModal.Get<Control>(modify, "tel").Text = "13811112222";
-            var texts = CustModal.Run(() => CustModal.Click(modify, "btnModify_Click"));
+            Boxes.Field<Control>(modify, "mobile_phone").Text = "13911112222";
+            Boxes.Field<Control>(modify, "tel").Text = "13811112222";
+            var texts = Boxes.Run(() => Boxes.Click(modify, "btnModify_Click"));
             modify.Close();
             Assert.Contains("个人客户信息修改成功！", texts);
 
             var again = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
             Quiet(() => again.ShowForm(""));
-            Assert.Equal("13911112222", CustModal.Get<Control>(again, "mobile_phone").Text);
-            Assert.Equal("13811112222", CustModal.Get<Control>(again, "tel").Text);
+            Assert.Equal("13911112222", Boxes.Field<Control>(again, "mobile_phone").Text);
+            Assert.Equal("13811112222", Boxes.Field<Control>(again, "tel").Text);
             again.Close();
 
             var pim = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
             Quiet(() => pim.ShowForm(""));
-            Assert.Equal("13911112222", CustModal.Get<Control>(pim, "mobile_phone").Text);
+            Assert.Equal("13911112222", Boxes.Field<Control>(pim, "mobile_phone").Text);
             pim.Close();
         }
 
@@ -143,14 +96,14 @@ namespace Veldadex.Tests
             LoginAs(Session.User, Session.Password);
             var modify = new veldadex.prinoro.form.cust.FrmCustNormalInfoModify();
             Quiet(() => modify.ShowForm(""));
-            var texts = CustModal.Run(() => CustModal.Click(modify, "btnModify_Click"));
+            var texts = Boxes.Run(() => Boxes.Click(modify, "btnModify_Click"));
             modify.Close();
             Assert.Equal(new[] { "客户信息没有改变" }, texts);
         }
 
         static DataGridView Shares(veldadex.prinoro.form.cust.FrmBrokerModif frm)
         {
-            return CustModal.Get<DataGridView>(frm, "dgvPercent");
+            return Boxes.Field<DataGridView>(frm, "dgvPercent");
         }
 
         // 6.3: shares that do not total 100% are refused by the screen; a list that does is saved
@@ -163,15 +116,15 @@ namespace Veldadex.Tests
             Quiet(() => frm.ShowForm(""));
             Assert.Equal(2, Shares(frm).Rows.Count);
             Shares(frm).Rows[1].Cells["percent"].Value = "30";
-            var texts = CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            var texts = Boxes.Run(() => Boxes.Click(frm, "btnSave_Click"));
             Assert.Equal(new[] { "理财经理业绩占比之和应为100！" }, texts);
 
-            Quiet(() => CustModal.Click(frm, "btnCancel_Click"));
+            Quiet(() => Boxes.Click(frm, "btnCancel_Click"));
             Assert.Equal("40", Convert.ToString(Shares(frm).Rows[1].Cells["percent"].Value));
 
             Shares(frm).Rows[0].Cells["percent"].Value = "50";
             Shares(frm).Rows[1].Cells["percent"].Value = "50";
-            texts = CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            texts = Boxes.Run(() => Boxes.Click(frm, "btnSave_Click"));
             Assert.Contains("理财经理信息修改成功", texts);
             frm.Close();
 
@@ -180,7 +133,7 @@ namespace Veldadex.Tests
             Assert.Equal("50", Convert.ToString(Shares(again).Rows[0].Cells["percent"].Value));
             Shares(again).Rows[0].Cells["percent"].Value = "60";
             Shares(again).Rows[1].Cells["percent"].Value = "40";
-            CustModal.Run(() => CustModal.Click(again, "btnSave_Click"));
+            Boxes.Run(() => Boxes.Click(again, "btnSave_Click"));
             again.Close();
         }
 
@@ -191,30 +144,30 @@ namespace Veldadex.Tests
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.transPIM.form.cust.FrmBrokerModifPIM();
             Quiet(() => frm.ShowForm(""));
-            var acct = CustModal.Get<ComboBoxChar>(frm, "cmbAccountNo");
-            var kind = CustModal.Get<ComboBoxChar>(frm, "cmbBusinessKind");
+            var acct = Boxes.Field<ComboBoxChar>(frm, "cmbAccountNo");
+            var kind = Boxes.Field<ComboBoxChar>(frm, "cmbBusinessKind");
             acct.SelectedItemValue = "6222020000000001";
             kind.SelectedItemValue = "2000";
-            Quiet(() => CustModal.Click(frm, "btnQuery_Click"));
-            DataGridView grid = CustModal.Get<DataGridView>(frm, "dgvPercent");
+            Quiet(() => Boxes.Click(frm, "btnQuery_Click"));
+            DataGridView grid = Boxes.Field<DataGridView>(frm, "dgvPercent");
             Assert.Equal("B001", Convert.ToString(grid.Rows[0].Cells["broker_id"].Value));
             grid.Rows[0].Cells["broker_id"].Value = "B002";
-            var texts = CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            var texts = Boxes.Run(() => Boxes.Click(frm, "btnSave_Click"));
             Assert.Contains("理财经理信息修改成功", texts);
             acct.SelectedItemValue = "6222020000000001";
             kind.SelectedItemValue = "2000";
-            Quiet(() => CustModal.Click(frm, "btnQuery_Click"));
+            Quiet(() => Boxes.Click(frm, "btnQuery_Click"));
             Assert.Equal("钱经理", Convert.ToString(grid.Rows[0].Cells["broker_name"].Value));
             grid.Rows[0].Cells["broker_id"].Value = "B001";
-            CustModal.Run(() => CustModal.Click(frm, "btnSave_Click"));
+            Boxes.Run(() => Boxes.Click(frm, "btnSave_Click"));
             frm.Close();
         }
 
         static void Pause(Form dlg, string pwd)
         {
-            CustModal.Get<CheckBox>(dlg, "pauseAccount").Checked = true;
-            CustModal.Get<Control>(dlg, "txtPassword").Text = pwd;
-            CustModal.Click(dlg, "btnOk_Click");
+            Boxes.Field<CheckBox>(dlg, "pauseAccount").Checked = true;
+            Boxes.Field<Control>(dlg, "txtPassword").Text = pwd;
+            Boxes.Click(dlg, "btnOk_Click");
             if (!dlg.IsDisposed) dlg.Close();
         }
 
@@ -227,22 +180,22 @@ namespace Veldadex.Tests
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
             Quiet(() => frm.ShowForm(""));
-            ListViewGold list = CustModal.Get<ListViewGold>(frm, "dgvAccount");
+            ListViewGold list = Boxes.Field<ListViewGold>(frm, "dgvAccount");
             Func<int> row = () => list.Items.Cast<ListViewItem>().First(i => list.GetCellValue("account_no", i.Index) == "6222020000000001").Index;
             Func<string> state = () => list.GetCellValue("pause_state", row());
 
             list.Items[row()].Selected = true;
-            var texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, "654321"));
+            var texts = Boxes.Run(() => Boxes.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, "654321"));
             Assert.Contains("交易密码错误！", texts);
             Assert.Equal("正常", state());
 
             list.Items[row()].Selected = true;
-            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, Session.Password));
+            texts = Boxes.Run(() => Boxes.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, Session.Password));
             Assert.Contains("暂停账户成功！", texts);
             Assert.Equal("暂停", state());
 
             list.Items[row()].Selected = true;
-            texts = CustModal.Run(() => CustModal.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, Session.Password));
+            texts = Boxes.Run(() => Boxes.Click(frm, "dgvAccount_DoubleClick"), d => Pause(d, Session.Password));
             Assert.Contains("该账户已暂停！", texts);
 
             ReqT8000009 req = new ReqT8000009();
@@ -252,7 +205,7 @@ namespace Veldadex.Tests
             req.oper_type = 1;
             MsgUtil.TransForNormal(req, rsp);
             Assert.Equal("00000000", rsp.rsp_code);
-            Quiet(() => CustModal.Click(frm, "btnReset_Click"));
+            Quiet(() => Boxes.Click(frm, "btnReset_Click"));
             Assert.Equal("正常", state());
             frm.Close();
         }
@@ -264,42 +217,42 @@ namespace Veldadex.Tests
             LoginAs(Player, PlayerPwd);
             Action<Form> confirm = d =>
             {
-                CustModal.Get<CheckBox>(d, "checkCommit").Checked = true;
-                CustModal.Get<Control>(d, "goldPWD").Text = PlayerPwd;
-                CustModal.Click(d, "confirm_Click");
+                Boxes.Field<CheckBox>(d, "checkCommit").Checked = true;
+                Boxes.Field<Control>(d, "goldPWD").Text = PlayerPwd;
+                Boxes.Click(d, "confirm_Click");
                 if (!d.IsDisposed) d.Close();
             };
             var join = new veldadex.talmera.form.game.FrmJoinGame();
-            CustModal.Run(() => join.ShowForm(""));
-            ListViewGold games = CustModal.Get<ListViewGold>(join, "lvSearchResult");
+            Boxes.Run(() => join.ShowForm(""));
+            ListViewGold games = Boxes.Field<ListViewGold>(join, "lvSearchResult");
             Assert.Equal("G2025001", games.GetCellValue("match_no", 0));
-            var texts = CustModal.Run(() =>
+            var texts = Boxes.Run(() =>
             {
                 games.Items[0].Checked = true;
                 games.Items[0].Selected = true;
-                CustModal.Click(join, "Join_Click");
+                Boxes.Click(join, "Join_Click");
             }, confirm);
             Assert.Contains(texts, t => t.StartsWith("恭喜您预报名成功"));
 
             var quit = new veldadex.talmera.form.game.FrmQuitGameJoin();
             Quiet(() => quit.ShowForm(""));
-            CustModal.Run(() => CustModal.Click(quit, "btnQuery_Click"));
-            ListViewGold mine = CustModal.Get<ListViewGold>(quit, "lvSearchResult");
+            Boxes.Run(() => Boxes.Click(quit, "btnQuery_Click"));
+            ListViewGold mine = Boxes.Field<ListViewGold>(quit, "lvSearchResult");
             Assert.Equal("已报名", mine.GetCellValue("cust_stat", 0));
-            texts = CustModal.Run(() =>
+            texts = Boxes.Run(() =>
             {
                 mine.Items[0].Selected = true;
-                CustModal.Click(quit, "quit_Click");
+                Boxes.Click(quit, "quit_Click");
             }, confirm);
             Assert.Contains("退赛成功！", texts);
-            Assert.Equal("已退赛", CustModal.Get<Control>(quit, "acct_stat").Text);
+            Assert.Equal("已退赛", Boxes.Field<Control>(quit, "acct_stat").Text);
             quit.Close();
 
-            texts = CustModal.Run(() =>
+            texts = Boxes.Run(() =>
             {
                 games.Items[0].Checked = true;
                 games.Items[0].Selected = true;
-                CustModal.Click(join, "Join_Click");
+                Boxes.Click(join, "Join_Click");
             }, confirm);
             Assert.Contains("您已报名过本次大赛，不能再次报名！", texts);
             join.Close();
@@ -311,11 +264,11 @@ namespace Veldadex.Tests
         {
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.talmera.form.posiQuery.Query_NowTimePosi();
-            CustModal.Run(() => frm.ShowForm(""));
-            ListViewGold list = CustModal.Get<ListViewGold>(frm, "lvSearchResult");
+            Boxes.Run(() => frm.ShowForm(""));
+            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lvSearchResult");
             Assert.Equal("Au(T+D)", list.GetCellValue("prod_code", 0));
             Assert.Equal(veldadex.comm.CommUtil.FormatFund(((559.5m - 552.3m) * 2 * 1000).ToString()),
-                CustModal.Get<Control>(frm, "numberBoxGold1").Text);
+                Boxes.Field<Control>(frm, "numberBoxGold1").Text);
             frm.Close();
         }
 
@@ -326,10 +279,10 @@ namespace Veldadex.Tests
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.prinoro.form.other.FrmDefFee();
             Quiet(() => frm.ShowForm(""));
-            CustModal.Get<DateTimePicker>(frm, "dtQryFromExch").Value = new DateTime(2025, 12, 1);
-            CustModal.Get<DateTimePicker>(frm, "dtQryEndExch").Value = new DateTime(2025, 12, 3);
-            CustModal.Run(() => CustModal.Click(frm, "btnQuery_Click"));
-            ListView list = CustModal.Get<ListView>(frm, "lsvResult");
+            Boxes.Field<DateTimePicker>(frm, "dtQryFromExch").Value = new DateTime(2025, 12, 1);
+            Boxes.Field<DateTimePicker>(frm, "dtQryEndExch").Value = new DateTime(2025, 12, 3);
+            Boxes.Run(() => Boxes.Click(frm, "btnQuery_Click"));
+            ListView list = Boxes.Field<ListView>(frm, "lsvResult");
             Assert.Equal(3, list.Items.Count);
             Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "所有合约代码");
             frm.Close();
@@ -342,21 +295,21 @@ namespace Veldadex.Tests
             LoginAs(Session.User, Session.Password);
             var frm = new veldadex.prinoro.form.otc.FrmOtcMatchFlow();
             Quiet(() => frm.ShowForm(""));
-            Quiet(() => CustModal.Click(frm, "btnAdd_Click"));
-            CustModal.Get<ComboBoxChar>(frm, "cmbProdCode").SelectedItemValue = "Au99.99";
-            CustModal.Get<ComboBoxChar>(frm, "cmbPosiDirection").SelectedItemValue = "b";
-            CustModal.Get<Control>(frm, "txtMatchAmt").Text = "1000";
-            CustModal.Get<Control>(frm, "txtMatchPrice").Text = "550";
-            CustModal.Get<Control>(frm, "txtExchBal").Text = "550000";
-            var texts = CustModal.Run(() => CustModal.Click(frm, "btnOK_Click"));
+            Quiet(() => Boxes.Click(frm, "btnAdd_Click"));
+            Boxes.Field<ComboBoxChar>(frm, "cmbProdCode").SelectedItemValue = "Au99.99";
+            Boxes.Field<ComboBoxChar>(frm, "cmbPosiDirection").SelectedItemValue = "b";
+            Boxes.Field<Control>(frm, "txtMatchAmt").Text = "1000";
+            Boxes.Field<Control>(frm, "txtMatchPrice").Text = "550";
+            Boxes.Field<Control>(frm, "txtExchBal").Text = "550000";
+            var texts = Boxes.Run(() => Boxes.Click(frm, "btnOK_Click"));
             Assert.True(texts.Contains("增加成功"), string.Join(" | ", texts));
-            ListViewGold list = CustModal.Get<ListViewGold>(frm, "lsOtcMatchFlow");
+            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsOtcMatchFlow");
             int row = list.Items.Count - 1;
             Assert.Equal("Au99.99", list.GetCellValue("prod_code", row));
             Assert.Equal("否", list.GetCellValue("is_deal", row));
 
             list.Items[row].Selected = true;
-            texts = CustModal.Run(() => CustModal.Click(frm, "btnDeliveryDeal_Click"));
+            texts = Boxes.Run(() => Boxes.Click(frm, "btnDeliveryDeal_Click"));
             Assert.Contains("记录交割处理成功!", texts);
             Assert.Equal("是", list.GetCellValue("is_deal", list.Items.Count - 1));
             frm.Close();

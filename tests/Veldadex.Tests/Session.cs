@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -95,6 +96,7 @@ namespace Veldadex.Tests
 
         static Type s_owner;
         static Dictionary<FieldInfo, object> s_fresh;
+        static readonly Dictionary<object, object> s_entries = new Dictionary<object, object>();
 
         /// <summary>Begins a test of the given test class: on the class's first test, puts back
         /// what a fresh process has (each class was written to run alone in one); then starts
@@ -121,8 +123,29 @@ namespace Veldadex.Tests
             veldadex.dbcache.DBCache.htMenuTableCache.Clear();
             FieldInfo[] fields = typeof(Global).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
                 .Where(fi => !fi.IsLiteral && !fi.IsInitOnly).ToArray();
-            if (s_fresh == null) s_fresh = fields.ToDictionary(fi => fi, fi => fi.GetValue(null));
-            else foreach (FieldInfo fi in fields) fi.SetValue(null, s_fresh[fi]);
+            if (s_fresh == null)
+            {
+                s_fresh = fields.ToDictionary(fi => fi, fi => fi.GetValue(null));
+                // Tables and lists are filled in place (quotes, alarms...): their entries are kept too.
+                foreach (object v in s_fresh.Values)
+                    if (v is IDictionary) s_entries[v] = ((IDictionary)v).Cast<DictionaryEntry>().ToList();
+                    else if (v is ArrayList) s_entries[v] = ((ArrayList)v).ToArray();
+            }
+            foreach (FieldInfo fi in fields) fi.SetValue(null, s_fresh[fi]);
+            foreach (KeyValuePair<object, object> e in s_entries)
+            {
+                if (e.Key is IDictionary)
+                {
+                    IDictionary d = (IDictionary)e.Key;
+                    d.Clear();
+                    foreach (DictionaryEntry de in (List<DictionaryEntry>)e.Value) d.Add(de.Key, de.Value);
+                }
+                else
+                {
+                    ((ArrayList)e.Key).Clear();
+                    ((ArrayList)e.Key).AddRange((object[])e.Value);
+                }
+            }
             while (BroadcastServer.Dequeue() != null) { }
         }
 

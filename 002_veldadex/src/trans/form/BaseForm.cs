@@ -36,6 +36,14 @@ namespace veldadex.trans.form
         }
 
         /// <summary>
+        /// 菜单打开窗体：没有自己 ShowForm 的业务窗体由菜单行调用此方法内嵌显示
+        /// </summary>
+        public void ShowForm(string v_sPara)
+        {
+            Show();
+        }
+
+        /// <summary>
         /// Stretches the form's "WorkGroupBox" over the client area when its Tag is "FULL",
         /// keeping its left margin on the right and bottom too; other work boxes keep the
         /// designer size.
