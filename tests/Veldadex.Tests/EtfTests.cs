@@ -23,18 +23,6 @@ namespace Veldadex.Tests
             Assert.Equal("00000000", Session.Login().rsp_code);
         }
 
-        static double UsableStock(string variety)
-        {
-            RspT1020 rsp = new RspT1020();
-            MsgUtil.TransForNormal(new ReqT1020 { oper_flag = 1, acct_no = Global.ACCT_NO, qry_storage = "1" }, rsp);
-            for (int i = 0; i < rsp.hlm_stor_info.Count; i++)
-            {
-                Hashtable row = rsp.hlm_stor_info[i];
-                if (Convert.ToString(row["s_variety_id"]) == variety) return double.Parse(Convert.ToString(row["s_can_use_amt"]));
-            }
-            return 0;
-        }
-
         static DataGridViewRow FundRow(DataGridView grid, string etf)
         {
             return grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["etf_id"].Value) == etf);
@@ -60,7 +48,7 @@ namespace Veldadex.Tests
             set.Dispose();
 
             // Buy (申购) 100 g of Au99.99 in FrmEtfBuy: 10 shares at 10 g a share.
-            double before = UsableStock("Au99.99");
+            double before = Session.UsableStock("Au99.99");
             FrmEtfBuy buy = new FrmEtfBuy();
             buy.Show();
             Boxes.Click(buy, "rdBuy_Click");
@@ -70,7 +58,7 @@ namespace Veldadex.Tests
             Assert.True(Boxes.Field<Control>(buy, "btnBuyCommit").Enabled);
             Boxes.Field<Control>(buy, "txtInst1").Text = "100";
             Assert.Contains(Boxes.Run(() => Boxes.Click(buy, "btnCommit_Click")), t => t.StartsWith("已申购"));
-            Assert.Equal(before - 100, UsableStock("Au99.99"));
+            Assert.Equal(before - 100, Session.UsableStock("Au99.99"));
 
             Boxes.Click(buy, "btnEtfQuery_Click");
             DataGridView list = Boxes.Field<DataGridView>(buy, "dgEtfList");
@@ -92,7 +80,7 @@ namespace Veldadex.Tests
                 return texts;
             };
             Assert.Contains("赎回成功", redeem("10"));
-            Assert.Equal(before, UsableStock("Au99.99"));
+            Assert.Equal(before, Session.UsableStock("Au99.99"));
             Assert.DoesNotContain("赎回成功", redeem("10"));
         }
 

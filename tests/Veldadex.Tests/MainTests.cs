@@ -219,5 +219,227 @@ namespace Veldadex.Tests
                 }
             }
         }
+
+        /// <summary>A login through the form, for the tests of the main window's jobs. The upper
+        /// panel's forms (quote board, promotion) are not made here, so the flags that say they
+        /// exist are cleared: the business buttons and the lock would show or hide them.</summary>
+        static void LoggedIn()
+        {
+            Start();
+            UserLogin(NewLoginForm(Session.Password), Session.Password);
+            Assert.True(Global.IS_LOGIN_SUCCESS);
+            Global.HQ_FORM = false;
+            Global.POPULARIZE_FORM = false;
+        }
+
+        static List<string> Roots()
+        {
+            return s_main.goldTreeView.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
+        }
+
+        /// <summary>1.4: 实物金/代理金 rebuild the tree from their cached menu set; a set the
+        /// customer does not have leaves the tree empty and says so.</summary>
+        [Fact]
+        public void Business_buttons_rebuild_the_tree_and_an_absent_set_is_refused()
+        {
+            LoggedIn();
+            Assert.Empty(Boxes.Run(() => Boxes.Click(s_main, "rgsButton_Click")));
+            Assert.Equal("RgsMenuInfo", Global.CurrBusinessMode);
+            Assert.Contains("实物金业务", Roots());
+            Assert.DoesNotContain("交易中心", Roots());
+            Boxes.Click(s_main, "rennovelButton_Click");
+            Assert.Contains("交易中心", Roots());
+            Assert.DoesNotContain("实物金业务", Roots());
+            object aip = veldadex.dbcache.DBCache.htTableCache["AipMenuInfo"];
+            Assert.NotNull(aip);
+            veldadex.dbcache.DBCache.htTableCache.Remove("AipMenuInfo");
+            try
+            {
+                List<string> texts = Boxes.Run(() => Boxes.Click(s_main, "AipMenuItem_Click"));
+                Assert.Equal(new[] { "尊敬的客户，您尚未加办本业务。请您前往我行营业网点咨询办理，谢谢！" }, texts);
+                Assert.Equal("AipMenuInfo", Global.CurrBusinessMode);
+                Assert.Empty(Roots());
+            }
+            finally { veldadex.dbcache.DBCache.htTableCache["AipMenuInfo"] = aip; }
+        }
+
+        /// <summary>1.5: the heart of a screen adds its menu row to the favourites, saves the
+        /// user's ConfigFaver.ini and, in 常用交易 mode, the tree shows it.</summary>
+        [Fact]
+        public void Heart_adds_a_favourite_saved_to_the_users_file_and_shown_by_the_common_view()
+        {
+            LoggedIn();
+            string file = Path.Combine(Global.LOCAL_APP_PATH, Global.GBcMsgReqLink.user_id + "ConfigFaver.ini");
+            try
+            {
+                Boxes.Click(s_main, "rennovelButton_Click");
+                veldadex.menu.MenuItemInfo row = (veldadex.menu.MenuItemInfo)s_main.goldTreeView.GetTreeNode("M010300").Tag;
+                Boxes.Click(s_main, "pimButton_Click");
+                Assert.Empty(Roots());
+                FaverFrmControl heart = new FaverFrmControl { menueItemInfo = row, pic_name = "grayheart" };
+                Assert.Empty(Boxes.Run(() => Boxes.Call(heart, "faverFrmControl_Clicked", null, null)));
+                Assert.Equal("redheart", heart.pic_name);
+                Assert.Equal("|rgs|M010300|账户信息||1|||veldadex.trans.form.trader.FrmAcctInfo|ShowForm||1",
+                    File.ReadAllLines(file, System.Text.Encoding.Default).Single());
+                // 常用交易 mode was on, so the heart rebuilt the tree; the button shows the same.
+                Assert.Equal(new[] { "账户信息" }, Roots());
+                Boxes.Click(s_main, "rennovelButton_Click");
+                Boxes.Click(s_main, "FavorMenuItem_Click");
+                Assert.Equal(new[] { "账户信息" }, Roots());
+                Assert.Equal("M010300", s_main.goldTreeView.Nodes[0].Name);
+            }
+            finally
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().OfType<PersonalMessageBox>().ToList()) f.Dispose();
+                Global.alm_favertree.Clear();
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>1.6: the lock hides the main window and the modeless forms behind the lock
+        /// form SBusiClassMap names; a wrong password is refused, the right one shows them again.</summary>
+        [Fact]
+        public void Lock_refuses_a_wrong_password_and_the_right_one_shows_the_window_again()
+        {
+            LoggedIn();
+            // The fixture's main window was never shown: showing it again on unlock must not run
+            // its start-up (MainForLoad logs in again) nor, ever, its exit (Application.Exit).
+            typeof(Form).GetEvent("Load").RemoveEventHandler(s_main, Delegate.CreateDelegate(typeof(EventHandler), s_main, "MainForLoad"));
+            typeof(Form).GetEvent("Shown").RemoveEventHandler(s_main, Delegate.CreateDelegate(typeof(EventHandler), s_main, "MainForm_Shown"));
+            typeof(Form).GetEvent("FormClosed").RemoveEventHandler(s_main, Delegate.CreateDelegate(typeof(FormClosedEventHandler), s_main, "MainForm_FormClosed"));
+            Form modeless = new Form { ShowInTaskbar = false };
+            modeless.Show();
+            Global.HT_MODALLESS_FORM["test"] = modeless;
+            Form lockForm = null;
+            try
+            {
+                Assert.Empty(Boxes.Run(() => Boxes.Click(s_main, "toolButton_Lock_Click")));
+                lockForm = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmAipLockSystem" && !f.IsDisposed);
+                Assert.True(lockForm.Visible);
+                Assert.False(s_main.Visible);
+                Assert.False(modeless.Visible);
+                Boxes.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = "654321";
+                Assert.Equal(new[] { "密码错误！" }, Boxes.Run(() => Boxes.Click(lockForm, "buttonGold1_Click")));
+                Assert.False(lockForm.IsDisposed);
+                Assert.False(s_main.Visible);
+                Boxes.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = Session.Password;
+                Assert.Empty(Boxes.Run(() => Boxes.Click(lockForm, "buttonGold1_Click")));
+                Assert.True(lockForm.IsDisposed);
+                Assert.True(s_main.Visible);
+                Assert.True(modeless.Visible);
+            }
+            finally
+            {
+                // A lock form left open must not close the main window when it goes.
+                typeof(veldadex.aipgold.form.system.FrmAipLockSystem).GetField("open", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+                if (lockForm != null && !lockForm.IsDisposed) lockForm.Dispose();
+                Global.HT_MODALLESS_FORM.Remove("test");
+                modeless.Dispose();
+                s_main.Visible = false;
+            }
+        }
+
+        /// <summary>1.7 exit: 退出 closes the main window, and its closing asks first. What the
+        /// close then runs (MainForm_FormClosed: T8004002, then Application.Exit) is not run
+        /// here: Application.Exit would close every form of the test host and end its loop.</summary>
+        [Fact]
+        public void Exit_asks_before_the_main_window_closes()
+        {
+            LoggedIn();
+            s_main.open = true;
+            FormClosingEventArgs e = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            Assert.Equal(new[] { "确实要退出吗？" }, Boxes.Run(() => Boxes.Call(s_main, "MainForm_FormClosing", s_main, e)));
+            Assert.False(e.Cancel);
+            Assert.False(Global.INIT_LOCK);
+            s_main.open = false;
+        }
+
+        /// <summary>1.7 forced logout: the push onForceLogout reaches BcTransonForceLogout, which
+        /// shows the server's text and closes the main window without asking and without the
+        /// logout request. A main window without a handle (never shown) closes by disposing, so
+        /// its FormClosed (Application.Exit) does not run; it is also unhooked to be sure.</summary>
+        [Fact]
+        public void Forced_logout_push_shows_its_text_and_closes_the_main_window_without_asking()
+        {
+            Start();
+            MainForm main = new MainForm();
+            typeof(Form).GetEvent("FormClosed").RemoveEventHandler(main, Delegate.CreateDelegate(typeof(FormClosedEventHandler), main, "MainForm_FormClosed"));
+            FieldInfo force = typeof(MainForm).GetField("b_ForceLogout", BindingFlags.NonPublic | BindingFlags.Static);
+            Global.GMainForm = main;
+            main.open = true;
+            try
+            {
+                List<string> texts = Boxes.Run(() => main.dealBcRecvMsg("#ApiName=onForceLogout#hint_msg=您的账号已在别处登录#"));
+                Assert.Equal(new[] { "您的账号已在别处登录" }, texts);
+                Assert.False(main.open);
+                Assert.True((bool)force.GetValue(null));
+                Assert.True(main.IsDisposed);
+            }
+            finally
+            {
+                force.SetValue(null, false);
+                main.Dispose();
+                Global.GMainForm = s_main;
+            }
+        }
+
+        /// <summary>1.12: 数据 opens FrmDBCacheRush; refreshing a checked table reads it again
+        /// from the server (DBCache.RefushData, here the branches, T9010).</summary>
+        [Fact]
+        public void Clear_cache_reads_a_checked_table_again()
+        {
+            Start();
+            Assert.Equal("00000000", Session.Login().rsp_code);
+            veldadex.dbcache.DBCache.htTableCache.Remove("BranchInfo");
+            List<string> texts = Boxes.Run(() => Boxes.Click(s_main, "toolButton_RefushQuery_Click"), f =>
+            {
+                CheckedListBox clb = Boxes.Field<CheckedListBox>(f, "clbTable");
+                Boxes.Click(f, "btnRefush_Click");
+                clb.SetItemChecked(0, true);
+                Boxes.Click(f, "btnRefush_Click");
+            });
+            Assert.Equal(new[] { "请选择需要刷新的数据！", "数据刷新完成！" }, texts);
+            Assert.NotNull(veldadex.dbcache.DBCache.htTableCache["BranchInfo"]);
+            Assert.Equal("北京营业部", veldadex.dbcache.DBCache.GetBranchName("B0001"));
+        }
+
+        /// <summary>1.11: 选项 saves a setting to the ini section SYSSETUP and shows it again
+        /// when opened next (Config.ini is put back after).</summary>
+        [Fact]
+        public void Options_save_a_setting_and_read_it_back()
+        {
+            Start();
+            string ini = Path.Combine(Global.LOCAL_APP_PATH, "Config.ini");
+            byte[] old = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+            try
+            {
+                bool was = true;
+                List<string> texts = Boxes.Run(() => Boxes.Click(s_main, "SysOptionsMenuItem_Click"), f =>
+                {
+                    TreeView tv = Boxes.Field<TreeView>(f, "tvOption");
+                    tv.SelectedNode = tv.Nodes.Find("AutoRefresh", true)[0];
+                    CheckBox ck = Boxes.Field<CheckBox>(f, "ckAutoRefresh");
+                    was = ck.Checked;
+                    ck.Checked = !was;
+                    Boxes.Click(f, "btnOk_Click");
+                    f.Close();
+                });
+                Assert.Equal(new[] { "保存配置成功!" }, texts);
+                Assert.Equal(was ? "0" : "1", veldadex.comm.IniFile.IniReadValue("SYSSETUP", "auto_refresh"));
+                bool shown = was;
+                Boxes.Run(() => Boxes.Click(s_main, "SysOptionsMenuItem_Click"), f =>
+                {
+                    TreeView tv = Boxes.Field<TreeView>(f, "tvOption");
+                    tv.SelectedNode = tv.Nodes.Find("AutoRefresh", true)[0];
+                    shown = Boxes.Field<CheckBox>(f, "ckAutoRefresh").Checked;
+                    f.Close();
+                });
+                Assert.Equal(!was, shown);
+            }
+            finally
+            {
+                if (old != null) File.WriteAllBytes(ini, old); else File.Delete(ini);
+            }
+        }
     }
 }

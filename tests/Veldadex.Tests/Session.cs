@@ -14,6 +14,8 @@ using veldadex;
 using veldadex.broadcast;
 using veldadex.comm;
 using veldadex.trans.msg;
+using veldadex.trans.msg.req;
+using veldadex.trans.msg.rsp;
 using veldadex.transPIM.msg.req;
 using veldadex.transPIM.msg.rsp;
 using Xunit;
@@ -194,6 +196,19 @@ namespace Veldadex.Tests
                 }
             }
             return rsp;
+        }
+
+        /// <summary>The usable stock of a variety on the logged-in account, as T1020 reports it.</summary>
+        public static double UsableStock(string variety)
+        {
+            RspT1020 rsp = new RspT1020();
+            MsgUtil.TransForNormal(new ReqT1020 { oper_flag = 1, acct_no = Global.ACCT_NO, qry_storage = "1" }, rsp);
+            for (int i = 0; i < rsp.hlm_stor_info.Count; i++)
+            {
+                System.Collections.Hashtable row = rsp.hlm_stor_info[i];
+                if (Convert.ToString(row["s_variety_id"]) == variety) return double.Parse(Convert.ToString(row["s_can_use_amt"]));
+            }
+            return 0;
         }
     }
 }

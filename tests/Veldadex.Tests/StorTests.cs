@@ -26,18 +26,6 @@ namespace Veldadex.Tests
             Assert.Equal("00000000", Session.Login().rsp_code);
         }
 
-        static double UsableStock(string variety)
-        {
-            RspT1020 rsp = new RspT1020();
-            MsgUtil.TransForNormal(new ReqT1020 { oper_flag = 1, acct_no = Global.ACCT_NO, qry_storage = "1" }, rsp);
-            for (int i = 0; i < rsp.hlm_stor_info.Count; i++)
-            {
-                Hashtable row = rsp.hlm_stor_info[i];
-                if (Convert.ToString(row["s_variety_id"]) == variety) return double.Parse(Convert.ToString(row["s_can_use_amt"]));
-            }
-            return 0;
-        }
-
         /// <summary>Enters a pledge of the logged-in customer's stock as T5035 add (what
         /// FrmImpawn.btnOK_Click sends).</summary>
         static RspT5035 EnterPledge(long amt)
@@ -71,7 +59,7 @@ namespace Veldadex.Tests
             Assert.Equal("00000000", Session.Login(Reviewer, Session.Password).rsp_code);
             Assert.Equal("00000000", Review(no, 8));
             Session.Login();
-            double before = UsableStock("Au99.99");
+            double before = Session.UsableStock("Au99.99");
 
             FrmImpawn frm = new FrmImpawn();
             frm.ShowForm("");
@@ -85,7 +73,7 @@ namespace Veldadex.Tests
             Boxes.Click(frm, "btnApply_Click");
             Assert.Equal("申请成功", list.GetCellValue("impawn_stat", find()));
             Assert.NotEqual("", list.GetCellValue("impawn_check_no", find()));
-            Assert.Equal(before - 200, UsableStock("Au99.99"));
+            Assert.Equal(before - 200, Session.UsableStock("Au99.99"));
             frm.Close();
         }
 
@@ -110,7 +98,7 @@ namespace Veldadex.Tests
         [Fact]
         public void LeaseAppliedIsListedForReturnAndTheReturnGivesTheStockBack()
         {
-            double before = UsableStock("Au99.99");
+            double before = Session.UsableStock("Au99.99");
             ReqT5037 lend = new ReqT5037 { oper_flag = 2, lend_type = "1", lend_flag = "CC", out_cust_id = Global.CUST_ID, in_cust_id = "20000001",
                 contact_no = "ZJHT001", due_date = DateTime.Now.AddMonths(1).ToString("yyyyMMdd"), lend_rate = "0.02", days = "30",
                 lend_std_amt = 100, count = 1, stor_id = "S001", variety_id = "Au99.99",
@@ -122,7 +110,7 @@ namespace Veldadex.Tests
             RspT5037 applied = new RspT5037();
             MsgUtil.TransForNormal(new ReqT5037 { oper_flag = 5, local_lend_no = made.local_lend_no }, applied);
             Assert.Equal("00000000", applied.rsp_code);
-            Assert.Equal(before - 100, UsableStock("Au99.99"));
+            Assert.Equal(before - 100, Session.UsableStock("Au99.99"));
 
             FrmLendReturn frm = new FrmLendReturn();
             frm.ShowForm("");
@@ -148,7 +136,7 @@ namespace Veldadex.Tests
             ListViewGold returns = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
             Assert.Contains(Enumerable.Range(0, returns.Items.Count), n => returns.GetCellValue("c_local_lend_no", n) == ret.c_local_lend_no
                 && returns.GetCellValue("c_lend_stat", n) == "申请成功");
-            Assert.Equal(before - 40, UsableStock("Au99.99"));
+            Assert.Equal(before - 40, Session.UsableStock("Au99.99"));
             frm.Close();
         }
 

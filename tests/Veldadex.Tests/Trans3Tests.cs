@@ -130,22 +130,10 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        static double UsableStock(string variety)
-        {
-            RspT1020 rsp = new RspT1020();
-            MsgUtil.TransForNormal(new ReqT1020 { oper_flag = 1, acct_no = Global.ACCT_NO, qry_storage = "1" }, rsp);
-            for (int i = 0; i < rsp.hlm_stor_info.Count; i++)
-            {
-                Hashtable row = rsp.hlm_stor_info[i];
-                if (Convert.ToString(row["s_variety_id"]) == variety) return double.Parse(Convert.ToString(row["s_can_use_amt"]));
-            }
-            return 0;
-        }
-
         [Fact]
         public void StockTransferEnteredAndSubmittedOnTheScreenHandsTheStockOver()
         {
-            double before = UsableStock("Au99.99");
+            double before = Session.UsableStock("Au99.99");
             var frm = new veldadex.trans3.form.stor.FrmTransferFlow();
             frm.ShowForm("");
             Boxes.Click(frm, "btnAdd_Click");
@@ -162,14 +150,14 @@ namespace Veldadex.Tests
             // Newest first.
             int i = 0;
             Assert.Equal("已录入", list.GetCellValue("stat", i));
-            Assert.Equal(before, UsableStock("Au99.99"));
+            Assert.Equal(before, Session.UsableStock("Au99.99"));
             Assert.NotEqual(IntPtr.Zero, list.Handle);
             list.Items[i].Selected = true;
             Assert.Equal(1, lines.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             Boxes.Click(frm, "btnApp_Click");
             Assert.Equal("申请成功", list.GetCellValue("stat", 0));
             Assert.NotEqual("", list.GetCellValue("transfer_no", 0));
-            Assert.Equal(before - 100, UsableStock("Au99.99"));
+            Assert.Equal(before - 100, Session.UsableStock("Au99.99"));
             frm.Close();
         }
 
