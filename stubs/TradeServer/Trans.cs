@@ -136,6 +136,9 @@ namespace TradeServer
                 rsp.Set(f, Store.Sys(f));
             rsp.Set("exist_login", "0");
             rsp.Set("no_affirm_rpt_num", NoAffirmRptNum(user).ToString());
+            // Pickup persons of the account [take_man, cert_type, cert_num] (talmera pickup screens).
+            rsp.SetList("alm_take_man_list", Store["takeman"].Where("acct_no", user["acct_no"])
+                .Select(t => (IList<string>)new[] { t["takeman_name"], t["takeman_cert_type"], t["takeman_cert_num"] }));
 
             // Menus by the user's menu sets (column menus, e.g. "rennovel,rgs,aip").
             foreach (string set in user["menus"].Split(',').Select(s => s.Trim()).Where(s => s.Length > 0))
