@@ -6,8 +6,9 @@ namespace veldadex
 {
     /// <summary>
     /// 文件下载进度框。
-    /// While Global.GDownloadForm is set, the file download (SocketChannel) reports the bytes
-    /// received and AutoUpdater the file in hand; both may call from a worker thread.
+    /// AutoUpdater.Update shows it and sets Global.GDownloadForm while it downloads; the file
+    /// download (SocketChannel) reports the bytes received and AutoUpdater the file in hand;
+    /// both may call from a worker thread.
     /// </summary>
     public class FrmDownload : System.Windows.Forms.Form
     {
@@ -32,6 +33,8 @@ namespace veldadex
             }
             if (lTotal <= 0) return;
             this.pbDownload.Value = (int)(Math.Min(lReceived, lTotal) * 100 / lTotal);
+            // The update downloads on the UI thread, so the bar is painted at once.
+            this.pbDownload.Update();
         }
 
         /// <summary>
@@ -45,6 +48,7 @@ namespace veldadex
                 return;
             }
             this.lblState.Text = sState;
+            this.lblState.Update();
         }
 
         private void InitializeComponent()

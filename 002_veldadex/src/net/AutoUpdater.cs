@@ -93,6 +93,11 @@ namespace veldadex.net
 		/// </summary>
 		public bool Update()
 		{
+			// The download form shows the progress that the file download reports through
+			// Global.GDownloadForm while the files are fetched.
+			FrmDownload frmDownload = new FrmDownload();
+			Global.GDownloadForm = frmDownload;
+			frmDownload.Show();
 			try
 			{
 				foreach (DownloadFileInfo file in downloadFileList)
@@ -122,6 +127,11 @@ namespace veldadex.net
 			{
 				CommUtil.WriteLog("升级失败：" + CommUtil.GetExceptionMsg(ex));
 				return false;
+			}
+			finally
+			{
+				Global.GDownloadForm = null;
+				frmDownload.Close();
 			}
 		}
 
