@@ -11,7 +11,7 @@ namespace veldadex.aipgold.control
 	/// <summary>
 	/// 用来显示集中查询的信息的表格
 	/// </summary>
-	public class DataGridViewQueryAip : DataGridViewQuery
+	public class DataGridViewQueryAip : DataGridViewGold
 	{
 		/// <summary>
 		/// 用来显示集中查询的信息的表格构造方法

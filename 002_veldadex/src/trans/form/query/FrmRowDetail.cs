@@ -48,7 +48,7 @@ namespace veldadex.trans.form.query
         /// empty list.
         /// </summary>
         private int RowIndex = -1;
-        private DataGridViewQuery dgvQ = null;        
+        private veldadex.aipgold.control.DataGridViewQueryAip dgvQ = null;        
         #endregion
 
         #region 构造及析构函数
@@ -60,7 +60,7 @@ namespace veldadex.trans.form.query
 		/// <summary>
 		/// rowIndex is the zero-based grid row shown first; Load reads it after the constructor.
 		/// </summary>
-		public FrmRowDetail(DataGridViewQuery dgv, int rowIndex)
+		public FrmRowDetail(veldadex.aipgold.control.DataGridViewQueryAip dgv, int rowIndex)
 		{
 			dgvQ = dgv;
 			RowIndex = rowIndex;
