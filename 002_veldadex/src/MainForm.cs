@@ -414,24 +414,14 @@ namespace veldadex
             string bAUTO_EXIT = IniFile.IniReadValue("SYSSETUP", "auto_exit");
             string LOCK_TIME = IniFile.IniReadValue("SYSSETUP", "lock_time");
             string EXIT_TIME = IniFile.IniReadValue("SYSSETUP", "exit_time");
-            bool bOut;
             if (bAUTO_LOCK != null && bAUTO_LOCK != string.Empty)
             {
-                bOut = true;
-                // Only "true" or "false", in any case and with surrounding spaces allowed, change
-                // the setting. Any other text keeps the current value.
-                if (bool.TryParse(bAUTO_LOCK, out bOut))
-                {
-                    Global.AUTO_LOCK = bOut;
-                }
+                // FrmSystemPara writes "1" for on and "0" for off.
+                Global.AUTO_LOCK = bAUTO_LOCK == "1";
             }
             if (bAUTO_EXIT != null && bAUTO_EXIT != string.Empty)
             {
-                bOut = true;
-                if (bool.TryParse(bAUTO_EXIT, out bOut))
-                {
-                    Global.AUTO_EXIT = bOut;
-                }
+                Global.AUTO_EXIT = bAUTO_EXIT == "1";
             }
             if (LOCK_TIME != null && LOCK_TIME != string.Empty)
             {
@@ -1989,7 +1979,7 @@ namespace veldadex
                     Global.GTransManager.Visible = true;
                     if (Global.GPopularizeInfo != null)
                     {
-                        Global.GPopularizeInfo.Visible = true;
+                        Global.GPopularizeInfo.Visible = false;
                     }
                     toolButton_MarketForm.Visible = false;
                     toolButton_SystemForm.Visible = true;

@@ -190,6 +190,33 @@ namespace Veldadex.Tests
             Assert.DoesNotContain(Enumerable.Range(0, plans.Rows.Count), r => Cell(plans, "protocol_id", r) == protocol);
         }
 
+        // 13.2 按重量积存: AIP001 (aip_mode 3) takes a plan by weight in the weight box the screen
+        // shows; an empty weight is asked for first.
+        [Fact]
+        public void PlanByWeightIsAdded()
+        {
+            veldadex.transAIPGS.form.FrmAipPlanManage.flag = true;
+            var f = Open(new veldadex.transAIPGS.form.FrmAipPlanManage());
+            f.ShowForm("");
+            var plans = Boxes.Field<DataGridView>(f, "lvPlan");
+            Boxes.Click(f, "btnAdd_Click");
+            Boxes.Field<ComboBoxChar>(f, "cmbAccountNo").SelectedItemValue = Acct;
+            Boxes.Field<ComboBoxChar>(f, "cmbAipProd").SelectedItemValue = "AIP001";
+            Boxes.Field<ComboBoxChar>(f, "cmbAipMode").SelectedItemValue = "2";
+            Boxes.Field<ComboBoxChar>(f, "cmbAipPeriod").SelectedItemValue = "3";
+            Boxes.Field<Control>(f, "keyExchPwd").Text = Session.Password;
+            Boxes.Click(f, "btnSave_Click");
+            Assert.Equal(new[] { "请输入积存重量" }, Boxes.Texts);
+            var weight = Boxes.Field<Control>(f, "txtAipAmountWeight");
+            Assert.True(weight.Visible && weight.Enabled);
+            weight.Text = "2.5";
+            Boxes.Click(f, "btnSave_Click");
+            Assert.Contains("积存计划新增成功", Boxes.Texts);
+            int row = plans.Rows.Count - 1;
+            Assert.Equal("AIP001", Cell(plans, "aip_prod_code", row));
+            Assert.Equal(2.5, Convert.ToDouble(Cell(plans, "aip_amount", row)));
+        }
+
         // 13.2 the terms window FrmAipPlanManage opens: accepting sets its flag.
         [Fact]
         public void AcceptingTheTermsLetsThePlansShow()

@@ -441,5 +441,74 @@ namespace Veldadex.Tests
                 if (old != null) File.WriteAllBytes(ini, old); else File.Delete(ini);
             }
         }
+
+        /// <summary>1.6/1.11: 选项 shows the stored "0" as 不自动锁屏/不自动退出; idle lock turned on
+        /// there is on again when the next start reads the ini (GetLockAndExitPara).</summary>
+        [Fact]
+        public void Idle_lock_set_in_options_is_on_after_a_restart()
+        {
+            Start();
+            string ini = Path.Combine(Global.LOCAL_APP_PATH, "Config.ini");
+            byte[] old = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+            try
+            {
+                veldadex.comm.IniFile.IniWriteValue("SYSSETUP", "auto_lock", "0");
+                veldadex.comm.IniFile.IniWriteValue("SYSSETUP", "auto_exit", "0");
+                bool noLock = false, noExit = false;
+                Boxes.Run(() => Boxes.Click(s_main, "SysOptionsMenuItem_Click"), f =>
+                {
+                    TreeView tv = Boxes.Field<TreeView>(f, "tvOption");
+                    tv.SelectedNode = tv.Nodes.Find("AutoLock", true)[0];
+                    noLock = Boxes.Field<RadioButton>(f, "radNoLock").Checked;
+                    noExit = Boxes.Field<RadioButton>(f, "radNoExit").Checked;
+                    Boxes.Field<RadioButton>(f, "radLock").Checked = true;
+                    Boxes.Click(f, "btnOk_Click");
+                    f.Close();
+                });
+                Assert.True(noLock && noExit);
+                Assert.Equal("0", veldadex.comm.IniFile.IniReadValue("SYSSETUP", "auto_exit"));
+                Global.AUTO_LOCK = false;
+                Boxes.Call(s_main, "GetLockAndExitPara");
+                Assert.True(Global.AUTO_LOCK);
+                Assert.False(Global.AUTO_EXIT);
+            }
+            finally
+            {
+                if (old != null) File.WriteAllBytes(ini, old); else File.Delete(ini);
+                Global.AUTO_LOCK = Global.AUTO_EXIT = false;
+            }
+        }
+
+        /// <summary>1.4/2.1: with promotion on, 行情 shows the quote board again and hides the
+        /// promotion over it.</summary>
+        [Fact]
+        public void Quote_button_shows_the_board_and_hides_the_promotion()
+        {
+            LoggedIn();
+            Global.POPULARIZE_FORM = true;
+            // Made without the main window's upper panel (never shown here), so Visible is each
+            // form's own; the board's Load (quote grids, colour thread) is not what is tested.
+            SplitterPanel panel = Global.GMarketPanel;
+            Global.GMarketPanel = null;
+            veldadex.trans.form.trader.FrmTradeMarket board = new veldadex.trans.form.trader.FrmTradeMarket();
+            FrmPopularizeInfo promo = new FrmPopularizeInfo();
+            Global.GMarketPanel = panel;
+            typeof(Form).GetEvent("Load").RemoveEventHandler(board, Delegate.CreateDelegate(typeof(EventHandler), board, "FrmTradeMarket_Load"));
+            try
+            {
+                promo.Visible = true;
+                Boxes.Click(s_main, "toolButton_MarketForm_Click");
+                Assert.True(board.Visible);
+                Assert.False(promo.Visible);
+            }
+            finally
+            {
+                board.Dispose();
+                promo.Dispose();
+                Global.GTransManager = null;
+                Global.GPopularizeInfo = null;
+                Global.POPULARIZE_FORM = false;
+            }
+        }
     }
 }

@@ -114,6 +114,8 @@ namespace Veldadex.Tests
             change(Session.Password, "246810");
             try
             {
+                // The lock screen (FrmAipLockSystem) checks against what the change kept.
+                Assert.Equal(veldadex.comm.CommUtil.MD5("246810"), Global.GPassWord);
                 Assert.NotEqual("00000000", Session.Login(Session.User, Session.Password).rsp_code);
                 Assert.Equal("00000000", Session.Login(Session.User, "246810").rsp_code);
             }

@@ -281,6 +281,26 @@ namespace Veldadex.Tests
             Assert.Equal(before - 1, Kept("P0003"));
         }
 
+        /// <summary>12.6 fee trial: two 5 g pieces cost 10 at the seed's rate of 1 a gram; a
+        /// missing payee account is asked for first.</summary>
+        [Fact]
+        public void TransferFeeTrial()
+        {
+            Start();
+            var f = new FrmRGSTransferGoldFee();
+            f.ShowForm("");
+            SelectAcct(f);
+            Boxes.Click(f, "btnQry_Click");
+            PickStock(f, "P0003");
+            SetText(f, "product_num", "2");
+            Boxes.Click(f, "btnCount_Click");
+            Assert.Equal(new[] { "请输入转入储蓄账号!" }, Boxes.Texts);
+            SetText(f, "inAccountNum", "6222020000000002");
+            Boxes.Click(f, "btnCount_Click");
+            Assert.Equal("10", Boxes.Field<Control>(f, "transferFee").Text);
+            f.Close();
+        }
+
         /// <summary>12.8: the trade-flow query lists what the account did (a buy-back here) and
         /// its products.</summary>
         [Fact]

@@ -109,6 +109,7 @@ namespace veldadex.ixnoVio.form
             dgvStockInfo.Columns["coffer_id"].Visible = false;
 
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
+            DBCache.SetAipCmbAccountNo(outAccountNum, Global.GReqHead.user_id);
             // Setting SelectedIndex to 0 requires the cache to have added at least one account; on
             // an empty list ComboBox throws ArgumentOutOfRangeException.
             accountNumQry.SelectedIndex = 0;

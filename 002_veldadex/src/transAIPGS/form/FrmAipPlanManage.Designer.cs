@@ -630,7 +630,6 @@ namespace veldadex.transAIPGS.form
             this.txtAipAmountWeight.Tag = "mobile_phone";
             this.txtAipAmountWeight.TagLabel = "";
             this.txtAipAmountWeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtAipAmountWeight.Visible = false;
             // 
             // labelQryImp15
             // 
@@ -780,7 +779,6 @@ namespace veldadex.transAIPGS.form
             this.labelQryImp4.TabIndex = 98;
             this.labelQryImp4.Text = "积存重量(克)：";
             this.labelQryImp4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labelQryImp4.Visible = false;
             // 
             // txtAipAmountMoney
             // 

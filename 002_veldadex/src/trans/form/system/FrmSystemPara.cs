@@ -94,11 +94,11 @@ namespace veldadex.trans.form.system
                     string exit_time = IniFile.IniReadValue("SYSSETUP", "exit_time");
                     if (auto_lock != null && auto_lock != string.Empty)
                     {
-                        radLock.Checked = auto_lock == "1";
+                        (auto_lock == "1" ? radLock : radNoLock).Checked = true;
                     }
                     if (auto_exit != null && auto_exit != string.Empty)
                     {
-                        radExit.Checked = auto_exit == "1";
+                        (auto_exit == "1" ? radExit : radNoExit).Checked = true;
                     }
                     // NumLock and NumExit accept only 1 to 99. A stored number outside that range
                     // makes NumericUpDown.Value throw ArgumentOutOfRangeException, and nothing

@@ -156,6 +156,7 @@ namespace veldadex.trans.form.trader
             if (MsgUtil.CheckRspCode(m_rspT2022))
             {
                 CommUtil.ShowInfoMsg(rspMsg);
+                Global.GPassWord = m_reqT2022.exch_pwd;
             }
             CommUtil.ClearControlsText(WorkGroupBox, NewPwdBoxChar.GetType(), "");
 
