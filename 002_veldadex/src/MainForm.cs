@@ -1054,6 +1054,7 @@ namespace veldadex
                         vAlmRow.Add(v_sMatchTime);
 
                         s_DgvMatchFlow.AppendRowData(s_AlmMatchFlowEnName, vAlmRow, true);
+                        if (Global.IS_MATCH_SUMMARY) UpdateMatchSummaryDataGrid();
                     }
                 }
             }

@@ -44,12 +44,14 @@ namespace TradeServer
         private static string Inv(double v) { return v.ToString("0.##", CultureInfo.InvariantCulture); }
 
         /// <summary>T2012 客户信息查询: the customer record, its managers alm_broker_list
-        /// [broker_id, percent] and pickup persons alm_takeman_info [name, cert_num, cert_type].</summary>
+        /// [broker_id, percent] and pickup persons alm_takeman_info [name, cert_num, cert_type];
+        /// the open date o_date as a time stamp (yyyy-MM-dd HH:mm:ss).</summary>
         public void T2012(Request req, Reply rsp)
         {
             Row c = CustOf(req["acct_no"], req);
             if (c == null) { rsp.Fail("客户不存在：" + req["acct_no"]); return; }
             rsp.SetRow(c);
+            rsp.Set("o_date", DateTime.ParseExact(c["o_date"], "yyyyMMdd", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss"));
             rsp.Set("oper_flag", req["oper_flag"]);
             Row b = Store["broker"].First("broker_id", Store["cust_broker"].Where("acct_no", c["acct_no"]).Select(r => r["broker_id"]).FirstOrDefault() ?? "");
             rsp.Set("broker_name", b == null ? "" : b["broker_name"]);

@@ -101,6 +101,51 @@ namespace Veldadex.Tests
             Assert.Equal(new[] { "客户信息没有改变" }, texts);
         }
 
+        // 6.2: a pickup person added in FrmGoldTakerModify (opened from the corporate screen) and
+        // saved there with 修改 is shown when the screen is opened again.
+        [Fact]
+        public void PickupPersonIsAddedAndKept()
+        {
+            LoginAs(Session.User, Session.Password);
+            var corp = new veldadex.talmera.form.cust.FrmCustCorporationInfo();
+            Quiet(() => corp.ShowForm(""));
+            Boxes.Click(corp, "btnModif_Click");
+            var taker = Application.OpenForms.OfType<veldadex.talmera.form.cust.FrmGoldTakerModify>().Last();
+            Boxes.Click(taker, "btnAdd_Click");
+            Boxes.Field<Control>(taker, "txtTakeMan").Text = "赵六";
+            Boxes.Field<ComboBoxChar>(taker, "cmbCertType").SelectedItemValue = "h";
+            Boxes.Field<Control>(taker, "txtCertNum").Text = "E12345678";
+            Quiet(() => Boxes.Click(taker, "btnSave_Click"));
+            Boxes.Field<DataGridView>(taker, "dgvTakeman1").Rows[0].Cells["chkColumn"].Value = true;
+            // The ticked rows go back with the next save, even one the checks stop.
+            Boxes.Click(taker, "btnAdd_Click");
+            Assert.Equal(new[] { "提金人姓名不能为空！" }, Boxes.Run(() => Boxes.Click(taker, "btnSave_Click")));
+            Assert.True(taker.IsDisposed);
+            Assert.Contains("保存成功", Boxes.Run(() => Boxes.Click(corp, "btnModify_Click")));
+            corp.Close();
+
+            var again = new veldadex.talmera.form.cust.FrmCustCorporationInfo();
+            Quiet(() => again.ShowForm(""));
+            DataGridViewRow man = Boxes.Field<DataGridView>(again, "dgvTakeman").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(new[] { "赵六", "E12345678", "本国护照" },
+                new[] { "takeman_name", "takeman_cert_num", "takeman_cert_type" }.Select(c => Convert.ToString(man.Cells[c].Value)).ToArray());
+            again.Close();
+        }
+
+        // 6.4: 查询 on the fee-rate detail screen lists the account's fee rows (T2001).
+        [Fact]
+        public void FeeRateDetailListsTheRows()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.trans.form.para.FrmCustFareModelQry();
+            Quiet(() => frm.ShowForm(""));
+            Quiet(() => Boxes.Click(frm, "cmdQuery_Click"));
+            DataGridView grid = Boxes.Field<DataGridView>(frm, "grdShow");
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["prod_code"].Value) == "Au(T+D)"
+                && Convert.ToString(r.Cells["fee_code"].Value) == "105" && Convert.ToString(r.Cells["fare_value"].Value) == "0.070000");
+            frm.Close();
+        }
+
         static DataGridView Shares(veldadex.prinoro.form.cust.FrmBrokerModif frm)
         {
             return Boxes.Field<DataGridView>(frm, "dgvPercent");

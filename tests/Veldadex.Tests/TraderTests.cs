@@ -266,7 +266,7 @@ namespace Veldadex.Tests
             Assert.DoesNotContain("报单已发送！", Boxes.Texts.Skip(Boxes.Texts.LastIndexOf("委托数量必须大于0！")));
         }
             // 3.2 + 3.8: a deferred open long from FrmTradeCommit at the ask fills; FrmAcctInfo then
-        // shows the larger long position and the margin taken.
+        // shows the margin taken on open and the larger long position once its contract is picked.
         [Fact]
         public void CommitDeferOpenFillsAndPositionShows()
         {
@@ -284,13 +284,30 @@ namespace Veldadex.Tests
             commit.Close();
 
             FrmAcctInfo acct = new FrmAcctInfo(Trader, "李四", "Au(T+D)");
-            Boxes.Call(acct, "DispDeferPosi", "Au(T+D)");
+            Boxes.Call(acct, "FrmAcctInfo_Load", null, EventArgs.Empty);
+            Boxes.Field<veldadex.control.ComboBoxChar>(acct, "cmbProdCode").SelectedItemValue = "Au(T+D)";
             DataGridView posi = Boxes.Field<DataGridView>(acct, "dgvPosiInfo");
             string longs = posi.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[0].Value) == "当前多仓").Select(r => Convert.ToString(r.Cells[1].Value)).First();
             Assert.Equal("4", longs);
-            acct.DispFundInfo();
             double margin = 559.51 * 1000 * 0.07;
             Assert.Equal(double.Parse(before.f_posi_margin) + margin, double.Parse(FundCell(acct, "持仓保证金").Replace(",", "")), 1);
+        }
+
+        // 3.7: with 成交统计 on, each fill entering the fill grid recounts the summary: two Au99.95
+        // buy fills show as 2 lots at their average price.
+        [Fact]
+        public void FillSummaryCountsTwoFills()
+        {
+            Start();
+            DataGridView sum = s_main.DgvMatchSummary;
+            Global.IS_MATCH_SUMMARY = true;
+            foreach (string p in new[] { "560.00", "560.10" })
+                s_main.dealBcRecvMsg("#ApiName=onRecvRtnSpotMatch#matchNo=MS" + p + "#orderNo=OS" + p + "#buyOrSell=b#clientID=" + Trader
+                    + "#acctNo=" + Trader + "#instID=Au99.95#price=" + p + "#volume=1#matchTime=10:00:00#");
+            Global.IS_MATCH_SUMMARY = false;
+            List<DataGridViewRow> rows = Rows(sum, "prod_code", "Au99.95");
+            Assert.Equal("2", Convert.ToString(rows.First(r => Convert.ToString(r.Cells["sum_type"].Value) == "总量(手)").Cells["4011"].Value));
+            Assert.Equal("560.05", Convert.ToString(rows.First(r => Convert.ToString(r.Cells["sum_type"].Value) != "总量(手)").Cells["4011"].Value));
         }
 
         // 4.3: FrmFlatManage lists the account's forced-liquidation orders of the date range.
@@ -344,7 +361,7 @@ namespace Veldadex.Tests
         }
 
         // 3.5: a condition order added through FrmOrderTriggerSet shows in FrmConditionOrder's
-        // list as waiting; cancelling it there turns it to cancelled.
+        // list as waiting; 修改 there changes its trigger; cancelling it turns it to cancelled.
         [Fact]
         public void ConditionOrderIsListedAndCancelled()
         {
@@ -373,6 +390,18 @@ namespace Veldadex.Tests
             Assert.Equal("未发送", Convert.ToString(row.Cells[6].Value));
             Assert.Equal("550", Convert.ToString(row.Cells[11].Value));
             string seq = Convert.ToString(row.Cells[2].Value);
+            grid.ClearSelection();
+            row.Selected = true;
+            Boxes.Call(list, "dgvResult_CellContentClick", grid, new DataGridViewCellEventArgs(8, row.Index));
+            List<string> texts = Boxes.Run(() => Boxes.Click(list, "btnModify_Click"), f =>
+            {
+                Boxes.Field<TextBox>(f, "txtTriggerValue").Text = "545";
+                Boxes.Click(f, "btnSav_Click");
+                f.Close();
+            });
+            Assert.Contains("保存成功", texts);
+            row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[2].Value) == seq);
+            Assert.Equal("545", Convert.ToString(row.Cells[11].Value));
             grid.ClearSelection();
             row.Selected = true;
             Boxes.Call(list, "btnDelete_Click", null, EventArgs.Empty);

@@ -131,6 +131,8 @@ namespace veldadex.talmera.form.cust
         private LabelQryImp lbFrdb;
         private LabelQryImp labelQryImp12;
         private FaverFrmControl faverFrmControl1;
+        private veldadex.control.ButtonGold btnModif;
+        private veldadex.control.ButtonGold btnModify;
 
         /// <summary>
         /// 法人客户账户信息请求报文
@@ -260,11 +262,11 @@ namespace veldadex.talmera.form.cust
                 DataGridViewRow dr = this.dgvTakeman.Rows[i];
                 ArrayListMsg alm = new ArrayListMsg();
                 // The request order is name, cert type, cert number, which differs from the grid
-                // column order (name, number, type). Hence the indexes 0, 2, 1. A null cell value
-                // throws at ToString.
-                alm.Add(dr.Cells[0].Value.ToString().Trim());//提金人姓名
-                alm.Add(DBCache.GetCodeValue("cert_type", dr.Cells[2].Value.ToString().Trim()));//提金人证件类型
-                alm.Add(dr.Cells[1].Value.ToString().Trim());//提金人证件号码
+                // column order (tick box, name, number, type). A null cell value throws at
+                // ToString.
+                alm.Add(dr.Cells["takeman_name"].Value.ToString().Trim());//提金人姓名
+                alm.Add(DBCache.GetCodeValue("cert_type", dr.Cells["takeman_cert_type"].Value.ToString().Trim()));//提金人证件类型
+                alm.Add(dr.Cells["takeman_cert_num"].Value.ToString().Trim());//提金人证件号码
                 almRtn.Add(alm);
             }
 
@@ -450,7 +452,16 @@ namespace veldadex.talmera.form.cust
                 }
             }
             FrmGoldTakerModify frm = new FrmGoldTakerModify();
-            if (frm.ShowDialog() == DialogResult.OK)
+            frm.FormClosed += new FormClosedEventHandler(this.GoldTakerModify_FormClosed);
+            frm.ShowForm("");
+        }
+
+        /// <summary>
+        /// 提金人修改画面关闭
+        /// </summary>
+        private void GoldTakerModify_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (((Form)sender).DialogResult == DialogResult.OK)
             {
                 // After OK, the grid is rebuilt only from what the dialog left in the shared list.
                 // Rows it removed disappear, and nothing is saved until Modify is pressed.
@@ -641,6 +652,8 @@ namespace veldadex.talmera.form.cust
             this.labelQryImp9 = new veldadex.control.query.LabelQryImp();
             this.labelQryImp10 = new veldadex.control.query.LabelQryImp();
             this.faverFrmControl1 = new veldadex.control.FaverFrmControl();
+            this.btnModif = new veldadex.control.ButtonGold();
+            this.btnModify = new veldadex.control.ButtonGold();
             this.WorkGroupBox.SuspendLayout();
             this.groupBoxGold1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvBroker)).BeginInit();
@@ -785,7 +798,7 @@ namespace veldadex.talmera.form.cust
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvTakeman.AutoSaveConfig = true;
-            this.dgvTakeman.CheckBoxes = false;
+            this.dgvTakeman.CheckBoxes = true;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -1356,6 +1369,8 @@ namespace veldadex.talmera.form.cust
             this.gbBaseInfo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.gbBaseInfo.Controls.Add(this.faverFrmControl1);
+            this.gbBaseInfo.Controls.Add(this.btnModif);
+            this.gbBaseInfo.Controls.Add(this.btnModify);
             this.gbBaseInfo.Controls.Add(this.grade_id);
             this.gbBaseInfo.Controls.Add(this.cust_abbr);
             this.gbBaseInfo.Controls.Add(this.reg_capital);
@@ -1928,6 +1943,28 @@ namespace veldadex.talmera.form.cust
             this.faverFrmControl1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.faverFrmControl1.TabIndex = 95;
             this.faverFrmControl1.TabStop = false;
+            // 
+            // btnModif
+            // 
+            this.btnModif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnModif.Location = new System.Drawing.Point(721, 40);
+            this.btnModif.Name = "btnModif";
+            this.btnModif.Size = new System.Drawing.Size(88, 23);
+            this.btnModif.TabIndex = 96;
+            this.btnModif.Text = "修改提金人(&T)";
+            this.btnModif.UseVisualStyleBackColor = true;
+            this.btnModif.Click += new System.EventHandler(this.btnModif_Click);
+            // 
+            // btnModify
+            // 
+            this.btnModify.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnModify.Location = new System.Drawing.Point(721, 69);
+            this.btnModify.Name = "btnModify";
+            this.btnModify.Size = new System.Drawing.Size(88, 23);
+            this.btnModify.TabIndex = 97;
+            this.btnModify.Text = "修改(&M)";
+            this.btnModify.UseVisualStyleBackColor = true;
+            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
             // 
             // FrmCustCorporationInfo
             // 

@@ -230,7 +230,7 @@ namespace veldadex.talmera.form.cust
                 }
                 // Only the name column is compared, so two entries with the same certificate
                 // number but different names both pass this check.
-                if (dgvTakeman1.Rows[i].Cells[0].Value.ToString().Trim() == txtTakeMan.Text.Trim())
+                if (dgvTakeman1.Rows[i].Cells["takeman_name"].Value.ToString().Trim() == txtTakeMan.Text.Trim())
                 {
                     CommUtil.ShowInfoMsg("新增加的提金人姓名不能相同");
                     this.txtTakeMan.Focus();
@@ -325,9 +325,9 @@ namespace veldadex.talmera.form.cust
                 {
                     int rowindex = dgvTakeman1.Rows.Add();
                     DataGridViewRow dr = dgvTakeman1.Rows[rowindex];
-                    dr.Cells[0].Value = takename;
-                    dr.Cells[1].Value = certnum;
-                    dr.Cells[2].Value = certtype;
+                    dr.Cells["takeman_name"].Value = takename;
+                    dr.Cells["takeman_cert_num"].Value = certnum;
+                    dr.Cells["takeman_cert_type"].Value = certtype;
                 }
             }
             if (m_operflag == MOD_FLAG)
@@ -341,9 +341,9 @@ namespace veldadex.talmera.form.cust
                         dgvTakeman1.Rows.RemoveAt(dgvTakeman1.CurrentRow.Index);
                         int rowindex = dgvTakeman1.Rows.Add();
                         DataGridViewRow dr = dgvTakeman1.Rows[rowindex];
-                        dr.Cells[0].Value = takename;
-                        dr.Cells[1].Value = certnum;
-                        dr.Cells[2].Value = certtype;
+                        dr.Cells["takeman_name"].Value = takename;
+                        dr.Cells["takeman_cert_num"].Value = certnum;
+                        dr.Cells["takeman_cert_type"].Value = certtype;
                     }
                     else
                     {
@@ -441,12 +441,13 @@ namespace veldadex.talmera.form.cust
             // 
             // dgvTakeman1
             // 
+            this.dgvTakeman1.AllowUserToAddRows = false;
             this.dgvTakeman1.AllowUserToOrderColumns = true;
             this.dgvTakeman1.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.Lavender;
             this.dgvTakeman1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvTakeman1.AutoSaveConfig = true;
-            this.dgvTakeman1.CheckBoxes = false;
+            this.dgvTakeman1.CheckBoxes = true;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -73,6 +73,16 @@ namespace veldadex.trans.form.para
         private LabelQueryImp lblQryProduct;
 
         /// <summary>
+        /// 构造函数
+        /// </summary>
+        public FrmCustFareModelQry()
+        {
+            InitializeComponent();
+            req2001 = new ReqT2001();
+            rsp2001 = new RspT2001();
+        }
+
+        /// <summary>
         /// form方法
         /// </summary>
         public void ShowForm(string sFlag)
@@ -93,13 +103,15 @@ namespace veldadex.trans.form.para
             try
             {
                 // 构造必须显示列
-                fieldMust = new ArrayListMsg(ConvertStringToMsg("/SFVALUE,/DATA/SFVALUE,/DATA_2001,char,int,decimal"));
+                fieldMust = new ArrayListMsg(ConvertStringToMsg(fieldEngName));
 
                 ArrayListMsg tCaption = new ArrayListMsg(ConvertStringToMsg(fieldCnName));
 
                 ArrayListMsg tColWidths = new ArrayListMsg(ConvertStringToMsg(fieldColWith));
 
                 columnWidth = new ArrayListMsg(ConvertStringToMsg(fieldDecimal));
+
+                disField = new string[] { "fare_mode" };
 
                 // Rows are cleared before columns so that each call rebuilds the grid from
                 // nothing, with no leftover columns or data.
@@ -272,7 +284,6 @@ namespace veldadex.trans.form.para
             // 
             // dtpQryDate
             // 
-            this.dtpQryDate.ControlValue = "exch_date";
             this.dtpQryDate.CustomFormat = "yyyy-MM-dd";
             this.dtpQryDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpQryDate.Location = new System.Drawing.Point(573, 17);

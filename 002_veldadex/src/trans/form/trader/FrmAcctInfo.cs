@@ -277,6 +277,7 @@ namespace veldadex.trans.form.trader
             this.ReFrushBtn.TabIndex = 2;
             this.ReFrushBtn.Text = "刷新(&R)";
             this.ReFrushBtn.UseVisualStyleBackColor = true;
+            this.ReFrushBtn.Click += new EventHandler(this.ReFrushBtn_Click);
             // 
             // dgvFundInfo
             // 
@@ -464,6 +465,7 @@ namespace veldadex.trans.form.trader
             this.cmbVarietyId.Size = new Size(113, 22);
             this.cmbVarietyId.TabIndex = 12;
             this.cmbVarietyId.TagLabel = "";
+            this.cmbVarietyId.SelectedIndexChanged += new EventHandler(this.cmbProdCode_SelectedIndexChanged);
             // 
             // labelQueryImp2
             // 
@@ -579,6 +581,7 @@ namespace veldadex.trans.form.trader
             this.cmbProdCode.Size = new Size(113, 22);
             this.cmbProdCode.TabIndex = 14;
             this.cmbProdCode.TagLabel = "";
+            this.cmbProdCode.SelectedIndexChanged += new EventHandler(this.cmbProdCode1_SelectedIndexChanged);
             // 
             // labelQueryImp1
             // 
@@ -739,6 +742,9 @@ namespace veldadex.trans.form.trader
             }
             //调整窗体
             this.Size = new Size(0, 0);
+            DBCache.GetProdCode(cmbVarietyId, false, false);
+            DBCache.GetProdCode(cmbProdCode, false, false);
+            DispFundInfo();
             // The Shown handler is attached here, so the default selections are made only once the
             // form is first displayed. Load fires once per instance, so it is attached only once.
             this.Shown += new EventHandler(FrmAcctInfo_Shown);

@@ -1033,9 +1033,7 @@ namespace veldadex.trans.form.trader
                         m_reqT4075.entr_price_offset = Convert.ToString(Convert.ToDouble(entr_price_offset.Text.Trim()) / 100);
                     } 
                     m_reqT4075.entr_price_offset_type = entr_price_offset_type.SelectedItemValue;
-                    // The picker value and BindData parse dates as "yyyyMMdd", but the request
-                    // carries a two-digit year, so 20240315 goes out as "240315".
-                    m_reqT4075.due_date = this.due_date.Value.ToString("yyMMdd");
+                    m_reqT4075.due_date = this.due_date.Value.ToString("yyyyMMdd");
                     m_reqT4075.acct_no = Global.GReqHead.user_id;
                     m_reqT4075.cust_id = Global.CUST_ID;
                     m_reqT4075.amt_type = amt_type.SelectedItemValue;

@@ -389,9 +389,7 @@ namespace veldadex.trans.form.trader
                         m_reqT4075.entr_price_offset = Convert.ToString(Convert.ToDouble(entr_price_offset.Text.Trim()) / 100);
                     }
                     m_reqT4075.entr_price_offset_type = entr_price_offset_type.SelectedItemValue;
-                    // The request uses a two-digit year, while the dialog reads dates in
-                    // "yyyyMMdd"; for example 2024-03-05 is sent as "240305".
-                    m_reqT4075.due_date = due_date.Value.ToString("yyMMdd");
+                    m_reqT4075.due_date = due_date.Value.ToString("yyyyMMdd");
                     m_reqT4075.acct_no = Global.GReqHead.user_id;
                     m_reqT4075.cust_id = Global.CUST_ID;
                     m_reqT4075.amt_type = amt_type.SelectedItemValue;
