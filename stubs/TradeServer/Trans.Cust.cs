@@ -157,14 +157,30 @@ namespace TradeServer
             rsp.SetTable("htm_search_result_info", t.Columns, t.Where("customer_id", c["cust_id"]).ToList());
         }
 
-        /// <summary>T8000004 客户风险等级修改 (PIM): saves risk_level_id of the customer of
-        /// account_no.</summary>
+        /// <summary>T8000004 客户信息修改 (PIM): saves, for the customer of account_no, the risk
+        /// level and the contact and executor details it carries (PIM names, stored where T8008001
+        /// reads them), and the pickup persons takeman1/takeman2 sent with a name (the first two
+        /// takeman rows of the account, made when missing).</summary>
         public void T8000004(Request req, Reply rsp)
         {
             Row a = Store["pim_acct"].First("account_no", req["account_no"]);
             Row c = a == null ? null : CustOf(a["customer_id"], req);
             if (c == null) { rsp.Fail("账户不存在：" + req["account_no"]); return; }
             if (req["risk_level_id"].Length > 0) c["risk_sense_grade_id"] = req["risk_level_id"];
+            foreach (string[] f in new[] { new[] { "phone", "mobile_phone" }, new[] { "tel", "tel" }, new[] { "address", "addr" },
+                new[] { "zip_code", "zipcode" }, new[] { "email", "email" }, new[] { "exec_name", "exec_name" },
+                new[] { "exec_cert_type", "exec_cert_type_id" }, new[] { "exec_cert_num", "exec_cert_num" } })
+                if (req.Has(f[0])) c[f[1]] = req[f[0]];
+            List<Row> men = Store["takeman"].Where("acct_no", c["acct_no"]).ToList();
+            for (int i = 0; i < 2; i++)
+            {
+                string p = "takeman" + (i + 1) + "_";
+                if (!req.Has(p + "name")) continue;
+                Row m = i < men.Count ? men[i] : Store["takeman"].NewRow();
+                m["acct_no"] = c["acct_no"];
+                foreach (string k in new[] { "name", "cert_type", "cert_num", "phone" })
+                    if (req.Has(p + k)) m["takeman_" + k] = req[p + k];
+            }
             rsp.Msg = "客户信息修改成功";
         }
 

@@ -1,7 +1,7 @@
 // Stand-in for the bank's trading server (not part of the terminal): agency-gold trading (代理金).
 // Orders T4011..T4044 (ReqP4001 subclasses created by name in FrmTradeMarket / FrmTradeCommit /
 // FrmForecastOrderPop), quick orders T4087, pre-set orders (order_send_type 4 = at a time,
-// 8 = inside a price range), timed cancels (T4061 / T4073 / T4076 / T4079), condition orders
+// 8 = inside a price range), cancels at once and timed (T4061 / T4073 / T4076 / T4079), condition orders
 // T4075, special-order confirmation T4088, fee model T2040 / T2001, lots for a position ratio
 // T4078, trial calculation T4071, trading hours T4062, forced-liquidation orders T3069 and the
 // trader's account list T1010 (the gold ETF codes T4530, T4531, T4550..T4553 are not written yet).
@@ -555,14 +555,16 @@ namespace TradeServer
 
         #region 定时撤单、交易时间
 
-        /// <summary>T4061: oper_flag 2 with order_send_type 9 registers a timed cancel of
-        /// auto_cancel_order_no at auto_send_time_s ("yyyy-MM-dd HH:mm:ss").</summary>
+        /// <summary>T4061 (order_send_type 9): oper_flag 1 cancels auto_cancel_order_no at once
+        /// (FrmTradeRequest 撤单); oper_flag 2 registers a timed cancel of it at auto_send_time_s
+        /// ("yyyy-MM-dd HH:mm:ss").</summary>
         public void T4061(Request req, Reply rsp)
         {
             rsp.Set("oper_flag", req["oper_flag"]);
             if (req["order_send_type"] != "9") { rsp.Fail("不支持的发单方式：" + req["order_send_type"]); return; }
             Row o = Store["orders"].First("order_no", req["auto_cancel_order_no"]);
             if (o == null || (o["status"] != "o" && o["status"] != "p")) { rsp.Fail("报单不存在或已不能撤销：" + req["auto_cancel_order_no"]); return; }
+            if (req["oper_flag"] == "1") { TrCancelOrder(o); return; }
             Table t = Store["auto_cancel"];
             Row c = t.NewRow();
             c["exch_date"] = SysDate("exch_date");

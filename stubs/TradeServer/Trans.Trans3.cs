@@ -181,8 +181,9 @@ namespace TradeServer
         #region 库存划转 TG504
 
         /// <summary>TG504 库存划转: 1 the lines of local_no (alm_lend_flow_detail [local_no,
-        /// acct_no, variety_id, stor_id, weight]); 2 enters a transfer of acct_no to the
-        /// counterparty (op_member_no, op_member_id) with lines [variety_id, stor_id, weight];
+        /// acct_no, variety_id, stor_id, weight]); 2 enters a transfer of acct_no (the screen
+        /// sends the login id, which stands for its account) to the counterparty (op_member_no,
+        /// op_member_id) with lines [variety_id, stor_id, weight];
         /// 3 lists them (local_no, stat; o_date in start_date..end_date) in htm_transfer_flow;
         /// 4 submits an entered one: the account's stock of each variety is handed over.</summary>
         public void TG504(Request req, Reply rsp)
@@ -204,7 +205,8 @@ namespace TradeServer
                 }
                 case "2":
                 {
-                    Row cust = Store["cust_acct"].First("acct_no", req["acct_no"]);
+                    string acct = AcctOf(req);
+                    Row cust = Store["cust_acct"].First("acct_no", acct);
                     if (cust == null) { rsp.Fail("【客户号不存在：" + req["acct_no"] + "】"); return; }
                     List<string[]> lines = new List<string[]>();
                     foreach (object o in req.List("alm_lend_flow_detail"))
@@ -218,7 +220,8 @@ namespace TradeServer
                     if (lines.Count == 0) { rsp.Fail("【本方明细数量不能为空！】"); return; }
                     Row h = t.NewRow();
                     h["local_no"] = NextNo("transfer_flow", "HZ" + Today, 4);
-                    foreach (string c in new[] { "acct_no", "cust_id", "member_id", "op_member_no", "op_member_id" }) h[c] = req[c];
+                    foreach (string c in new[] { "cust_id", "member_id", "op_member_no", "op_member_id" }) h[c] = req[c];
+                    h["acct_no"] = acct;
                     h["cust_abbr"] = cust["c_cust_abbr"];
                     h["o_term_type"] = req.TermType;
                     h["o_teller_id"] = req.UserId;

@@ -89,6 +89,30 @@ namespace Veldadex.Tests
             pim.Close();
         }
 
+        // 6.1: the phone number and pickup person changed on 客户信息 (FrmCustInfoManager, T8000004)
+        // are shown when it is opened again.
+        [Fact]
+        public void CustInfoKeepsChangedPhoneAndPickupPerson()
+        {
+            LoginAs(Session.User, Session.Password);
+            string[] names = { "mobile_phone", "takeman1_name", "takeman1_phone" };
+            string[] values = { "13922223333", "赵六", "13744445555" };
+            var texts = Boxes.Run(() => new veldadex.transPIM.form.cust.FrmCustInfoManager().ShowForm(""), f =>
+            {
+                for (int i = 0; i < names.Length; i++) Boxes.Field<Control>(f, names[i]).Text = values[i];
+                Boxes.Click(f, "btnModify_Click");
+                f.Close();
+            });
+            Assert.Contains("个人客户信息修改成功！", texts);
+            string[] shown = null;
+            Boxes.Run(() => new veldadex.transPIM.form.cust.FrmCustInfoManager().ShowForm(""), f =>
+            {
+                shown = names.Select(n => Boxes.Field<Control>(f, n).Text).ToArray();
+                f.Close();
+            });
+            Assert.Equal(values, shown);
+        }
+
         // 6.2: an unchanged screen is not sent.
         [Fact]
         public void UnchangedContactDetailsAreNotSent()

@@ -88,6 +88,7 @@ namespace Veldadex.Tests
             Assert.True(Global.IS_LOGIN_SUCCESS);
             Assert.Equal("rennovel", Global.HQ_VALUE);
             Assert.Equal("张三", Global.UserName);
+            Assert.Equal("M001", Global.member_id);     // the stock swap's 本方席位代码
             // The agency menu of the seed: its top rows are the tree's roots.
             List<string> roots = s_main.goldTreeView.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
             Assert.Contains("交易中心", roots);
@@ -149,6 +150,24 @@ namespace Veldadex.Tests
             UserLogin(NewLoginForm(Session.Password), Session.Password);
             Assert.DoesNotContain("B20261210", UnreadIds());
             Assert.Contains("B20261201", UnreadIds());
+        }
+
+        /// <summary>7.2: the daily-statement reminder's 查看 (MainForm.TriggerOpenForm) while the
+        /// physical-gold tree is shown: the tree switches to the agency menu that holds the
+        /// statement's row, and the statement opens.</summary>
+        [Fact]
+        public void Statement_reminder_opens_the_statement_from_the_physical_gold_tree()
+        {
+            Start();
+            UserLogin(NewLoginForm(Session.Password), Session.Password);
+            s_main.getMenuInfo("RgsMenuInfo");
+            Assert.Null(s_main.goldTreeView.GetTreeNode("M160300"));
+            s_main.TriggerOpenForm();
+            Assert.Equal("M160300", s_main.goldTreeView.SelectedNode.Name);
+            Form frm = s_main.MainFormToolStrip.GetForm("M160300");
+            Assert.IsType<veldadex.trans.form.query.frmReportQuery>(frm);
+            foreach (Form f in Application.OpenForms.OfType<veldadex.trans.form.query.frmReportView>().ToList()) f.Close();
+            frm.Close();
         }
 
         static bool PumpUntil(Func<bool> cond, int ms)

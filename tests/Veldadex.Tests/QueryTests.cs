@@ -192,9 +192,14 @@ namespace Veldadex.Tests
             frm.Dispose();
         }
 
+        // 8.1: 公告 finds a bulletin by date and title; 查看 opens it in FrmNotifyDetail, and the
+        // next login no longer lists it unread (as another user, so the session user's unread
+        // bulletins stay as MainTests expects them).
         [Fact]
         public void MemberBulletinsAreFoundByDateAndTitle()
         {
+            Func<IEnumerable<string>> unread = () => Session.Login("40000001").alm_noread_bulletin_list.Cast<ArrayListMsg>().Select(r => Convert.ToString(r[0]));
+            Assert.Contains("B20261201", unread());
             FrmQryNotifyOfMember frm = new FrmQryNotifyOfMember();
             Boxes.Field<DateTimePicker>(frm, "dtStartDate").Value = new DateTime(2026, 12, 1);
             Boxes.Field<DateTimePicker>(frm, "dtEndDate").Value = new DateTime(2026, 12, 31);
@@ -202,9 +207,16 @@ namespace Veldadex.Tests
             Boxes.Click(frm, "btnQuery_Click");
             DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "dgvBulletin");
             Assert.Equal(new[] { "B20261201" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["bulletin_id"].Value)).ToArray());
-            ArrayListMsg row = (ArrayListMsg)grid.Rows[0].Tag;
-            Assert.Contains("20:00", Uri.UnescapeDataString(Convert.ToString(row[2])));
+            grid.CurrentCell = grid.Rows[0].Cells["title"];
+            string content = null;
+            Boxes.Run(() => Boxes.Click(frm, "btnView_Click"), f =>
+            {
+                content = Boxes.Field<RichTextBox>(f, "rtbContent").Text;
+                f.Close();
+            });
+            Assert.Contains("20:00", content);
             frm.Dispose();
+            Assert.DoesNotContain("B20261201", unread());
         }
 
         [Fact]

@@ -179,6 +179,7 @@ namespace Veldadex.Tests
                 Global.GExchDate = rsp.exch_date;
                 Global.CUST_ID = rsp.cust_id;
                 Global.ACCT_NO = rsp.acct_no;
+                Global.member_id = rsp.member_id;
                 Global.sysDate = rsp.sys_date;
                 Global.UserName = rsp.user_name;
                 Global.BranchName = rsp.branch_name;

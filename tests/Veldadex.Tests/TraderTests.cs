@@ -237,6 +237,38 @@ namespace Veldadex.Tests
             Assert.Equal(0, double.Parse(Acct().f_exch_froz_bal), 1);
         }
 
+        // 3.2 + 3.7: the trading centre's 撤单 cancels the two orders checked in the order grid
+        // (T4061); the cancel pushes take them out of the grid and the funds are freed.
+        [Fact]
+        public void TradeRequestCancelsTheCheckedOrders()
+        {
+            Start();
+            Board();
+            double frozen = double.Parse(Acct().f_exch_froz_bal);
+            List<string> orderNos = new List<string>();
+            foreach (decimal price in new[] { 558.00m, 557.00m })
+            {
+                FrmTradeCommit commit = new FrmTradeCommit();
+                commit.Set_CurrProd("Au99.99", "现货买入", price, "1");
+                commit.Show();
+                Idle(() => Boxes.Field<ComboBox>(commit, "cmbExchCode").SelectedIndex >= 0);
+                Boxes.Call(commit, "btnCommit_Click", Boxes.Field<Control>(commit, "btnCommit"), EventArgs.Empty);
+                string p = price.ToString("0.00");
+                Assert.True(PumpUntil(() => Rows(s_main.DgvEntrFlow, "entr_price", p).Any(r => Convert.ToString(r.Cells["order_no"].Value) != "")));
+                orderNos.Add(Convert.ToString(Rows(s_main.DgvEntrFlow, "entr_price", p)[0].Cells["order_no"].Value));
+            }
+            Pump();
+            FrmTradeRequest centre = new FrmTradeRequest();
+            centre.ShowForm("");
+            foreach (string no in orderNos)
+                s_main.DgvEntrFlow_CellClick(null, new DataGridViewCellEventArgs(0, Rows(s_main.DgvEntrFlow, "order_no", no)[0].Index));
+            Boxes.Click(centre, "btnCancelOrder_Click");
+            Assert.Contains("撤单请求已发送！", Boxes.Texts);
+            Assert.True(PumpUntil(() => orderNos.All(no => Rows(s_main.DgvEntrFlow, "order_no", no).Count == 0)));
+            Assert.Equal(frozen, double.Parse(Acct().f_exch_froz_bal), 1);
+            centre.Close();
+        }
+
         // The board's own check: with no quantity nothing is sent.
         [Fact]
         public void EmptyQuantityIsRefusedByTheBoard()

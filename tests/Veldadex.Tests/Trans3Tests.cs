@@ -137,9 +137,7 @@ namespace Veldadex.Tests
             var frm = new veldadex.trans3.form.stor.FrmTransferFlow();
             frm.ShowForm("");
             Boxes.Click(frm, "btnAdd_Click");
-            Boxes.Field<Control>(frm, "txtAcctNo").Text = Global.ACCT_NO;
             Boxes.Field<Control>(frm, "txtCustId").Text = Global.CUST_ID;
-            Boxes.Field<Control>(frm, "txtMemberId").Text = "M00101";
             Boxes.Field<Control>(frm, "txtOpMemberNo").Text = "M002";
             Boxes.Field<Control>(frm, "txtOpMemberId").Text = "M00201";
             DataGridView lines = Boxes.Field<DataGridView>(frm, "lsvLocalDetail");

@@ -88,12 +88,37 @@ namespace veldadex.menu
         /// <summary>
         /// 打开菜单对应的界面
         /// The row's MenuInvokeClass is created by name and MenuInvokeMethod(MenuInvokeMethodPara)
-        /// is called on it. A form already open under this MenuID is brought up again instead; a
-        /// menu ID that is not in the tree, or a row without a class, does nothing.
+        /// is called on it. A form already open under this MenuID is brought up again instead. A
+        /// menu ID that is not in the tree shown first switches the tree to the business menu that
+        /// holds it, as MainForm.Show_FrmTradeRequest does for the trading centre; one in no menu,
+        /// or a row without a class, does nothing.
         /// </summary>
         public void GoldTreeViewClick(string v_sMenuID)
         {
             TreeNode tn = GetTreeNode(v_sMenuID);
+            if (tn == null)
+            {
+                foreach (string sKey in new string[] { "RennovelMenuInfo", "RgsMenuInfo", "AipMenuInfo" })
+                {
+                    foreach (ArrayListMsg almMenu in MainForm.GetSomeFaverMenuInfo(sKey))
+                    {
+                        foreach (ArrayListMsg almRow in almMenu)
+                        {
+                            if (tn == null && Convert.ToString(almRow[0]) == v_sMenuID)
+                            {
+                                Global.CurrBusinessMode = sKey;
+                                Global.GMainForm.getMenuInfo(sKey);
+                                tn = GetTreeNode(v_sMenuID);
+                                if (tn != null)
+                                {
+                                    this.SelectedNode = tn;
+                                    tn.Expand();
+                                }
+                            }
+                        }
+                    }
+                }
+            }
             if (tn == null) return;
             MenuItemInfo v_MenuInfo = tn.Tag as MenuItemInfo;
             if (v_MenuInfo == null) return;

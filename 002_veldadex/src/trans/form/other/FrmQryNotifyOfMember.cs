@@ -2,12 +2,10 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Web;
 using veldadex.comm;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.form.system;
 
 namespace veldadex.trans.form.other
 {
@@ -15,8 +13,8 @@ namespace veldadex.trans.form.other
     /// 会员公告查询。
     /// T8010002 without a bulletin id lists the bulletins of the date range (and title); each
     /// result row is [?, 标题, 内容(URL编码), 发布时间, 附件], the same rows FrmNotifyDetail and
-    /// FrmMessage read, and column 0 is shown as the bulletin number. A double-click or 查看 shows
-    /// the row in FrmShowBulletin.
+    /// FrmMessage read, and column 0 is shown as the bulletin number. A double-click or 查看 opens
+    /// FrmNotifyDetail with that number, as FrmUnReadNotify does; fetching it by number marks it read.
     /// </summary>
     public class FrmQryNotifyOfMember : PopupForm
     {
@@ -70,9 +68,7 @@ namespace veldadex.trans.form.other
                     row.Add(Convert.ToString(alm[0]));
                     row.Add(Convert.ToString(alm[1]));
                     row.Add(Convert.ToString(alm[3]));
-                    DataGridViewRow dr = dgvBulletin.AppendRowData(almFieldName, row, false);
-                    // The whole reply row is kept for the detail view.
-                    dr.Tag = alm;
+                    dgvBulletin.AppendRowData(almFieldName, row, false);
                 }
                 if (rsp.alm_result_info.Count <= 0)
                 {
@@ -86,16 +82,13 @@ namespace veldadex.trans.form.other
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
         {
-            if (dgvBulletin.CurrentRow == null || dgvBulletin.CurrentRow.Tag == null)
+            if (dgvBulletin.CurrentRow == null)
                 return;
-            ArrayListMsg alm = (ArrayListMsg)dgvBulletin.CurrentRow.Tag;
-            FrmShowBulletin frm = new FrmShowBulletin();
-            // The content arrives URL-encoded as UTF-8, as in FrmMessage.
-            frm.InitMessage(
-                Convert.ToString(alm[1]),
-                HttpUtility.UrlDecode(Convert.ToString(alm[2]), System.Text.Encoding.UTF8),
-                Convert.ToString(alm[4]));
-            frm.ShowDialog();
+            string sBulletinId = Convert.ToString(dgvBulletin.CurrentRow.Cells["bulletin_id"].Value);
+            if (sBulletinId == string.Empty)
+                return;
+            FrmNotifyDetail frm = new FrmNotifyDetail(sBulletinId);
+            frm.ShowForm();
         }
 
         private void dgvBulletin_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -865,6 +865,7 @@ namespace veldadex.trans.form.system
                 Global.GExchDate = rsp8004001.exch_date;
                 Global.CUST_ID = rsp8004001.cust_id;
                 Global.ACCT_NO = rsp8004001.acct_no;
+                Global.member_id = rsp8004001.member_id;
                 Global.sysDate = rsp8004001.sys_date;
 
                 Global.AIPExchDate = rsp8004001.aip_exch_date;  //获取人行交易日期

@@ -1,9 +1,12 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.trans.msg;
+using veldadex.trans.msg.req;
+using veldadex.trans.msg.rsp;
 
 namespace veldadex.trans.form.trader
 {
@@ -11,8 +14,9 @@ namespace veldadex.trans.form.trader
     /// 交易中心（代理金，菜单 M010000）。
     /// Shows the main form's order, fill and fill-summary grids (they belong to MainForm and are
     /// only borrowed while this screen is open) and opens the order dialogs: 委托申报 opens
-    /// FrmTradeCommit, 预埋单 opens FrmForecastOrderPop. MainForm reaches the open screen through
-    /// Global.GTradeRequest for the F2/F3 menu items.
+    /// FrmTradeCommit, 预埋单 opens FrmForecastOrderPop; 撤单 cancels the orders checked in the
+    /// order grid. MainForm reaches the open screen through Global.GTradeRequest for the F2/F3
+    /// menu items.
     /// </summary>
     public class FrmTradeRequest : NormalBaseForm
     {
@@ -24,6 +28,7 @@ namespace veldadex.trans.form.trader
         private veldadex.control.GroupBoxGold WorkGroupBox;
         private veldadex.control.ButtonGold btnRequest;
         private veldadex.control.ButtonGold btnPreRequest;
+        private veldadex.control.ButtonGold btnCancelOrder;
         private veldadex.control.ButtonGold btnMatchSummarySet;
         private veldadex.control.ButtonGold btnClose;
         private System.Windows.Forms.SplitContainer splitContainer1;
@@ -101,6 +106,31 @@ namespace veldadex.trans.form.trader
         }
 
         /// <summary>
+        /// 撤单：委托流水中勾选的报单逐笔以 T4061 撤销，撤单推送到达后报单从委托流水中删除
+        /// </summary>
+        private void btnCancelOrder_Click(object sender, EventArgs e)
+        {
+            ArrayList almOrderNo = Global.GMainForm.GetEntrFlowCheckOrderNo();
+            if (almOrderNo.Count == 0)
+            {
+                CommUtil.ShowInfoMsg("请勾选要撤销的报单！");
+                return;
+            }
+            foreach (string sOrderNo in almOrderNo)
+            {
+                ReqT4061 reqT4061 = new ReqT4061();
+                RspT4061 rspT4061 = new RspT4061();
+                reqT4061.oper_flag = 1;
+                reqT4061.order_send_type = Constant.ORDER_SEND_TYPE_CANCEL;
+                reqT4061.auto_cancel_order_no = sOrderNo;
+                reqT4061.acct_no = Global.ACCT_NO;
+                MsgUtil.TransForNormal(reqT4061, rspT4061);
+                if (!MsgUtil.CheckRspCode(rspT4061)) return;
+            }
+            CommUtil.ShowInfoMsg("撤单请求已发送！");
+        }
+
+        /// <summary>
         /// 成交统计设置
         /// </summary>
         private void btnMatchSummarySet_Click(object sender, EventArgs e)
@@ -141,6 +171,7 @@ namespace veldadex.trans.form.trader
             this.WorkGroupBox = new veldadex.control.GroupBoxGold();
             this.btnRequest = new veldadex.control.ButtonGold();
             this.btnPreRequest = new veldadex.control.ButtonGold();
+            this.btnCancelOrder = new veldadex.control.ButtonGold();
             this.btnMatchSummarySet = new veldadex.control.ButtonGold();
             this.btnClose = new veldadex.control.ButtonGold();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
@@ -170,6 +201,7 @@ namespace veldadex.trans.form.trader
             | System.Windows.Forms.AnchorStyles.Right)));
             this.WorkGroupBox.Controls.Add(this.btnRequest);
             this.WorkGroupBox.Controls.Add(this.btnPreRequest);
+            this.WorkGroupBox.Controls.Add(this.btnCancelOrder);
             this.WorkGroupBox.Controls.Add(this.btnMatchSummarySet);
             this.WorkGroupBox.Controls.Add(this.btnClose);
             this.WorkGroupBox.Controls.Add(this.splitContainer1);
@@ -201,22 +233,32 @@ namespace veldadex.trans.form.trader
             this.btnPreRequest.UseVisualStyleBackColor = true;
             this.btnPreRequest.Click += new System.EventHandler(this.Button_Pre_Request_Click);
             // 
+            // btnCancelOrder
+            // 
+            this.btnCancelOrder.Location = new System.Drawing.Point(220, 18);
+            this.btnCancelOrder.Name = "btnCancelOrder";
+            this.btnCancelOrder.Size = new System.Drawing.Size(100, 23);
+            this.btnCancelOrder.TabIndex = 2;
+            this.btnCancelOrder.Text = "撤单";
+            this.btnCancelOrder.UseVisualStyleBackColor = true;
+            this.btnCancelOrder.Click += new System.EventHandler(this.btnCancelOrder_Click);
+            // 
             // btnMatchSummarySet
             // 
-            this.btnMatchSummarySet.Location = new System.Drawing.Point(220, 18);
+            this.btnMatchSummarySet.Location = new System.Drawing.Point(326, 18);
             this.btnMatchSummarySet.Name = "btnMatchSummarySet";
             this.btnMatchSummarySet.Size = new System.Drawing.Size(100, 23);
-            this.btnMatchSummarySet.TabIndex = 2;
+            this.btnMatchSummarySet.TabIndex = 3;
             this.btnMatchSummarySet.Text = "成交统计设置";
             this.btnMatchSummarySet.UseVisualStyleBackColor = true;
             this.btnMatchSummarySet.Click += new System.EventHandler(this.btnMatchSummarySet_Click);
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(326, 18);
+            this.btnClose.Location = new System.Drawing.Point(432, 18);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 23);
-            this.btnClose.TabIndex = 3;
+            this.btnClose.TabIndex = 4;
             this.btnClose.Text = "关闭(&C)";
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
@@ -239,7 +281,7 @@ namespace veldadex.trans.form.trader
             this.splitContainer1.Panel2.Controls.Add(this.splitContainer2);
             this.splitContainer1.Size = new System.Drawing.Size(894, 597);
             this.splitContainer1.SplitterDistance = 300;
-            this.splitContainer1.TabIndex = 4;
+            this.splitContainer1.TabIndex = 5;
             // 
             // splitContainer2
             // 
