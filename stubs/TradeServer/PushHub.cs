@@ -176,6 +176,13 @@ namespace TradeServer
             }
             q["quoteDate"] = DateTime.Now.ToString("yyyyMMdd");
             q["quoteTime"] = DateTime.Now.ToString("HH:mm:ss");
+            // The last minute's prices, which the accumulation trades still accept.
+            Table hist = m_server.Store["quote_hist"];
+            hist.Rows.RemoveAll(h => DateTime.Now.Ticks - long.Parse(h["ticks"]) > TimeSpan.TicksPerMinute);
+            Row r = hist.NewRow();
+            r["instID"] = q["instID"];
+            r["last"] = q["last"];
+            r["ticks"] = DateTime.Now.Ticks.ToString();
         }
     }
 }

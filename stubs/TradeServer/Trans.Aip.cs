@@ -93,14 +93,24 @@ namespace TradeServer
         }
 
         /// <summary>Prices of a product: [reference, buy-back (bank buys), sell (bank sells)]. The
-        /// reference is the last quote of relate_prod_code plus price_premium (or the seed price
-        /// when there is no quote); buy_spread and sell_spread lie either side of it.</summary>
-        private double[] AipPrices(Row prod)
+        /// reference is the last quote of relate_prod_code (or the one given) plus price_premium (or
+        /// the seed price when there is no quote); buy_spread and sell_spread lie either side of it.</summary>
+        private double[] AipPrices(Row prod, double last = 0)
         {
             Row q = Store["quotes"].First("instID", prod["relate_prod_code"]);
-            double p = (q != null && q.Dbl("last") > 0 ? q.Dbl("last") : prod.Dbl("price")) + prod.Dbl("price_premium");
+            if (last <= 0) last = q != null && q.Dbl("last") > 0 ? q.Dbl("last") : prod.Dbl("price");
+            double p = last + prod.Dbl("price_premium");
             p = Math.Round(p, 2);
             return new[] { p, Math.Round(p - prod.Dbl("buy_spread"), 2), Math.Round(p + prod.Dbl("sell_spread"), 2) };
+        }
+
+        /// <summary>Whether a price sent is the product's price i (of AipPrices) now or at a quote
+        /// of relate_prod_code pushed within the last minute (table quote_hist).</summary>
+        private bool AipPriceQuoted(Row prod, int i, double sent)
+        {
+            IEnumerable<double> lasts = Store["quote_hist"].Where("instID", prod["relate_prod_code"])
+                .Where(h => DateTime.Now.Ticks - long.Parse(h["ticks"]) <= TimeSpan.TicksPerMinute).Select(h => h.Dbl("last"));
+            return new[] { AipPrices(prod)[i] }.Concat(lasts.Select(l => AipPrices(prod, l)[i])).Any(p => Math.Abs(sent - p) < 0.005);
         }
 
         private Row AipFund(string acct)
@@ -312,8 +322,9 @@ namespace TradeServer
         }
 
         /// <summary>T8200042 主动积存. aip_mode 1: aip_amount yuan buys aip_amount / sell price grams;
-        /// 2: aip_amount grams. The savings balance pays the amount and the fee. A match_price that
-        /// is no longer the sell price is answered DT2086 with new_price_margin.</summary>
+        /// 2: aip_amount grams. The savings balance pays the amount and the fee. A match_price sent is
+        /// traded at when it was the sell price within the last minute, else answered DT2086 with
+        /// new_price_margin.</summary>
         public void T8200042(Request req, Reply rsp)
         {
             Row acct = AipAccount(req, rsp);
@@ -322,12 +333,13 @@ namespace TradeServer
             if (prod == null || prod["trans_state"] != "1") { rsp.Fail("积存产品不可交易：" + req["aip_prod_code"]); return; }
             double price = AipPrices(prod)[2];
             double matchPrice = req.Dbl("match_price", 0);
-            if (matchPrice > 0 && Math.Abs(matchPrice - price) >= 0.005)
+            if (matchPrice > 0 && !AipPriceQuoted(prod, 2, matchPrice))
             {
                 rsp.Fail("DT2086", "产品价格已变动，最新价格：" + Num(price, 2));
                 rsp.Set("new_price_margin", Num(price, 2));
                 return;
             }
+            if (matchPrice > 0) price = matchPrice;
             double amount = req.Dbl("aip_amount", 0);
             if (amount <= 0) { rsp.Fail("主动积存数量必须大于0"); return; }
             double money, grams;
@@ -357,7 +369,8 @@ namespace TradeServer
         }
 
         /// <summary>T8200034 库存卖出: sell_amt grams of the holding at the buy-back price; the
-        /// amount less the fee goes to the savings balance. A stale match_price gets DT2087.</summary>
+        /// amount less the fee goes to the savings balance. A match_price that was not the buy-back
+        /// price within the last minute gets DT2087.</summary>
         public void T8200034(Request req, Reply rsp)
         {
             Row acct = AipAccount(req, rsp);
@@ -368,12 +381,13 @@ namespace TradeServer
             if (s == null) { rsp.Fail("积存库存不存在"); return; }
             double price = AipPrices(prod)[1];
             double matchPrice = req.Dbl("match_price", 0);
-            if (matchPrice > 0 && Math.Abs(matchPrice - price) >= 0.005)
+            if (matchPrice > 0 && !AipPriceQuoted(prod, 1, matchPrice))
             {
                 rsp.Fail("DT2087", "产品价格已变动，最新价格：" + Num(price, 2));
                 rsp.Set("new_price_margin", Num(price, 2));
                 return;
             }
+            if (matchPrice > 0) price = matchPrice;
             double grams = req.Dbl("sell_amt", 0);
             if (grams <= 0) { rsp.Fail("卖出重量必须大于0克"); return; }
             if (grams > s.Dbl("curr_can_use") + 1e-9) { rsp.Fail("卖出重量大于可用库存"); return; }

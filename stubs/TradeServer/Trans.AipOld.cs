@@ -54,14 +54,16 @@ namespace TradeServer
         /// <summary>A subscription (bs b) or redemption (bs s) of a product at its published price
         /// (TS602 b_price, which both FrmTradeBuyCommit and FrmTradeSellCommit trade at: the
         /// reference price), checked against its limits and the holding: grams, money, fee and
-        /// price; false with rsp set when it cannot be done (a price sent that is no longer the
-        /// published one too). aip_mode 1 gives money (aip_bal or match_bal), 2 grams (aip_amount).</summary>
+        /// price; false with rsp set when it cannot be done (a price sent that was not the
+        /// published one within the last minute too; one that was is traded at). aip_mode 1 gives
+        /// money (aip_bal or match_bal), 2 grams (aip_amount).</summary>
         private bool AipOldQuote(Request req, Reply rsp, Row acct, Row prod, string bs, ref double money, out double grams, out double price, out double fare)
         {
             price = AipPrices(prod)[0];
             grams = 0; fare = 0;
             double sent = req.Dbl(req.Has("match_price") ? "match_price" : "price", 0);
-            if (sent > 0 && Math.Abs(sent - price) >= 0.005) { rsp.Fail("产品价格已变动，最新价格：" + Num(price, 2)); return false; }
+            if (sent > 0 && !AipPriceQuoted(prod, 0, sent)) { rsp.Fail("产品价格已变动，最新价格：" + Num(price, 2)); return false; }
+            if (sent > 0) price = sent;
             if (bs == "b")
             {
                 if (req["aip_mode"] == "1")

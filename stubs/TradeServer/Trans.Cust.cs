@@ -268,6 +268,98 @@ namespace TradeServer
 
         #endregion
 
+        #region 缓存表 (DBCache): 经纪人、客户类型、费率模板、操作员、费用类型、收取方资金账户
+
+        /// <summary>A table of the given columns with one row per cell array.</summary>
+        private static Table NewTable(string[] cols, IEnumerable<string[]> rows)
+        {
+            Table t = new Table("result");
+            t.Columns.AddRange(cols);
+            foreach (string[] cells in rows)
+            {
+                Row r = t.NewRow();
+                for (int i = 0; i < cols.Length; i++) r[cols[i]] = cells[i];
+            }
+            return t;
+        }
+
+        /// <summary>T9017 经纪人: htm_result, the rows of table broker (of branch_id when sent).</summary>
+        public void T9017(Request req, Reply rsp)
+        {
+            Table t = Store["broker"];
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_result", t.Columns, t.Rows.Where(r => req["branch_id"].Length == 0 || r["branch_id"] == req["branch_id"]).ToList());
+        }
+
+        /// <summary>T9013 机构客户类型: htm_branch_cust_type rows [branch_id, branch_name,
+        /// branch_level, parent_branch_id, cust_type_id, cust_type_name] of table cust_type, those
+        /// of branch_id when sent.</summary>
+        public void T9013(Request req, Reply rsp)
+        {
+            Table t = NewTable(new[] { "branch_id", "branch_name", "branch_level", "parent_branch_id", "cust_type_id", "cust_type_name" },
+                Store["cust_type"].Rows.Where(c => req["branch_id"].Length == 0 || c["branch_id"] == req["branch_id"]).Select(c =>
+                {
+                    Row b = Store["branch"].First("branch_id", c["branch_id"]);
+                    return new[] { c["branch_id"], b == null ? "" : b["branch_name"], b == null ? "" : b["branch_level"],
+                        b == null ? "" : b["parent_branch_id"], c["cust_type_id"], c["cust_type_name"] };
+                }));
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_branch_cust_type", t.Columns, t.Rows);
+        }
+
+        /// <summary>T9080 费率模板: htm_fare_tree, the rows of table fare_model (fare_model_id,
+        /// fare_model_name, fare_model_type: 2 exchange, 1 member).</summary>
+        public void T9080(Request req, Reply rsp)
+        {
+            Table t = Store["fare_model"];
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_fare_tree", t.Columns, t.Rows);
+        }
+
+        /// <summary>T8010 操作员: htm_branch_teller_info rows [teller_id, teller_name, branch_id,
+        /// branch_name, parent_branch_id, branch_level], one per user (every user sends requests
+        /// under its own id as the teller).</summary>
+        public void T8010(Request req, Reply rsp)
+        {
+            Table t = NewTable(new[] { "teller_id", "teller_name", "branch_id", "branch_name", "parent_branch_id", "branch_level" },
+                Store["users"].Rows.Select(u =>
+                {
+                    Row b = Store["branch"].First("branch_id", u["branch_id"]);
+                    return new[] { u["user_id"], u["user_name"], u["branch_id"], b == null ? u["branch_name"] : b["branch_name"],
+                        b == null ? "" : b["parent_branch_id"], b == null ? "" : b["branch_level"] };
+                }));
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_branch_teller_info", t.Columns, t.Rows);
+        }
+
+        /// <summary>T1003 费用类型: htm_fare_type rows [fare_type_id, fare_kind, fare_type_desc], one
+        /// per fee code of table fare (fare_type_name as the description; the fare table has no kind).</summary>
+        public void T1003(Request req, Reply rsp)
+        {
+            Table t = NewTable(new[] { "fare_type_id", "fare_kind", "fare_type_desc" },
+                Store["fare"].Rows.GroupBy(f => f["fare_type_id"]).Select(g => new[] { g.Key, "", g.First()["fare_type_name"] }));
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_fare_type", t.Columns, t.Rows);
+        }
+
+        /// <summary>T1008 收取方资金账户 (DBCache.GetTBranchFundAccount, for each detail line of the
+        /// pledge and lease screens): htm_result rows [branch_id, acct_no, main_acct_no] of table
+        /// branch_fund_acct, filtered by the fields sent. An account without a row is sent as it is.</summary>
+        public void T1008(Request req, Reply rsp)
+        {
+            Table t = Store["branch_fund_acct"];
+            IEnumerable<Row> rows = t.Rows;
+            foreach (string c in new[] { "branch_id", "acct_no", "main_acct_no" })
+            {
+                string v = req[c];
+                if (v.Length > 0) rows = rows.Where(r => r[c] == v);
+            }
+            rsp.Set("oper_flag", req["oper_flag"]);
+            rsp.SetTable("htm_result", new[] { "branch_id", "acct_no", "main_acct_no" }, rows.ToList());
+        }
+
+        #endregion
+
         #region 实盘大赛
 
         /// <summary>The contest entry of the customer still running (signed up, contest not ended).</summary>

@@ -59,8 +59,8 @@ namespace TradeServer
         }
 
         /// <summary>Filters rows by the request's conditions: start_date/end_date bound date_col, any
-        /// other field named like a column of the table must equal it; rows of other accounts are
-        /// left out when the table has acct_no.</summary>
+        /// field named like a column of the table (date_col too) must equal it; rows of other
+        /// accounts are left out when the table has acct_no.</summary>
         private IEnumerable<Row> Select(Table t, Request req, string dateCol, string acct)
         {
             IEnumerable<Row> q = t.Rows;
@@ -68,7 +68,7 @@ namespace TradeServer
             if (dateCol.Length > 0) q = q.Where(r => InRange(r[dateCol], req["start_date"], req["end_date"]));
             foreach (KeyValuePair<string, string> f in req.Fields)
             {
-                if (f.Value.Length == 0 || f.Key == "acct_no" || f.Key == "oper_flag" || f.Key == dateCol) continue;
+                if (f.Value.Length == 0 || f.Key == "acct_no" || f.Key == "oper_flag") continue;
                 if (t.Columns.Contains(f.Key)) { string v = f.Value; string k = f.Key; q = q.Where(r => r[k] == v); }
             }
             return q;

@@ -3,8 +3,8 @@
 // FrmForecastOrderPop), quick orders T4087, pre-set orders (order_send_type 4 = at a time,
 // 8 = inside a price range), timed cancels (T4061 / T4073 / T4076 / T4079), condition orders
 // T4075, special-order confirmation T4088, fee model T2040 / T2001, lots for a position ratio
-// T4078, trial calculation T4071, trading hours T4062, forced-liquidation orders T3069 and the
-// trader's account list T1010 (the gold ETF codes T4530, T4531, T4550..T4553 are not written yet).
+// T4078, trial calculations T4071 and T9540, trading hours T4062, forced-liquidation orders T3069
+// and the trader's account list T1010 (the gold ETF codes T4530, T4531, T4550..T4553 are not written yet).
 //
 // An accepted order freezes funds (spot buy: value + fee; open: margin + fee), stock (spot sell)
 // or lots (close) and is pushed to the account's links: the echo (ReqSpotOrder / ReqForwardOrder /
@@ -690,8 +690,34 @@ namespace TradeServer
             rsp.Set("entrust_volume", lots.ToString("0.00", TrInv));
         }
 
+        /// <summary>T9540 交易试算 (FrmCovTry 计算, FrmFundCal): for volume lots of prod_code by the
+        /// order code exch_type at price (0: the last quote, sent back as cal_price), the contract
+        /// value (exch_bal), the fee (exch_fare) and the margin an opening order freezes, as an
+        /// order of that code computes them (delivery codes 4045..4048 are charged neither).</summary>
+        public void T9540(Request req, Reply rsp)
+        {
+            string prod = req["prod_code"], market, bs, offset;
+            Row pc = Store["prod_code"].First("prod_code", prod);
+            if (pc == null) { rsp.Fail("合约代码不存在：" + prod); return; }
+            bool order = TrOrderKind(req["exch_type"], out market, out bs, out offset);
+            bool delivery = new[] { "4045", "4046", "4047", "4048" }.Contains(req["exch_type"]);
+            if (!(order || delivery) || pc["market_id"] != (delivery ? "02" : market))
+            { rsp.Fail("合约" + prod + "不能做该交易类型"); return; }
+            int lots = req.Int("volume", 0);
+            if (lots <= 0) { rsp.Fail("委托数量必须大于0！"); return; }
+            Row q = Store["quotes"].First("instID", prod);
+            double price = req.Dbl("price", 0);
+            if (price <= 0 && q != null) price = q.Dbl("last");
+            if (price <= 0) { rsp.Fail("委托价格无效！"); return; }
+            rsp.Set("exch_bal", TrMoney(price * TrUnitOf(prod) * lots));
+            rsp.Set("exch_fare", TrMoney(delivery ? 0 : TrFareOf(prod, market == "00" ? "101" : "103", price, lots)));
+            rsp.Set("margin", TrMoney(delivery || market == "00" || offset == "1" ? 0 : TrFareOf(prod, bs == "b" ? "105" : "125", price, lots)));
+            rsp.Set("cal_price", price.ToString("0.00", TrInv));
+        }
+
         /// <summary>T4071 平仓试算: for closing cov_amount lots of prod_code (cov_bs b = close
-        /// short, s = close long) at cov_price: usable funds, lots left, profit and fee.</summary>
+        /// short, s = close long) at cov_price: usable funds after the close (released margin and
+        /// profit in, fee out, as a fill books them), lots left, profit and fee.</summary>
         public void T4071(Request req, Reply rsp)
         {
             string acct = TrTraderAcct(req), prod = req["prod_code"];
@@ -704,12 +730,15 @@ namespace TradeServer
             int longs = p == null ? 0 : TrInt(p, "td_can_use_long"), shorts = p == null ? 0 : TrInt(p, "td_can_use_short");
             double avg = p == null ? 0 : p.Dbl("td_" + side + "_posi_avg_price");
             double profit = (side == "long" ? price - avg : avg - price) * TrUnitOf(prod) * lots;
+            int held = p == null ? 0 : TrInt(p, "td_" + side + "_amt");
+            double release = held > 0 ? p.Dbl("td_" + side + "_margin") * lots / held : 0;
+            double fee = TrFareOf(prod, "103", price, lots);
             rsp.Set("oper_flag", req["oper_flag"]);
-            rsp.Set("can_use_bal", TrMoney(fund.Dbl("f_can_use_bal")));
+            rsp.Set("can_use_bal", TrMoney(fund.Dbl("f_can_use_bal") + release + profit - fee));
             rsp.Set("remain_long", (side == "long" ? longs - lots : longs).ToString());
             rsp.Set("remain_short", (side == "short" ? shorts - lots : shorts).ToString());
             rsp.Set("cov_surplus", TrMoney(profit));
-            rsp.Set("cov_exch_fare", TrMoney(TrFareOf(prod, "103", price, lots)));
+            rsp.Set("cov_exch_fare", TrMoney(fee));
             rsp.Set("today_avaliable_offset_quota", TrMoney(fund.Dbl("f_avaliable_offset_quota")));
         }
 

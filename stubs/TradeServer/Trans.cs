@@ -85,6 +85,31 @@ namespace TradeServer
                     r["InvokeClass"], r["InvokeMethod"], r["MethodPara"], r["ViewType"] };
         }
 
+        /// <summary>The highest Ver of the update list served for download (files/UpdateList.xml).</summary>
+        private static string NewestVer()
+        {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files", "UpdateList.xml"));
+            string ver = "";
+            foreach (System.Xml.XmlElement e in doc.GetElementsByTagName("RemoteFile"))
+                if (CompareVer(e.GetAttribute("Ver"), ver) > 0) ver = e.GetAttribute("Ver");
+            return ver;
+        }
+
+        /// <summary>Compares versions part by part ("."), numerically where both parts are numbers.</summary>
+        private static int CompareVer(string a, string b)
+        {
+            string[] pa = a.Split('.'), pb = b.Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                string sa = i < pa.Length ? pa[i] : "", sb = i < pb.Length ? pb[i] : "";
+                long na, nb;
+                int c = long.TryParse(sa, out na) && long.TryParse(sb, out nb) ? na.CompareTo(nb) : string.CompareOrdinal(sa, sb);
+                if (c != 0) return c;
+            }
+            return 0;
+        }
+
         #endregion
 
         #region 系统参数、登录、注销
@@ -132,8 +157,10 @@ namespace TradeServer
             rsp.Set("last_exch_date", Store.Sys("last_exch_date"));
             rsp.Set("rgs_exch_date", SysDate("rgs_exch_date"));
             rsp.Set("aip_exch_date", SysDate("aip_exch_date"));
-            foreach (string f in new[] { "m_sys_stat", "b_sys_stat", "rgs_sys_stat", "aip_sys_stat", "is_running_branch", "comp_stat", "version" })
+            foreach (string f in new[] { "m_sys_stat", "b_sys_stat", "rgs_sys_stat", "aip_sys_stat", "is_running_branch", "version" })
                 rsp.Set(f, Store.Sys(f));
+            // The seed's update offer only while the update list holds a version above the client's.
+            rsp.Set("comp_stat", CompareVer(NewestVer(), req["ver_num"]) > 0 ? Store.Sys("comp_stat") : "1");
             rsp.Set("exist_login", "0");
             rsp.Set("no_affirm_rpt_num", NoAffirmRptNum(user).ToString());
             // Pickup persons of the account [take_man, cert_type, cert_num] (talmera pickup screens).

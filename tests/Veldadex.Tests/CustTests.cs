@@ -272,7 +272,8 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 7.4: the deferred-compensation rates come back, the all-contract code shown as such.
+        // 7.4: the deferred-compensation rates of the dates given come back (not the 3rd's), the
+        // all-contract code shown as such.
         [Fact]
         public void DeferredFeeRatesAreListed()
         {
@@ -280,10 +281,10 @@ namespace Veldadex.Tests
             var frm = new veldadex.prinoro.form.other.FrmDefFee();
             Quiet(() => frm.ShowForm(""));
             Boxes.Field<DateTimePicker>(frm, "dtQryFromExch").Value = new DateTime(2025, 12, 1);
-            Boxes.Field<DateTimePicker>(frm, "dtQryEndExch").Value = new DateTime(2025, 12, 3);
+            Boxes.Field<DateTimePicker>(frm, "dtQryEndExch").Value = new DateTime(2025, 12, 2);
             Boxes.Run(() => Boxes.Click(frm, "btnQuery_Click"));
             ListView list = Boxes.Field<ListView>(frm, "lsvResult");
-            Assert.Equal(3, list.Items.Count);
+            Assert.Equal(2, list.Items.Count);
             Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "所有合约代码");
             frm.Close();
         }

@@ -27,6 +27,7 @@ namespace Veldadex.Tests
     public class MainTests
     {
         static MainForm s_main;
+        static int s_updateOffers;
 
         public MainTests()
         {
@@ -73,6 +74,8 @@ namespace Veldadex.Tests
             Boxes.Set(frm, "TellerName", "");
             Boxes.Set(frm, "PassWord", pwd);
             Boxes.Set(frm, "UserIdType", "1");
+            // The stand-in offers its update list's newer version (1.3); 继续登录 goes on without it.
+            Boxes.Modal["FrmUpdateDialog"] = f => { s_updateOffers++; Boxes.Click(f, "btnLogin_Click"); };
             // A process logs in once (log off restarts it) and DBCache.UpdateData adds each menu
             // set to htMenuTableCache without a check, so an earlier login's sets are dropped.
             veldadex.dbcache.DBCache.htMenuTableCache.Clear();
@@ -84,6 +87,7 @@ namespace Veldadex.Tests
         {
             Start();
             Global.IS_LOGIN_SUCCESS = false;
+            s_updateOffers = 0;
             UserLogin(NewLoginForm(Session.Password), Session.Password);
             Assert.True(Global.IS_LOGIN_SUCCESS);
             Assert.Equal("rennovel", Global.HQ_VALUE);
@@ -95,6 +99,18 @@ namespace Veldadex.Tests
             Assert.NotNull(s_main.goldTreeView.GetTreeNode("M010000"));
             // The push link is registered with what the login kept.
             Assert.Equal(Global.GPassWord, Global.GBcMsgReqLink.user_pwd);
+            // 1.3: update.config's 1.0.0 is below the list's 1.0.1, so the update was offered; a
+            // client that has 1.0.1 is offered nothing.
+            Assert.Equal(1, s_updateOffers);
+            string cfg = Path.Combine(Global.LOCAL_APP_PATH, "update.config"), saved = File.ReadAllText(cfg);
+            try
+            {
+                File.WriteAllText(cfg, saved.Replace("Ver=\"1.0.0\"", "Ver=\"1.0.1\""));
+                UserLogin(NewLoginForm(Session.Password), Session.Password);
+                Assert.True(Global.IS_LOGIN_SUCCESS);
+                Assert.Equal(1, s_updateOffers);
+            }
+            finally { File.WriteAllText(cfg, saved); }
         }
 
         [Fact]
@@ -383,8 +399,9 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>1.12: 数据 opens FrmDBCacheRush; refreshing a checked table reads it again
-        /// from the server (DBCache.RefushData, here the branches, T9010).</summary>
+        /// <summary>1.12: 数据 opens FrmDBCacheRush; refreshing the checked tables (all of them)
+        /// reads them again from the server (DBCache.RefushData: branches T9010, brokers T9017,
+        /// tellers T8010, ...).</summary>
         [Fact]
         public void Clear_cache_reads_a_checked_table_again()
         {
@@ -393,14 +410,15 @@ namespace Veldadex.Tests
             veldadex.dbcache.DBCache.htTableCache.Remove("BranchInfo");
             List<string> texts = Boxes.Run(() => Boxes.Click(s_main, "toolButton_RefushQuery_Click"), f =>
             {
-                CheckedListBox clb = Boxes.Field<CheckedListBox>(f, "clbTable");
                 Boxes.Click(f, "btnRefush_Click");
-                clb.SetItemChecked(0, true);
+                Boxes.Click(f, "btnSelectAll_Click");
                 Boxes.Click(f, "btnRefush_Click");
             });
             Assert.Equal(new[] { "请选择需要刷新的数据！", "数据刷新完成！" }, texts);
             Assert.NotNull(veldadex.dbcache.DBCache.htTableCache["BranchInfo"]);
             Assert.Equal("北京营业部", veldadex.dbcache.DBCache.GetBranchName("B0001"));
+            Assert.Equal("赵经理", veldadex.dbcache.DBCache.GetBrokerNameById("B001"));
+            Assert.Contains(veldadex.dbcache.DBCache.GetTellerInfo(false), t => t.teller_id == "40000001" && t.branch_name == "北京营业部");
         }
 
         /// <summary>1.11: 选项 saves a setting to the ini section SYSSETUP and shows it again

@@ -84,6 +84,10 @@ namespace Veldadex.Tests
             Application.DoEvents();
             frmReportView view = Application.OpenForms.OfType<frmReportView>().Last();
             Assert.Equal("20251210", view.Affirm_Date);
+            // Only that day's statement (the seed has 20251205 too).
+            var settle = (System.Data.DataTable)Boxes.Field<Microsoft.Reporting.WinForms.ReportViewer>(view, "reportViewer1")
+                .LocalReport.DataSources.Single(d => d.Name == "rpt_settle").Value;
+            Assert.Equal(new[] { "20251210" }, settle.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["exch_date"])).ToArray());
             Assert.True(Boxes.Field<Control>(view, "btnAffirm").Visible);
 
             Boxes.Click(view, "btnAffirm_Click");

@@ -35,7 +35,10 @@ namespace Veldadex.Tests
                 impawn_std_amt = amt, count = 1, variety_id = "Au99.99", o_teller_id = Global.GReqHead.user_id };
             ArrayListMsg line = new ArrayListMsg();
             line.Add("");
-            line.Add(Global.ACCT_NO);
+            // The line's account as the screens send it (FrmImpawn.GetAllDetailInfo): the fund
+            // account DBCache resolves (T1008), here the account itself, with no error box.
+            Assert.Empty(Boxes.Run(() => line.Add(veldadex.dbcache.DBCache.GetTBranchFundAccount(Global.ACCT_NO, Global.GReqHead.branch_id))));
+            Assert.Equal(Global.ACCT_NO, line[1]);
             line.Add("Au99.99");
             line.Add(amt.ToString());
             req.alm_impawn_flow_detail.Add(line);

@@ -381,8 +381,10 @@ namespace Veldadex.Tests
             list.Close();
         }
 
-        // 3.9: the calculator's close trial for one deferred long lot shows one lot fewer and the
-        // close fee of that lot (560 x 1000 g x 0.0008).
+        // 3.9: the calculator's close trial for one deferred long lot shows one lot fewer, the
+        // close fee of that lot (560 x 1000 g x 0.0008) and the usable funds after it (the lot's
+        // margin and profit in, the fee out); 计算 for opening 2 lots at 560 shows their value,
+        // fee and margin (0.07).
         [Fact]
         public void CloseTrialShowsLotsLeftAndFee()
         {
@@ -398,6 +400,21 @@ namespace Veldadex.Tests
             Boxes.Call(calc, "try_do_Click", null, EventArgs.Empty);
             Assert.Equal((usable - 1).ToString("#,##0.00"), Boxes.Field<Control>(calc, "lab_remain_long").Text);
             Assert.Equal("448.00", Boxes.Field<Control>(calc, "lab_cov_exch_fare").Text);
+            RspT1020 acct = Boxes.Field<RspT1020>(calc, "m_rspT1020");
+            RspT1020 posi = acct.htm_td_info.ToArrayList(typeof(RspT1020)).Cast<RspT1020>().Single(p => p.td_prod_code == "Au(T+D)");
+            double after = double.Parse(acct.f_can_use_bal) + double.Parse(posi.td_long_margin) / double.Parse(posi.td_long_amt)
+                + (560 - double.Parse(posi.td_long_posi_avg_price)) * 1000 - 448;
+            Assert.Equal(after.ToString("#,##0.00"), Boxes.Field<Control>(calc, "lab_can_use_bal").Text);
+
+            Boxes.Call(calc, "cmbProdCode_MouseClick", null, null);
+            Boxes.Field<veldadex.control.ComboBoxChar>(calc, "cmbProdCode").SelectedItemValue = "Au(T+D)";
+            Boxes.Field<veldadex.control.ComboBoxChar>(calc, "cmbExchCode").SelectedItemValue = "4041";
+            Boxes.Field<TextBox>(calc, "txtAmount").Text = "2";
+            Boxes.Field<TextBox>(calc, "txtPrice").Text = "560";
+            Assert.Empty(Boxes.Run(() => Boxes.Call(calc, "btnSure_Click", null, EventArgs.Empty)));
+            Assert.Equal("1,120,000.00", Boxes.Field<Control>(calc, "labexchbal").Text);
+            Assert.Equal("896.00", Boxes.Field<Control>(calc, "labexchfare").Text);
+            Assert.Equal("78,400.00", Boxes.Field<Control>(calc, "labmargin").Text);
             calc.Close();
         }
 
