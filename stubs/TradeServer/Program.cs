@@ -6,6 +6,19 @@
 // "#bIsUsed=True#..." line of a NetInfo.ini (sTransPort, sQueryPort, sMarketPort,
 // sRiskTransPort, sTransHost), and explicit port options override it. The seed defaults to
 // seed.txt beside the exe. --quote-interval 0 turns the quote pushes off.
+//
+// Console: what an operator does at the bank's server, one line each, pushed to the terminals'
+// push links (the answer is printed; without a console, e.g. started with '&', none is read):
+//   member 标题|内容         new member bulletin (table bulletin: T8010002, the login's unread
+//                            list), pushed as onNewMemberBulletin
+//   bourse 标题|内容         new exchange bulletin (table bourse_bulletin: T8030), onNewBourseBulletin
+//   exchdate yyyyMMdd        trading-day change of 代理金: sys exch_date (the old one becomes
+//                            last_exch_date), pushed as onSysInit (old/new day) and onSysStatChange 89
+//   sysstat 89|81|82 状态    system-state change (m_sys_stat, rgs_sys_stat, aip_sys_stat), onSysStatChange
+//   init                     system init of the current day, onSysInit
+//   inst 合约 状态           a contract's trading state (table inst_state, b_inst_stat code),
+//                            on*InstStateUpdate
+//   logout 用户号 [提示]     forced logout: ends the user's login session, onForceLogout to that user
 using System;
 using System.IO;
 using System.Linq;
@@ -89,6 +102,12 @@ namespace TradeServer
             server.Listen(host, market, "market");
             server.Hub.RunQuotes(quoteMs);
             Server.Log("交易服务替身已启动，数据来自 " + seed);
+            string cmd;
+            while ((cmd = Console.ReadLine()) != null)
+            {
+                string answer = server.Command(cmd);
+                if (answer.Length > 0) Console.WriteLine(answer);
+            }
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }

@@ -8,7 +8,10 @@
 //
 // Hooks for transactions: Hub.ToUser(user_id, push) / Hub.ToAll(push). An order transaction calls
 // them to send the echo (ReqSpotOrder, ReqDeferOrder, ...), the exchange answer (onRecvRsp*), the
-// order return (onRecvRtn*Order) and the fill (onRecvRtn*Match).
+// order return (onRecvRtn*Order), the fill (onRecvRtn*Match) and the risk pushes after it
+// (Trans.Push.cs); the operator's console commands (Program.cs) send theirs the same way.
+// A new link gets the contracts' states (on*InstStateUpdate, table inst_state) at once; the quote
+// cycle (RunQuotes) sends the quotes, the delivery quotes and the quote alerts.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -54,8 +57,9 @@ namespace TradeServer
                     lock (m_server.Store.Sync)
                     {
                         Row user = m_server.Store["users"].First("user_id", req["user_id"]);
-                        // The link carries the hashed password that login accepted (Global.GPassWord).
-                        if (user == null || !Trans.PasswordMatches(user, req["user_pwd"]))
+                        // The link carries the hashed password that login accepted (Global.GPassWord);
+                        // after a password change it is the old one, so a live login session is enough.
+                        if (user == null || (user["online"] != "1" && !Trans.PasswordMatches(user, req["user_pwd"])))
                             rsp.Fail("推送注册失败：用户或密码错误");
                     }
                 }
@@ -63,6 +67,9 @@ namespace TradeServer
                 Server.Log("market 1903 user=" + req["user_id"] + " -> " + rsp.Code);
                 if (!rsp.Ok) { client.Close(); return; }
                 link.UserId = req["user_id"];
+                List<Push> states;
+                lock (m_server.Store.Sync) states = m_server.Store["inst_state"].Rows.Select(InstStatePush).ToList();
+                lock (link.WriteSync) foreach (Push p in states) Frame.WriteText(link.Stream, p.ToString());
                 lock (m_links) m_links.Add(link);
 
                 // The client sends nothing more; a read returning 0 means it closed the link.
@@ -116,9 +123,22 @@ namespace TradeServer
             }
         }
 
+        /// <summary>A contract's state (row of table inst_state: instID, tradeState, a b_inst_stat
+        /// code) as its market's on*InstStateUpdate push.</summary>
+        public Push InstStatePush(Row st)
+        {
+            Row q = m_server.Store["quotes"].First("instID", st["instID"]);
+            string kind = q == null ? "" : q["kind"];
+            string market = kind == "defer" ? "Defer" : kind == "forward" ? "Forward" : "Spot";
+            return new Push("onRecvRtn" + market + "InstStateUpdate").Set("instID", st["instID"]).Set("tradeState", st["tradeState"]);
+        }
+
         /// <summary>Every interval: each contract of table "quotes" trades one tick up, down or
         /// not at all (kept inside lowLimit..highLimit), its ladder follows, and the quote is
-        /// pushed to every link. Quote queries read the same rows.</summary>
+        /// pushed to every link. Quote queries read the same rows. The T+D contracts' delivery
+        /// quotes (table delivery_quota, which the login also sends) move by a few lots and are
+        /// pushed too, and each quote alert of table sys_alarm (type 0) whose condition the new
+        /// quote meets, and did not before, is pushed to its user.</summary>
         public void RunQuotes(int intervalMs)
         {
             if (intervalMs <= 0) return;
@@ -129,15 +149,32 @@ namespace TradeServer
                     Thread.Sleep(intervalMs);
                     if (LinkCount == 0) continue;
                     List<Push> pushes = new List<Push>();
+                    List<KeyValuePair<string, Push>> alarms = new List<KeyValuePair<string, Push>>();
                     lock (m_server.Store.Sync)
                     {
-                        foreach (Row q in m_server.Store["quotes"].Rows)
+                        Store st = m_server.Store;
+                        foreach (Row q in st["quotes"].Rows)
                         {
                             Step(q);
                             pushes.Add(new Push(QuoteApiName(q["kind"])).SetRow(q, "kind", "tick", "unit"));
+                            if (q["kind"] != "defer") continue;
+                            Row d = st["delivery_quota"].First("instID", q["instID"]);
+                            if (d == null) { d = st["delivery_quota"].NewRow(); d["instID"] = q["instID"]; }
+                            foreach (string c in new[] { "bidLot", "askLot", "midBidLot", "midAskLot" })
+                                d[c] = Math.Max(0, (int)d.Dbl(c) + m_rnd.Next(-3, 4)).ToString();
+                            pushes.Add(new Push("onRecvDeferDeliveryQuotation").SetRow(d));
+                        }
+                        foreach (Row a in st["sys_alarm"].Where("alarm_type", "0"))
+                        {
+                            Row q = st["quotes"].First("instID", a["inst_id"]);
+                            if (q == null) continue;
+                            string side = a["alarm_trigger"].Substring(0, 1);
+                            Push p = Trans.AlarmCrossed(a, q.Dbl(side == "买" ? "bid1" : side == "卖" ? "ask1" : "last"));
+                            if (p != null) alarms.Add(new KeyValuePair<string, Push>(a["user_id"], p));
                         }
                     }
                     foreach (Push p in pushes) ToAll(p);
+                    foreach (KeyValuePair<string, Push> a in alarms) ToUser(a.Key, a.Value);
                 }
             });
             t.IsBackground = true;
@@ -164,7 +201,8 @@ namespace TradeServer
             if (settle > 0)
             {
                 q.SetDbl("upDown", next - settle, 4);
-                q.SetDbl("upDownRate", (next - settle) / settle, 6);
+                // Unsigned: the quote board (FrmTradeMarket) puts the "-" before it from upDown.
+                q.SetDbl("upDownRate", Math.Abs(next - settle) / settle, 6);
             }
             for (int i = 1; i <= 10; i++)
             {

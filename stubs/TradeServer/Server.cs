@@ -102,6 +102,12 @@ namespace TradeServer
             return rsp;
         }
 
+        /// <summary>An operator's console line (Trans.Operator), run under the store lock.</summary>
+        public string Command(string line)
+        {
+            lock (Store.Sync) return m_trans.Operator(line);
+        }
+
         public static bool Quiet = false;
         private static readonly object s_logSync = new object();
 

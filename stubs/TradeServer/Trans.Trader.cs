@@ -12,7 +12,7 @@
 // its price reaches the quote (buy >= ask1, sell <= bid1; an order without price fills at the
 // quote), otherwise when a later quote reaches it (a matcher thread looks every 500 ms). A fill
 // moves funds, stock and positions (T1020 reads them back) and pushes onRecvRtn*Order (status c)
-// and onRecvRtn*Match. A cancel releases what was frozen and pushes onRecvRtn*OrderCancel.
+// and onRecvRtn*Match, then the risk pushes (Trans.Push.cs). A cancel releases what was frozen and pushes onRecvRtn*OrderCancel.
 // Fee and margin come from table fare (codes as FrmTradeCommit reads them: 101 spot fee,
 // 103 forward/deferred fee, 105 long margin, 125 short margin; mode 1 rate of value, 2 per gram,
 // 3 per lot; the b (exchange) and m (member) rows are both charged).
@@ -485,6 +485,7 @@ namespace TradeServer
                 .Set("acctNo", acct).Set("clientID", o["cust_id"]).Set("instID", prod).Set("buyOrSell", bs)
                 .Set("offsetFlag", m["offset_flag"]).Set("matchDate", m["match_date"]).Set("matchTime", m["match_time"])
                 .Set("price", m["price"]).Set("volume", m["volume"]).Set("matchType", o["match_type"]));
+            RiskAfterFill(acct);
         }
 
         private static void TrCash(Row fund, double delta)

@@ -254,11 +254,12 @@ namespace TradeServer
 
         #region 风险
 
-        /// <summary>T3099 风险度: risk_degree1, risk_degree2, risk_grade of the account (table risk).</summary>
+        /// <summary>T3099 风险度: risk_degree1, risk_degree2, risk_grade of the account, computed
+        /// from the store (Trans.Push.cs RiskOf).</summary>
         public void T3099(Request req, Reply rsp)
         {
             string acct = AcctOf(req);
-            Row r = Store["risk"].First("acct_no", acct);
+            Row r = RiskOf(acct, out _, out _, out _);
             rsp.Set("oper_flag", req["oper_flag"]);
             rsp.Set("acct_no", acct);
             if (r != null) rsp.SetRow(r);
@@ -268,7 +269,8 @@ namespace TradeServer
         /// as rows [exch_date, notify_id, tip_type, acct_no, cust_abbr, branch_id, notify_time,
         /// risk_idx1, risk_idx2, call_margin, notify_title, notify_content], then marked delivered.
         /// oper_flag=1: history rows [time, type, acct_no, cust_abbr, content, branch_id,
-        /// branch_name] filtered by acct_no, branch_id, tip_type and begin_time..end_time (HHmmss).</summary>
+        /// branch_name] filtered by acct_no (empty: the logged-in user's accounts), branch_id, tip_type
+        /// and begin_time..end_time (HHmmss).</summary>
         public void T3064(Request req, Reply rsp)
         {
             Table t = Store["risk_notify"];
@@ -283,6 +285,7 @@ namespace TradeServer
             }
             IEnumerable<Row> q = t.Rows;
             if (req["acct_no"].Length > 0) q = q.Where(r => r["acct_no"] == req["acct_no"]);
+            else q = q.Where(r => Store["users"].Where("user_id", req.UserId).Any(u => u["acct_no"] == r["acct_no"]));
             if (req["branch_id"].Length > 0) q = q.Where(r => r["branch_id"] == req["branch_id"]);
             if (req["tip_type"].Length > 0) q = q.Where(r => r["tip_type"] == req["tip_type"]);
             if (req["begin_time"].Length > 0) q = q.Where(r => string.CompareOrdinal(r["notify_time"], req["begin_time"]) >= 0);

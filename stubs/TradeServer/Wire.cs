@@ -243,6 +243,19 @@ namespace TradeServer
             return this;
         }
 
+        /// <summary>A list of rows, encoded as Reply.SetList does (alarm_result).</summary>
+        public Push SetList(string name, IEnumerable<IList<string>> rows)
+        {
+            ArrayListMsg alm = new ArrayListMsg();
+            foreach (IList<string> r in rows)
+            {
+                ArrayListMsg row = new ArrayListMsg();
+                foreach (string c in r) row.Add(c ?? "");
+                alm.Add(row);
+            }
+            return Set(name, alm.ToString());
+        }
+
         public Push SetRow(Row row, params string[] skip)
         {
             foreach (string col in row.Table.Columns)

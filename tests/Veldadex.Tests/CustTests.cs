@@ -33,7 +33,8 @@ namespace Veldadex.Tests
             Assert.Equal("00000000", Session.Login(user, pwd).rsp_code);
         }
 
-        // 1.9: the login password changed on FrmPwdModifyPIM is the one the next login checks.
+        // 1.9: the login password changed on FrmPwdModifyPIM is the one the next login checks;
+        // the push link, which still carries the hash the login took, registers again (连接).
         [Fact]
         public void PasswordChangeTakesEffectAtNextLogin()
         {
@@ -47,6 +48,11 @@ namespace Veldadex.Tests
                 Boxes.Field<Control>(frm, "ConfirmPwdBoxChar").Text = "246813";
                 var texts = Boxes.Run(() => Boxes.Click(frm, "ConfirmButtonGold_Click"));
                 Assert.Contains("修改密码成功！", texts);
+                while (veldadex.broadcast.BroadcastServer.Dequeue() != null) { }
+                veldadex.broadcast.BroadcastServer.ReLink(false);
+                DateTime end = DateTime.Now.AddSeconds(5);
+                while (veldadex.broadcast.BroadcastServer.QueueCount == 0 && DateTime.Now < end) System.Threading.Thread.Sleep(50);
+                Assert.NotEqual(0, veldadex.broadcast.BroadcastServer.QueueCount);
                 Assert.NotEqual("00000000", Session.Login(Player, PlayerPwd).rsp_code);
                 Assert.Equal("00000000", Session.Login(Player, "246813").rsp_code);
             }

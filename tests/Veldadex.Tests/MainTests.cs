@@ -174,7 +174,10 @@ namespace Veldadex.Tests
 
         /// <summary>A stand-in that pushes quotes (the session's one is quiet): BroadcastServer
         /// links to its market port, registers, and the quote it receives reaches the quote
-        /// handler through MainForm.dealBcRecvMsg, which keeps it in GHtInstQuotation.</summary>
+        /// handler through MainForm.dealBcRecvMsg, which keeps it in GHtInstQuotation; so do the
+        /// contracts' states sent at link time and the delivery quotes (2.1), a falling quote's
+        /// rate comes unsigned (the board adds the "-"), and the status bar shows the link up
+        /// and, when that server goes, down (1.8).</summary>
         [Fact]
         public void Quote_push_arrives_through_BroadcastServer_and_reaches_its_handler()
         {
@@ -201,21 +204,32 @@ namespace Veldadex.Tests
                     }
                     Global.GServerInfo.sMarketPort = market.ToString();
                     Global.GHtInstQuotation.Remove("Au99.99");
+                    Global.GHtInstStatus.Remove("Au(T+D)");
+                    Global.GHtDeliQuotation.Remove("Au(T+D)");
+                    ToolStripStatusLabel link = Boxes.Field<ToolStripStatusLabel>(s_main, "LinkStatus");
+                    link.Text = "";
+                    IntPtr h = s_main.Handle;
                     BroadcastServer.ReLink(false);
+                    Func<bool> falling = () => Global.GHtInstQuotation.Values.Cast<BcMsgInstQuotation>().Any(x => x.upDown < 0);
                     Assert.True(PumpUntil(() =>
                     {
                         object m;
                         while ((m = BroadcastServer.Dequeue()) != null) s_main.dealBcRecvMsg((string)m);
-                        return Global.GHtInstQuotation.ContainsKey("Au99.99");
+                        return Global.GHtInstQuotation.ContainsKey("Au99.99") && Global.GHtDeliQuotation.ContainsKey("Au(T+D)") && falling();
                     }, 10000));
                     BcMsgInstQuotation q = (BcMsgInstQuotation)Global.GHtInstQuotation["Au99.99"];
                     Assert.True(q.last > 500 && q.last < 620);
+                    Assert.True(Global.GHtInstQuotation.Values.Cast<BcMsgInstQuotation>().Where(x => x.upDown < 0).All(x => x.upDownRate > 0));
+                    Assert.Equal("2", ((BcMsgTInstState)Global.GHtInstStatus["Au(T+D)"]).tradeState);
+                    Assert.Equal("行情连接状态:连接", link.Text);
+                    quotes.Kill();
+                    Assert.True(PumpUntil(() => link.Text == "行情连接状态:断开", 10000));
                 }
                 finally
                 {
                     Global.GServerInfo.sMarketPort = oldPort;
                     BroadcastServer.ReLink(false);
-                    quotes.Kill();
+                    if (!quotes.HasExited) quotes.Kill();
                 }
             }
         }
@@ -380,6 +394,43 @@ namespace Veldadex.Tests
                 force.SetValue(null, false);
                 main.Dispose();
                 Global.GMainForm = s_main;
+            }
+        }
+
+        /// <summary>8.1 + N: a pushed member bulletin reaches BcTransonNewMemberBulletin, whose
+        /// notice (FrmMessage.ScrollShow) slides in to its full height under Mono.</summary>
+        [Fact]
+        public void Pushed_bulletin_slides_in_its_notice()
+        {
+            Start();
+            s_main.dealBcRecvMsg("#ApiName=onNewMemberBulletin#bulletin_id=B20261201#title=关于调整交易时间的公告#");
+            FrmMessage msg = Application.OpenForms.OfType<FrmMessage>().Last();
+            try
+            {
+                Assert.Equal("    关于调整交易时间的公告", Boxes.Field<LabelGold>(msg, "MessageTitle").Text);
+                Assert.True(PumpUntil(() => msg.Height == msg.HeightMax, 10000));
+                Assert.True(msg.Visible);
+            }
+            finally { msg.Dispose(); }
+        }
+
+        /// <summary>1.8: a trading-day change (onSysInit with the new day, then onSysStatChange of
+        /// 代理金) shows the new day in the status bar.</summary>
+        [Fact]
+        public void Trading_day_change_push_shows_the_new_day_in_the_status_bar()
+        {
+            Start();
+            string day = Global.GExchDate;
+            try
+            {
+                s_main.dealBcRecvMsg("#ApiName=onSysInit#old_exch_date=20261214#new_exch_date=20261216#");
+                s_main.dealBcRecvMsg("#ApiName=onSysStatChange#sub_sys_code=89#sys_date=20261216#exch_date=20261216#m_sys_stat=1#");
+                Assert.Equal("代理金交易日:2026-12-16", Boxes.Field<ToolStripStatusLabel>(s_main, "ExchDate").Text);
+            }
+            finally
+            {
+                Global.GExchDate = day;
+                foreach (FrmMessage f in Application.OpenForms.OfType<FrmMessage>().ToList()) f.Dispose();
             }
         }
 

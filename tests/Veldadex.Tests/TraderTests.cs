@@ -265,8 +265,9 @@ namespace Veldadex.Tests
             Assert.Contains("委托数量必须大于0！", Boxes.Texts);
             Assert.DoesNotContain("报单已发送！", Boxes.Texts.Skip(Boxes.Texts.LastIndexOf("委托数量必须大于0！")));
         }
-            // 3.2 + 3.8: a deferred open long from FrmTradeCommit at the ask fills; FrmAcctInfo then
-        // shows the larger long position and the margin taken.
+            // 3.2 + 3.8 + 4.1: a deferred open long from FrmTradeCommit at the ask fills; FrmAcctInfo
+        // then shows the larger long position and the margin taken, and the 风险度 button the
+        // risk degree pushed after the fill, the one T3099 answers.
         [Fact]
         public void CommitDeferOpenFillsAndPositionShows()
         {
@@ -282,6 +283,10 @@ namespace Veldadex.Tests
             Pump();
             Assert.Empty(Rows(s_main.DgvEntrFlow, "prod_code", "Au(T+D)"));
             commit.Close();
+            RspT3099 risk = new RspT3099();
+            MsgUtil.TransForNormal(new ReqT3099 { oper_flag = 0, acct_no = Trader }, risk);
+            Assert.Equal("请点击刷新\n风险度:" + double.Parse(veldadex.comm.CommUtil.FormatDecimal(risk.risk_degree1)),
+                Boxes.Field<ToolStripItem>(s_main, "tbtnRisk").Text);
 
             FrmAcctInfo acct = new FrmAcctInfo(Trader, "李四", "Au(T+D)");
             Boxes.Call(acct, "DispDeferPosi", "Au(T+D)");
@@ -402,7 +407,7 @@ namespace Veldadex.Tests
         }
 
         // 4.2: FrmRiskNotifyQuery lists the trader's risk notice of the time window and none
-        // outside it.
+        // outside it; with no account given, only the logged-in user's.
         [Fact]
         public void RiskNoticesAreListedByTime()
         {
@@ -417,6 +422,9 @@ namespace Veldadex.Tests
             DataGridView grid = Boxes.Field<DataGridView>(frm, "dgvResult");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Contains("追加保证金", Convert.ToString(grid.Rows[0].Cells["content"].Value));
+            Boxes.Field<Control>(frm, "txtCustId").Text = "";
+            Boxes.Call(frm, "btnQuery_Click", null, EventArgs.Empty);
+            Assert.Equal(1, grid.Rows.Count);
             Boxes.Field<Control>(frm, "txtbeiginTime").Text = "11:00:00";
             Boxes.Field<Control>(frm, "txtEndTime").Text = "12:00:00";
             Boxes.Call(frm, "btnQuery_Click", null, EventArgs.Empty);

@@ -22,6 +22,8 @@ namespace veldadex.broadcast
         // Whether the next link attempt waits RELINK_WAIT first; ReLink(false) clears it once.
         private static volatile bool s_bDelay = true;
         private static volatile SocketChannel s_link = null;
+        // The link state last shown in the status bar (null: none shown yet).
+        private static bool? s_bShownUp = null;
         private const int RELINK_WAIT = 5000;
 
         /// <summary>
@@ -96,6 +98,7 @@ namespace veldadex.broadcast
                     if (link.ConnectMarketServer() && ReqLink(link))
                     {
                         CommUtil.WriteLog("推送连接注册成功");
+                        ShowLinkStatus(true);
                         // ReLink and CloseServer clear s_link and close the socket, which ends
                         // a blocked receive with an exception.
                         while (s_bRun && s_link == link)
@@ -118,6 +121,7 @@ namespace veldadex.broadcast
                 {
                     link.CloseSocket();
                 }
+                ShowLinkStatus(false);
 
                 if (s_bDelay)
                 {
@@ -125,6 +129,19 @@ namespace veldadex.broadcast
                 }
                 s_bDelay = true;
             }
+        }
+
+        /// <summary>
+        /// 状态栏的行情连接状态：连接建立、断开、重连时经 MainForm.UpdateSLinkStatus 显示，
+        /// 状态未变或服务已关闭时不报。BeginInvoke 把它排到界面线程，接收线程不等界面。
+        /// </summary>
+        private static void ShowLinkStatus(bool v_bUp)
+        {
+            MainForm main = Global.GMainForm;
+            if (!s_bRun || main == null || !main.IsHandleCreated || s_bShownUp == v_bUp) return;
+            s_bShownUp = v_bUp;
+            try { main.BeginInvoke(new Action<bool>(main.UpdateSLinkStatus), new object[] { v_bUp }); }
+            catch (Exception e) { CommUtil.WriteLog(CommUtil.GetExceptionMsg(e)); }
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace veldadex.trans.form.system
 			//
 			InitializeComponent();
 			this.SuspendLayout();
-			// Captures the designer height before ScrollShow sets it to 0. This is the target that
+			// Captures the designer height before ScrollShow sets it to 10. This is the target that
 			// ScrollUp grows to, and HeightMax can override it before showing.
 			this.heightMax = this.Height;     
 			this.widthMax = this.Width;     
@@ -240,7 +240,7 @@ namespace veldadex.trans.form.system
 
 			// Anchors the notice to the right and bottom of the working area of the first entry in
 			// Screen.AllScreens. The bottom edge sits 34 px above the working-area bottom, and the
-			// height is 0 at this point.
+			// height is 10 at this point.
 			this.Location = new Point(screen.WorkingArea.Width-this.widthMax,screen.WorkingArea.Height-34);
 
 			// StayTime is read only here, on first show. Setting it later has no effect.
@@ -249,15 +249,16 @@ namespace veldadex.trans.form.system
 
 		public void ScrollShow()
 		{
-			this.Height = 0;
+			// Mono/X11 turns a height under about 6 into 65536 + h, which stops the slide at once.
+			this.Height = 10;
 			this.Show();
 			this.timer1.Enabled = true;
 		}
 
 		/// <summary>
 		/// Grows the form by 1 px per tick and moves it up by 1 px, so its bottom edge stays put.
-		/// With heightMax 146 and timer1 at 10 ms, this takes at least 146 ticks. The final top is
-		/// WorkingArea.Height - 34 - 146.
+		/// With heightMax 146 and timer1 at 10 ms, this takes at least 136 ticks. The final top is
+		/// WorkingArea.Height - 34 - 136.
 		/// </summary>
 		private void ScrollUp()
 		{
