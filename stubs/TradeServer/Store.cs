@@ -135,6 +135,7 @@ namespace TradeServer
         private static void LoadFile(Store st, string path)
         {
             Table cur = null;
+            string[] head = null;
             bool needHeader = false;
             int lineNo = 0;
             foreach (string raw in File.ReadAllLines(path, Encoding.UTF8))
@@ -152,14 +153,15 @@ namespace TradeServer
                 string[] cells = line.Split('|').Select(c => c.Trim()).ToArray();
                 if (needHeader)
                 {
-                    if (cur.Columns.Count == 0) cur.Columns.AddRange(cells);
+                    head = cells;
+                    foreach (string c in cells) if (!cur.Columns.Contains(c)) cur.Columns.Add(c);
                     needHeader = false;
                     continue;
                 }
-                if (cells.Length > cur.Columns.Count)
+                if (cells.Length > head.Length)
                     throw new FormatException(path + ":" + lineNo + ": 列数多于表头 (" + cur.Name + ")");
                 Row r = cur.NewRow();
-                for (int i = 0; i < cells.Length; i++) r[cur.Columns[i]] = cells[i];
+                for (int i = 0; i < cells.Length; i++) r[head[i]] = cells[i];
             }
         }
     }

@@ -43,7 +43,7 @@ namespace TradeServer
 
         private static string Inv(double v) { return v.ToString("0.##", CultureInfo.InvariantCulture); }
 
-        /// <summary>T2012 客户信息查询: the customer record, its managers alm_broker_list
+        /// <summary>T2012 客户信息查询: the customer record and member seat, its managers alm_broker_list
         /// [broker_id, percent] and pickup persons alm_takeman_info [name, cert_num, cert_type].</summary>
         public void T2012(Request req, Reply rsp)
         {
@@ -51,6 +51,10 @@ namespace TradeServer
             if (c == null) { rsp.Fail("客户不存在：" + req["acct_no"]); return; }
             rsp.SetRow(c);
             rsp.Set("oper_flag", req["oper_flag"]);
+            // The member seat the customer trades through (the trans3 lease dialogs take their own
+            // seat from it): that of the customer's login, else that of the teller asking.
+            Row mu = Store["users"].First("cust_id", c["cust_id"]) ?? UserOf(req);
+            rsp.Set("member_id", mu == null ? "" : mu["member_id"]);
             Row b = Store["broker"].First("broker_id", Store["cust_broker"].Where("acct_no", c["acct_no"]).Select(r => r["broker_id"]).FirstOrDefault() ?? "");
             rsp.Set("broker_name", b == null ? "" : b["broker_name"]);
             rsp.SetList("alm_broker_list", Store["cust_broker"].Where("acct_no", c["acct_no"])

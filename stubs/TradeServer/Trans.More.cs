@@ -226,7 +226,7 @@ namespace TradeServer
             r["stat"] = "1";
             r["send_stat"] = "1";
             r["edit_flag"] = "0";
-            r["check_stat"] = "0";
+            r["check_stat"] = "1";
             rsp.Set("oper_flag", req["oper_flag"]);
             foreach (string c in new[] { "local_sheet_no", "sheet_no", "acct_no", "variety_id", "self_draw", "trade_draw" }) rsp.Set(c, r[c]);
         }

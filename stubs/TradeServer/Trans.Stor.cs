@@ -3,11 +3,14 @@
 // tables and their codes in seed.stor.txt.
 //
 // Every application (pledge T5035, lease T5037, pledge cancel T5106, lease return T5109) goes
-// the same way: 2 add / 3 modify / 4 delete while entered, then review (pass or fail, by another
-// teller than the one who entered it), then apply, which makes it take effect on the stock; an
-// applied one can be revoked (pledge, lease, lease return), logged out (pledge) or defaulted
-// (lease). apply_stat: 1 已录入, 2 复核通过, 3 申请成功, 4 已撤销, 5 复核不通过, 6 部分注销,
-// 7 已注销, 8 已违约. check_stat: 0 未复核, 1 复核通过, 2 复核不通过.
+// the same way: 2 add / 3 modify / 4 delete while entered, then apply, which makes it take effect
+// on the stock; an applied one can be revoked (pledge, lease, lease return), logged out (pledge)
+// or defaulted (lease). A pledge or lease is reviewed first (pass or fail, by another teller than
+// the one who entered it, on FrmImpawnCheck / FrmLendCheck, which apply it by 提交): a pass
+// leaves it entered with check_stat 2, from which it is applied. A pledge cancel or lease return
+// has no review screen: it is entered ready to apply (apply_stat 2), as the cancel and return
+// screens offer 申请 on that status. apply_stat: 1 已录入, 2 复核通过, 3 申请成功, 4 已撤销,
+// 5 复核不通过, 6 部分注销, 7 已注销, 8 已违约. check_stat: 1 未复核, 2 复核通过, 3 复核不通过.
 // A pledge or lease freezes the detail account's stock of the variety (usable and drawable
 // amounts; s_impawn_in counts what is pledged or lent); cancelling or returning part of it
 // freezes that part on the registration (cancel_app_froz) until it is applied, then gives the
@@ -94,11 +97,14 @@ namespace TradeServer
             {
                 ArrayListMsg l = o as ArrayListMsg;
                 if (l == null) continue;
+                // A line without a store in the trans screens carries one in the trans3 screens
+                // (pledge cancel: [no, acct, store, variety, amount]).
+                int more = k.IStor < 0 && l.Count > k.IAmt + 1 ? 1 : 0;
                 string acct = Convert.ToString(l[k.IAcct]).Trim();
-                string stor = k.IStor < 0 ? "" : Convert.ToString(l[k.IStor]).Trim();
-                string variety = Convert.ToString(l[k.IVariety]).Trim();
+                string stor = k.IStor < 0 && more == 0 ? "" : Convert.ToString(l[k.IStor < 0 ? k.IVariety : k.IStor]).Trim();
+                string variety = Convert.ToString(l[k.IVariety + more]).Trim();
                 long amt;
-                if (!long.TryParse(Convert.ToString(l[k.IAmt]).Trim(), out amt) || amt <= 0)
+                if (!long.TryParse(Convert.ToString(l[k.IAmt + more]).Trim(), out amt) || amt <= 0)
                 { rsp.Fail("【标准重量必须为大于0的整数！】"); return null; }
                 if (acct.Length == 0 || variety.Length == 0) { rsp.Fail("【明细中客户号和品种不能为空！】"); return null; }
                 lines.Add(new[] { acct, stor, variety, amt.ToString(CultureInfo.InvariantCulture) });
@@ -121,7 +127,7 @@ namespace TradeServer
         private Row ParentLine(StorKind parent, Row ph, string acct, string stor, string variety)
         {
             return Store[parent.Detail].Where(parent.Key, ph[parent.Key]).FirstOrDefault(d => d["acct_no"] == acct && d["variety_id"] == variety
-                && (stor.Length == 0 || d["stor_id"] == stor));
+                && (stor.Length == 0 || d["stor_id"].Length == 0 || d["stor_id"] == stor));
         }
 
         /// <summary>Per line of a registration: [acct, store, variety, amount, cancel frozen,
@@ -200,13 +206,13 @@ namespace TradeServer
                         h["o_term_type"] = req.TermType;
                         h["branch_id"] = req.BranchId;
                         h["app_exch_date"] = SysDate("exch_date");
-                        if (ph != null) foreach (string c in new[] { k.Parent.No, k.Parent.CheckNo, "branch_id", "impawn_flag", "lend_flag", "lend_type", "out_cust_id", "in_cust_id", "out_cust_name", "in_cust_name" })
+                        if (ph != null) foreach (string c in new[] { k.Parent.No, k.Parent.CheckNo, "branch_id", "impawn_flag", "lend_flag", "lend_type", "out_cust_id", "in_cust_id", "out_cust_name", "in_cust_name", "start_date", "op_member_no", "op_member_id" })
                             if (ph.Table.Columns.Contains(c) && ht.Columns.Contains(c)) h[c] = ph[c];
                     }
                     StorCopyFields(k, req, h);
                     if (ht.Columns.Contains("out_cust_name")) { h["out_cust_name"] = CustName(h["out_cust_id"]); h["in_cust_name"] = CustName(h["in_cust_id"]); }
-                    h[k.Stat] = "1";
-                    h["check_stat"] = "0";
+                    h[k.Stat] = ph == null ? "1" : "2";
+                    h["check_stat"] = ph == null ? "1" : "";
                     dt.Rows.RemoveAll(d => d[k.Key] == h[k.Key]);
                     foreach (string[] l in lines)
                     {
@@ -237,10 +243,10 @@ namespace TradeServer
                     break;
                 case "pass":
                 case "fail":
-                    if (stat != "1") { rsp.Fail("【只有已录入的" + k.What + "单可以复核！】"); return; }
+                    if (stat != "1" || h["check_stat"] != "1") { rsp.Fail("【只有未复核的" + k.What + "单可以复核！】"); return; }
                     if (h["o_teller_id"] == req.UserId) { rsp.Fail("【复核人不能是录入人！】"); return; }
-                    h[k.Stat] = op == "pass" ? "2" : "5";
-                    h["check_stat"] = op == "pass" ? "1" : "2";
+                    if (op == "fail") h[k.Stat] = "5";
+                    h["check_stat"] = op == "pass" ? "2" : "3";
                     h["c_date"] = Today;
                     h["c_teller_id"] = req.UserId;
                     h["c_term_type"] = req.TermType;
@@ -252,7 +258,7 @@ namespace TradeServer
                     break;
                 case "apply":
                 {
-                    if (stat != "2") { rsp.Fail("【只有复核通过的" + k.What + "单可以申请！】"); return; }
+                    if (ph == null ? stat != "1" || h["check_stat"] != "2" : stat != "2") { rsp.Fail("【只有复核通过的" + k.What + "单可以申请！】"); return; }
                     List<Row> lines = dt.Where(k.Key, h[k.Key]).ToList();
                     if (ph == null)
                     {
@@ -282,7 +288,7 @@ namespace TradeServer
                     h[k.No] = NextNo(k.Head + "_no", "E" + k.Prefix + Today, 4);
                     h[k.CheckNo] = NextNo(k.Head + "_check", "D" + k.Prefix + Today, 4);
                     if (ph != null) h[refField] = ph[refField];
-                    h["start_date"] = SysDate("exch_date");
+                    if (ph == null) h["start_date"] = SysDate("exch_date");
                     break;
                 }
                 case "revoke":

@@ -100,7 +100,7 @@ namespace TradeServer
                     h["sheet_no"] = lease["lend_check_no"];
                     h["std_weight"] = amt.ToString(CultureInfo.InvariantCulture);
                     h["apply_state"] = "1";
-                    h["check_stat"] = "0";
+                    h["check_stat"] = "1";
                     break;
                 }
                 case "4":
@@ -112,7 +112,7 @@ namespace TradeServer
                     if (stat != "1") { rsp.Fail("【只有已录入的" + k.What + "申请可以复核！】"); return; }
                     if (h["o_teller_id"] == req.UserId) { rsp.Fail("【复核人不能是录入人！】"); return; }
                     h["apply_state"] = op == "7" ? "2" : "5";
-                    h["check_stat"] = op == "7" ? "1" : "2";
+                    h["check_stat"] = op == "7" ? "2" : "3";
                     h["c_date"] = Today;
                     h["c_teller_id"] = req.UserId;
                     h["c_term_type"] = req.TermType;

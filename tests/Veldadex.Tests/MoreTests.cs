@@ -91,11 +91,17 @@ namespace Veldadex.Tests
 
             Pick(list, t);
             Boxes.Click(frm, "btnAlter_Click");
-            Boxes.Field<Control>(frm, "txtNetInterestPay").Text = "50";
+            // Typed key by key (WM_CHAR), as the number box takes it: the decimals are kept.
+            Control pay = Boxes.Field<Control>(frm, "txtNetInterestPay");
+            pay.Text = "";
+            Assert.NotEqual(IntPtr.Zero, pay.Handle);
+            foreach (char c in "55.50")
+                Boxes.Call(pay, "WndProc", Message.Create(pay.Handle, 0x0102, (IntPtr)c, IntPtr.Zero));
+            Assert.Equal("55.50", pay.Text);
             Assert.Contains("参数修改申请已提交！", Boxes.Run(() => Boxes.Click(frm, "btnSaveNew_Click")));
             Boxes.Click(frm, "btnQuery_Click");
             t = RowOf(list, "exch_date", Today);
-            Assert.Equal("50.00", list.GetCellValue("netinterestPayable", t));
+            Assert.Equal("55.50", list.GetCellValue("netinterestPayable", t));
             Assert.Equal("手工录入", list.GetCellValue("inte_flag", t));
 
             Pick(list, t);

@@ -52,29 +52,33 @@ namespace Veldadex.Tests
             return rsp.rsp_code;
         }
 
+        // 10.1: entered by the customer's teller, reviewed and submitted (提交) by another on FrmImpawnCheck.
         [Fact]
-        public void PledgeReviewedByAnotherTellerIsAppliedOnTheScreenAndFreezesTheStock()
+        public void PledgeReviewedByAnotherTellerIsSubmittedOnTheReviewScreenAndFreezesTheStock()
         {
+            double before = Session.UsableStock("Au99.99");
             string no = EnterPledge(200).local_impawn_no;
             Assert.Equal("00000000", Session.Login(Reviewer, Session.Password).rsp_code);
-            Assert.Equal("00000000", Review(no, 8));
-            Session.Login();
-            double before = Session.UsableStock("Au99.99");
 
-            FrmImpawn frm = new FrmImpawn();
+            FrmImpawnCheck frm = new FrmImpawnCheck();
             frm.ShowForm("");
             Boxes.Click(frm, "btnQry_Click");
             ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvInFlow");
             Func<int> find = () => Enumerable.Range(0, list.Items.Count).Single(i => list.GetCellValue("local_impawn_no", i) == no);
-            Assert.Equal("复核通过", list.GetCellValue("impawn_stat", find()));
-            Assert.NotEqual(IntPtr.Zero, list.Handle);
-            list.Items[find()].Selected = true;
-            Assert.Equal(1, list.SelectedItems.Count);
+            Action pick = () => { Assert.NotEqual(IntPtr.Zero, list.Handle); list.Items[find()].Selected = true; };
+            Assert.Equal("未复核", list.GetCellValue("check_stat", find()));
+            pick();
+            Assert.True(Boxes.Field<Button>(frm, "btnCheckPass").Enabled);
+            Boxes.Click(frm, "btnCheckPass_Click");
+            Assert.Equal("复核通过", list.GetCellValue("check_stat", find()));
+            pick();
+            Assert.True(Boxes.Field<Button>(frm, "btnApply").Enabled);
             Boxes.Click(frm, "btnApply_Click");
             Assert.Equal("申请成功", list.GetCellValue("impawn_stat", find()));
             Assert.NotEqual("", list.GetCellValue("impawn_check_no", find()));
-            Assert.Equal(before - 200, Session.UsableStock("Au99.99"));
             frm.Close();
+            Session.Login();
+            Assert.Equal(before - 200, Session.UsableStock("Au99.99"));
         }
 
         static ArrayListMsg Line(params string[] cells)
@@ -124,16 +128,20 @@ namespace Veldadex.Tests
             MsgUtil.TransForNormal(new ReqT5109 { oper_flag = 2, lend_check_no = checkNo, c_lend_amt = 60, count = 1,
                 alm_lend_flow_detail_cancel = Line("", Global.ACCT_NO, "S001", "Au99.99", "60") }, ret);
             Assert.Equal("00000000", ret.rsp_code);
-            Assert.Equal("00000000", AsReviewer(new ReqT5109 { oper_flag = 6, c_local_lend_no = ret.c_local_lend_no }, new RspT5109()));
-            RspT5109 done = new RspT5109();
-            MsgUtil.TransForNormal(new ReqT5109 { oper_flag = 5, c_local_lend_no = ret.c_local_lend_no }, done);
-            Assert.Equal("00000000", done.rsp_code);
+            // 10.4: no review screen for a return: it is applied on the screen as entered.
+            Boxes.Click(frm, "btnQry_Click");
+            ListViewGold returns = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
+            Assert.NotEqual(IntPtr.Zero, returns.Handle);
+            int r = Enumerable.Range(0, returns.Items.Count).Single(n => returns.GetCellValue("c_local_lend_no", n) == ret.c_local_lend_no);
+            returns.Items[r].Checked = true;
+            returns.Items[r].Selected = true;
+            Assert.True(Boxes.Field<Button>(frm, "btnApply").Enabled);
+            Assert.Contains("操作成功！", Boxes.Run(() => Boxes.Click(frm, "btnApply_Click")));
 
             Boxes.Click(frm, "btnQry_Click");
             i = Enumerable.Range(0, leases.Items.Count).Single(n => leases.GetCellValue("local_lend_no", n) == made.local_lend_no);
             Assert.Equal("部分注销", leases.GetCellValue("lend_stat", i));
             Assert.Equal("40", leases.GetCellValue("can_cancel_amt", i));
-            ListViewGold returns = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
             Assert.Contains(Enumerable.Range(0, returns.Items.Count), n => returns.GetCellValue("c_local_lend_no", n) == ret.c_local_lend_no
                 && returns.GetCellValue("c_lend_stat", n) == "申请成功");
             Assert.Equal(before - 40, Session.UsableStock("Au99.99"));

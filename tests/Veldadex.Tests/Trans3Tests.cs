@@ -109,7 +109,7 @@ namespace Veldadex.Tests
                 std_weight = "300", status_chage_reason = "1", remark = "转购买" }, made);
             Assert.Equal("00000000", made.rsp_code);
             RspTG503 tooMuch = new RspTG503();
-            MsgUtil.TransForNormal(new ReqTG503 { oper_flag = 2, sheet_no = Lease, std_weight = "201", status_chage_reason = "2", remark = "x" }, tooMuch);
+            MsgUtil.TransForNormal(new ReqTG503 { oper_flag = 2, sheet_no = Lease, std_weight = "1701", status_chage_reason = "2", remark = "x" }, tooMuch);
             Assert.NotEqual("00000000", tooMuch.rsp_code);
 
             var frm = new veldadex.trans3.form.stor.FrmLendStateChange();

@@ -926,7 +926,7 @@ namespace veldadex.trans.form.stor
             this.txtNetInterestPay.IsPostCode = false;
             this.txtNetInterestPay.IsTelephone = false;
             this.txtNetInterestPay.Location = new System.Drawing.Point(115, 24);
-            this.txtNetInterestPay.MaxLength = 0;
+            this.txtNetInterestPay.MaxLength = 16;
             this.txtNetInterestPay.Name = "txtNetInterestPay";
             this.txtNetInterestPay.Size = new System.Drawing.Size(129, 21);
             this.txtNetInterestPay.TabIndex = 52;

@@ -103,8 +103,8 @@ namespace veldadex.trans.form.stor
 		    this.m_sOpFlag=sOperFlag;
 			
 			// "A" (apply) and "M" (amend) read different columns of the list item into the same
-			// 11-slot layout. ShowDetail reads slots 0–5, 8, 9 and 12. Neither branch fills a slot
-			// 12, and any other flag leaves the list empty.
+			// 11-slot layout. ShowDetail reads slots 0–5 and 8–10; any other flag leaves the list
+			// empty.
 			if(sOperFlag.Equals("A"))
 			{
 				this.almEditInfo.Add("");
@@ -989,7 +989,7 @@ namespace veldadex.trans.form.stor
 			this.cmbImpawnFlag.SelectedItemValue = veldadex.dbcache.DBCache.GetCodeValue("impawn_flag", alm[3].ToString());
 			this.txtOutCust.Text = alm[4].ToString();
 			this.txtInCust.Text = alm[5].ToString();
-			this.txtBranchId.Text = alm[12].ToString();
+			this.txtBranchId.Text = alm[10].ToString();
 			this.cmbImpawnStat.SelectedItemValue = veldadex.dbcache.DBCache.GetCodeValue("apply_stat", alm[8].ToString());
 			this.txtImpawnNo.Text = alm[9].ToString();
 			setControlsEnabled();

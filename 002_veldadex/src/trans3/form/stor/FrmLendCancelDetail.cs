@@ -110,39 +110,42 @@ namespace veldadex.trans3.form.stor
                 almEditInfo.Add("");
                 almEditInfo.Add(lvt.SubItems[4].Text.ToString());
                 start_date = lvt.SubItems[28].Text.ToString();
-                lend_rate = lvt.SubItems[25].Text.ToString();
-                inte_type = lvt.SubItems[35].Text.ToString();
+                lend_rate = lvt.SubItems[26].Text.ToString();
+                inte_type = lvt.SubItems[36].Text.ToString();
 
             }
             else if (sOperFlag.Equals("M") || sOperFlag.Equals("R"))
             {
-                almEditInfo.Add(lvt.SubItems[0].Text.ToString());
                 almEditInfo.Add(lvt.SubItems[1].Text.ToString());
-                almEditInfo.Add(lvt.SubItems[20].Text.ToString());
-                almEditInfo.Add(lvt.SubItems[4].Text.ToString());
-                //收金方客户代码
-                almEditInfo.Add(lvt.SubItems[5].Text.ToString());
-                //还金方客户代码
-                almEditInfo.Add(lvt.SubItems[6].Text.ToString());
-                almEditInfo.Add(lvt.SubItems[8].Text.ToString());
-                almEditInfo.Add(lvt.SubItems[10].Text.ToString());
                 almEditInfo.Add(lvt.SubItems[2].Text.ToString());
-                almEditInfo.Add("");
-                almEditInfo.Add(lvt.SubItems[11].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[21].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[5].Text.ToString());
+                //收金方客户代码
+                almEditInfo.Add(lvt.SubItems[6].Text.ToString());
+                //还金方客户代码
                 almEditInfo.Add(lvt.SubItems[7].Text.ToString());
                 almEditInfo.Add(lvt.SubItems[9].Text.ToString());
-                almEditInfo.Add(lvt.SubItems[29].Text.ToString());
-                almEditInfo.Add(lvt.SubItems[30].Text.ToString());
-                almEditInfo.Add(lvt.SubItems[4].Text.ToString());
-                op_member = lvt.SubItems[27].Text.ToString();
-                almEditInfo.Add(lvt.SubItems[28].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[10].Text.ToString());
                 almEditInfo.Add(lvt.SubItems[3].Text.ToString());
+                almEditInfo.Add("");
+                almEditInfo.Add(lvt.SubItems[11].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[8].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[9].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[30].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[31].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[32].Text.ToString());
+                op_member = lvt.SubItems[27].Text.ToString();
+                almEditInfo.Add(lvt.SubItems[29].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[36].Text.ToString());
+                almEditInfo.Add(lvt.SubItems[34].Text.ToString());
+                almEditInfo.Add("");
+                almEditInfo.Add(lvt.SubItems[4].Text.ToString());
                 //租借计息方式
-                inte_type = lvt.SubItems[32].Text.ToString();
-                start_date = lvt.SubItems[33].Text.ToString();
-                lend_rate = lvt.SubItems[34].Text.ToString();
+                inte_type = lvt.SubItems[33].Text.ToString();
+                start_date = lvt.SubItems[34].Text.ToString();
+                lend_rate = lvt.SubItems[35].Text.ToString();
 
-                txtCLendCheckNo.Text = lvt.SubItems[19].Text.ToString();
+                txtCLendCheckNo.Text = lvt.SubItems[20].Text.ToString();
                 // In view mode every button that submits or recalculates is hidden.
                 if (sOperFlag.Equals("R"))
                 {
