@@ -148,6 +148,28 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
+        // 10.2 (trans3): a release line carries its store; with no review screen the release is applied as entered.
+        [Fact]
+        public void PledgeReleaseOfTheTrans3ScreenIsAppliedAsEntered()
+        {
+            RspT5106 made = new RspT5106();
+            MsgUtil.TransForNormal(new veldadex.trans3.msg.req.ReqT5106 { oper_flag = 2, impawn_flag = "CZ", out_cust_id = "30000003",
+                in_cust_id = "20000001", impawn_check_no = "DZYSEED0001", c_impawn_amt = 1000, count = 1,
+                alm_impawn_flow_detail_cancel = Line("", "3020000003", "S001", "Au99.99", "1000") }, made);
+            Assert.Equal("00000000", made.rsp_code);
+
+            var frm = new veldadex.trans3.form.stor.FrmImpawnCancel();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
+            Func<int> find = () => Enumerable.Range(0, list.Items.Count).Single(i => list.GetCellValue("impawn_check_no", i) == "DZYSEED0001");
+            Assert.NotEqual(IntPtr.Zero, list.Handle);
+            list.Items[find()].Selected = true;
+            Assert.Contains("【操作成功！】", Boxes.Run(() => Boxes.Click(frm, "btnApply_Click")));
+            Assert.Equal("申请成功", list.GetCellValue("c_impawn_stat", find()));
+            frm.Close();
+        }
+
         [Fact]
         public void PledgeCannotBeReviewedByTheTellerWhoEnteredItNorAppliedUnreviewed()
         {

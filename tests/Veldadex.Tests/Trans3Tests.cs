@@ -82,6 +82,12 @@ namespace Veldadex.Tests
             Boxes.Click(frm, "btnReletFind_Click");
             ListViewGold leases = List(frm, "lsvCanReletFlow"), renewals = List(frm, "listView");
             Assert.StartsWith("2026", leases.GetCellValue("due_date", Row(leases, "lend_check_no", Lease)));
+            // A new renewal of the lease takes both seats from the lease row and the customer (T2012).
+            var add = new veldadex.trans3.form.stor.FrmLendReletDetail("A", leases.Items[Row(leases, "lend_check_no", Lease)]);
+            Boxes.Call(add, "FrmLendCancelDetail_Load");
+            Assert.Equal("M001", Boxes.Field<Control>(add, "txtMember").Text);
+            Assert.Equal("M00201", Boxes.Field<Control>(add, "txtOpMember").Text);
+            add.Dispose();
             int i = Row(renewals, "local_no", no);
             Assert.Equal("复核通过", renewals.GetCellValue("apply_state", i));
             Pick(renewals, i);

@@ -87,12 +87,12 @@ namespace veldadex.trans3.form.stor
         /// out_cust_id, impawn_flag_id, c_impawn_stat_id, check_stat_id and c_app_exch_date.
         /// Renaming one here means renaming it in every GetCellValue call that reads it.
         /// </summary>
-        private const string sColumnName1 = "c_local_serial_no,c_impawn_no,branch_id,impawn_flag,out_cust_id,in_cust_id,c_impawn_stat,c_impawn_amt,check_stat,o_term_type,o_teller_id,o_date,c_term_type,c_teller_id,c_date,c_impawn_check_no,impawn_check_no,impawn_no,acct_no,op_member_id,op_seat_id,impawn_flag_id,c_impawn_stat_id,check_stat_id,impawn_flag_id,c_app_exch_date";
+        private const string sColumnName1 = "c_local_serial_no,c_local_impawn_no,c_impawn_no,branch_id,impawn_flag,out_cust_id,in_cust_id,c_impawn_stat,c_impawn_amt,check_stat,o_term_type,o_teller_id,o_date,c_term_type,c_teller_id,c_date,c_impawn_check_no,impawn_check_no,impawn_no,acct_no,op_member_id,op_seat_id,impawn_flag_id,c_impawn_stat_id,check_stat_id,impawn_flag_id,c_app_exch_date";
         /// <summary>
         /// Zero-width columns near the end carry the raw status and flag codes that
         /// lsvCancelFlow_SelectedIndexChanged compares against "1", "2" and "3".
         /// </summary>
-        private const string sColumnWidth1 = "140,0,              120,    100,        60,             100,        100,        100,        120,         80,         80,         80,         80,     80,     80,             80,         0,            100,          0         ,90       ,120       ,120     ,0,          0,                0,          0 ";
+        private const string sColumnWidth1 = "140,0,              120,    100,        60,             100,        100,        100,        120,         80,         80,         80,         80,     80,     80,             80,         0,            100,          0         ,90       ,120       ,120     ,0,          0,                0,          0,0";
         /// <summary>
         /// Detail column definitions for the per-account breakdown; ShowForm converts them, but no
         /// list is built from them here.
@@ -417,9 +417,7 @@ namespace veldadex.trans3.form.stor
                     foreach (RspT5105 tok5 in objs)
                     {
                         seti = new ArrayListMsg();
-                        // 27 values are added per row, but sColumnName1 has 26 entries, so cells
-                        // and columns line up only as far as AddData allows. Order here must
-                        // follow sColumnName1.
+                        // Order here must follow sColumnName1.
                         seti.Add(tok5.local_serial_no);
                         seti.Add(tok5.c_local_impawn_no);
                         seti.Add(tok5.c_impawn_no);
