@@ -82,6 +82,12 @@ namespace Veldadex.Tests
             Boxes.Click(frm, "btnReletFind_Click");
             ListViewGold leases = List(frm, "lsvCanReletFlow"), renewals = List(frm, "listView");
             Assert.StartsWith("2026", leases.GetCellValue("due_date", Row(leases, "lend_check_no", Lease)));
+            // A new renewal of the lease takes both seats from the lease row and the customer (T2012).
+            var add = new veldadex.trans3.form.stor.FrmLendReletDetail("A", leases.Items[Row(leases, "lend_check_no", Lease)]);
+            Boxes.Call(add, "FrmLendCancelDetail_Load");
+            Assert.Equal("M001", Boxes.Field<Control>(add, "txtMember").Text);
+            Assert.Equal("M00201", Boxes.Field<Control>(add, "txtOpMember").Text);
+            add.Dispose();
             int i = Row(renewals, "local_no", no);
             Assert.Equal("复核通过", renewals.GetCellValue("apply_state", i));
             Pick(renewals, i);
@@ -109,7 +115,7 @@ namespace Veldadex.Tests
                 std_weight = "300", status_chage_reason = "1", remark = "转购买" }, made);
             Assert.Equal("00000000", made.rsp_code);
             RspTG503 tooMuch = new RspTG503();
-            MsgUtil.TransForNormal(new ReqTG503 { oper_flag = 2, sheet_no = Lease, std_weight = "201", status_chage_reason = "2", remark = "x" }, tooMuch);
+            MsgUtil.TransForNormal(new ReqTG503 { oper_flag = 2, sheet_no = Lease, std_weight = "1701", status_chage_reason = "2", remark = "x" }, tooMuch);
             Assert.NotEqual("00000000", tooMuch.rsp_code);
 
             var frm = new veldadex.trans3.form.stor.FrmLendStateChange();
