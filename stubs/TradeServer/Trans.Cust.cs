@@ -51,7 +51,9 @@ namespace TradeServer
             Row c = CustOf(req["acct_no"], req);
             if (c == null) { rsp.Fail("客户不存在：" + req["acct_no"]); return; }
             rsp.SetRow(c);
-            rsp.Set("o_date", DateTime.ParseExact(c["o_date"], "yyyyMMdd", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss"));
+            DateTime opened;
+            if (DateTime.TryParseExact(c["o_date"], "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out opened))
+                rsp.Set("o_date", opened.ToString("yyyy-MM-dd HH:mm:ss"));
             rsp.Set("oper_flag", req["oper_flag"]);
             // The member seat the customer trades through (the trans3 lease dialogs take their own
             // seat from it): that of the customer's login, else that of the teller asking.
