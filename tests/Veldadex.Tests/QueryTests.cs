@@ -53,6 +53,12 @@ namespace Veldadex.Tests
                 Assert.Equal("交易日期", sheet.GetRow(0).GetCell(0).StringCellValue);
                 Assert.Equal("20251203", sheet.GetRow(2).GetCell(0).StringCellValue);
             }
+            // The same export from the grid's own right-click menu (the one Mono shows).
+            Boxes.SavePath = Path.Combine(Path.GetTempPath(), "grid-" + Guid.NewGuid().ToString("N") + ".xls");
+            Boxes.Call(grid, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0)));
+            Boxes.Call(grid.ContextMenuStrip, "OnItemClicked", new ToolStripItemClickedEventArgs(grid.ContextMenuStrip.Items["Import"]));
+            using (FileStream fs = File.OpenRead(Boxes.SavePath))
+                Assert.Equal(2, new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0).LastRowNum);
             frm.Close();
         }
 

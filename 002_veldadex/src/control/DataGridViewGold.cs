@@ -530,11 +530,13 @@ namespace veldadex.control
             }
             Columns.Add(v_sColumnName, v_sColumnText);
             // The header always gets the menu, so freeze and export remain available even when
-            // ShowContextMenuStrip is false.
+            // ShowContextMenuStrip is false. Mono only shows a control's own menu, so the grid
+            // gets it too; with ShowContextMenuStrip false the grid keeps the menu it has.
             Columns[v_sColumnName].HeaderCell.ContextMenuStrip = cms;
             if (ShowContextMenuStrip)
             {
                 Columns[v_sColumnName].ContextMenuStrip = cms;
+                ContextMenuStrip = cms;
             }
             c = Columns[v_sColumnName].HeaderCell.Style.BackColor;
         }
