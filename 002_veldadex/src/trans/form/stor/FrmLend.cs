@@ -311,6 +311,24 @@ namespace veldadex.trans.form.stor
         }
 
         /// <summary>
+        /// Puts a cell in the row in place of the column's cell. Mono's cell indexer inserts the
+        /// new cell before the old one instead of replacing it, so the old one is taken out there.
+        /// A cell of the same kind (the clicked add button) stays and takes the new value, as Mono
+        /// keeps the clicked cell itself as the current and hovered one.
+        /// </summary>
+        private static void ReplaceCell(DataGridViewRow row, string column, DataGridViewCell cell)
+        {
+            if (row.Cells[column].GetType() == cell.GetType())
+            {
+                row.Cells[column].Value = cell.Value;
+                return;
+            }
+            row.Cells[column] = cell;
+            if (row.Cells.Count > row.DataGridView.ColumnCount)
+                row.Cells.RemoveAt(cell.ColumnIndex + 1);
+        }
+
+        /// <summary>
         /// Fills one detail row. With an empty grid it inserts row 0. Otherwise it appends a row in
         /// delete mode, or reuses the current row in add mode, which is the template row the user
         /// clicked. A null stor_id leaves both combos empty. A null variety_id leaves the variety
@@ -360,7 +378,7 @@ namespace veldadex.trans.form.stor
                 cbcell_s.Items.Add(stor_list[i].stor_name);
             }
 
-            dgvRow.Cells["stor_id"] = cbcell_s;
+            ReplaceCell(dgvRow, "stor_id", cbcell_s);
 
             cbcell_s.ReadOnly = false;
 
@@ -391,7 +409,7 @@ namespace veldadex.trans.form.stor
                     cbcell_v.Value = getVarietyValue(variety_id).name;
                 }
             }
-            dgvRow.Cells["variety_id"] = cbcell_v;
+            ReplaceCell(dgvRow, "variety_id", cbcell_v);
 
             cbcell_v.ReadOnly = false;
 
@@ -407,9 +425,8 @@ namespace veldadex.trans.form.stor
                 dgvRow.ReadOnly = false;
                 // 添加删除按钮
                 DataGridViewButtonCell cell = new DataGridViewButtonCell();
-                cell.UseColumnTextForButtonValue = true;// 按钮的文本与列名一致
                 cell.Value = BUTTON_DEL;
-                dgvRow.Cells["oper_btn"] = cell;
+                ReplaceCell(dgvRow, "oper_btn", cell);
 
                 // The template row stays read-only, so only its add button responds to clicks.
                 idx = dgvLendDetail.Rows.Add();
@@ -417,17 +434,15 @@ namespace veldadex.trans.form.stor
                 dgvRowNew.ReadOnly = true;
                 // 添加按钮
                 DataGridViewButtonCell cellNew = new DataGridViewButtonCell();
-                cellNew.UseColumnTextForButtonValue = true;// 按钮的文本与列名一致
                 cellNew.Value = BUTTON_ADD;
-                dgvRowNew.Cells["oper_btn"] = cellNew;
+                ReplaceCell(dgvRowNew, "oper_btn", cellNew);
                 dgvRowNew.Cells["oper_btn"].ReadOnly = false; ;
             }
             if (addOrDel == TYPE_DEL)
             {
                 DataGridViewButtonCell cell = new DataGridViewButtonCell();
-                cell.UseColumnTextForButtonValue = true;// 按钮的文本与列名一致
                 cell.Value = BUTTON_DEL;
-                dgvRow.Cells["oper_btn"] = cell;
+                ReplaceCell(dgvRow, "oper_btn", cell);
             }
         }
 
@@ -596,10 +611,12 @@ namespace veldadex.trans.form.stor
                     gbLendMain.Enabled = true;
                     gbLendDetail.Enabled = true;
                     // Detail column indexes: 0 account, 2 warehouse, 4 variety, 6 weight, 7
-                    // button.
+                    // button. The template row is read-only itself; the warehouse and variety
+                    // columns stay editable, as Windows makes them once a combo cell's ReadOnly is
+                    // set to false (Mono keeps the column's read-only).
                     dgvLendDetail.Columns[0].ReadOnly = false;
-                    dgvLendDetail.Columns[2].ReadOnly = true;
-                    dgvLendDetail.Columns[4].ReadOnly = true;
+                    dgvLendDetail.Columns[2].ReadOnly = false;
+                    dgvLendDetail.Columns[4].ReadOnly = false;
                     dgvLendDetail.Columns[6].ReadOnly = false;
                     dgvLendDetail.Columns[7].ReadOnly = false;
 
@@ -935,9 +952,8 @@ namespace veldadex.trans.form.stor
                     // editing.
                     int idx = dgvLendDetail.Rows.Add();
                     DataGridViewButtonCell cell = new DataGridViewButtonCell();
-                    cell.UseColumnTextForButtonValue = true;// 按钮的文本与列名一致
                     cell.Value = BUTTON_ADD;
-                    dgvLendDetail.Rows[idx].Cells["oper_btn"] = cell;
+                    ReplaceCell(dgvLendDetail.Rows[idx], "oper_btn", cell);
                 }
                 else
                     CommUtil.ShowInfoMsg("【请选择需要修改的租借流水!】");
