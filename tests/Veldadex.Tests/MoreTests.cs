@@ -198,6 +198,9 @@ namespace Veldadex.Tests
             Boxes.Field<ComboBoxChar>(frm, "cmbExchCode").SelectedItemValue = "4041";
             Boxes.Field<Control>(frm, "txtPrice").Text = "7000";
             Boxes.Field<Control>(frm, "txtAmount").Text = "2";
+            frm.Show();
+            Boxes.Click(frm, "nextPage_Click");
+            Assert.True(Boxes.Field<TabPage>(frm, "tabPage2").Visible);
             Boxes.Field<CheckBox>(frm, "checkBox1").Checked = true;
             Boxes.Field<DateTimePicker>(frm, "dateTimePickerStart").Value = DateTime.Today.AddDays(1);
             bool tips = false;

@@ -840,8 +840,8 @@ namespace veldadex.trans.form.trader
         /// </summary>
         private void prePage_Click(object sender, EventArgs e)
         {
-            this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.SelectedTab = this.tabPage1;
             this.tabControl1.Controls.Remove(this.tabPage2);
             this.checkBox1.Checked = false;
             this.checkBox2.Checked = false;
@@ -881,8 +881,8 @@ namespace veldadex.trans.form.trader
                 this.txtAmount.Focus();
                 return;
             }
-            this.tabControl1.SelectedIndex = 1;
             this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.SelectedTab = this.tabPage2;
             this.tabControl1.Controls.Remove(this.tabPage1);
             this.btnOk.Enabled = true;
             this.checkBox3.Enabled = true;
