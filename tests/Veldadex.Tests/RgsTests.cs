@@ -70,8 +70,6 @@ namespace Veldadex.Tests
             var q = new FrmRGSStockQry();
             q.ShowForm("");
             SelectAcct(q);
-            Boxes.Field<DateTimePicker>(q, "startDateQry").Value = DateTime.Today.AddDays(-30);
-            Boxes.Field<DateTimePicker>(q, "endDateQry").Value = DateTime.Today;
             Boxes.Click(q, "btnQry_Click");
             var row = Rows(Boxes.Field<DataGridView>(q, "dgvStockSerialNo")).FirstOrDefault(r => r["product_id"] == product);
             q.Close();

@@ -203,6 +203,15 @@ namespace Veldadex.Tests
         }
 
         [Fact]
+        public void PhysicalPickupQueryRunsOnItsDefaultDates()
+        {
+            var frm = new veldadex.talmera.form.other.takeMaterial.FrmTakeSheetFlowInterfaceForRgs();
+            frm.ShowForm("");
+            Assert.DoesNotContain("开始日期不能大于结束日期！", Boxes.Run(() => Boxes.Click(frm, "btnQry_Click")));
+            frm.Close();
+        }
+
+        [Fact]
         public void EtfBuyOrderIsListedAndHeldFrozenUntilCancelled()
         {
             var order = new veldadex.prinoro.form.rootnet.FrmStockOrder();

@@ -113,9 +113,8 @@ namespace veldadex.ixnoVio.form.query
             Req.start_date = startDateQry.Value.ToString("yyyy-MM-dd");
             Req.end_date = endDateQry.Value.ToString("yyyy-MM-dd");
 
-            // This check runs before the request is sent. It compares full DateTime values, not
-            // the formatted dates.
-            if (System.DateTime.Compare(startDateQry.Value, endDateQry.Value) > 0)
+            // This check runs before the request is sent. It compares the dates only.
+            if (System.DateTime.Compare(startDateQry.Value.Date, endDateQry.Value.Date) > 0)
             {
                 CommUtil.ShowInfoMsg("开始日期不能大于结束日期！");
                 return;

@@ -251,7 +251,7 @@ namespace veldadex.talmera.form.other.takeMaterial
         //查询提货单列表
         private void btnQry_Click(object sender, EventArgs e)
         {
-            if (DateTime.Compare(dtpQryStartdate.Value, dtpQryEndDate.Value)>0)
+            if (DateTime.Compare(dtpQryStartdate.Value.Date, dtpQryEndDate.Value.Date)>0)
             {
                 CommUtil.ShowInfoMsg("开始日期不能大于结束日期！");
                 return;
