@@ -110,8 +110,8 @@ namespace TradeServer
         }
 
         /// <summary>T8008001 客户信息查询 (PIM): the same customer record under the PIM field
-        /// names, as plain fields and as the one row of htm_customer_info; takeman1/2 are the
-        /// first two pickup persons.</summary>
+        /// names, as plain fields and as the one row of htm_customer_info (o_date as yyyyMMdd
+        /// HH:mm:ss); takeman1/2 are the first two pickup persons.</summary>
         public void T8008001(Request req, Reply rsp)
         {
             Row c = CustOf(req["customer_id"], req);
@@ -121,7 +121,7 @@ namespace TradeServer
                 { "customer_id", c["cust_id"] }, { "customer_name", c["cust_abbr"] }, { "customer_full_name", c["cust_name"] },
                 { "customer_cert_type", c["cert_type_id"] }, { "customer_cert_num", c["cert_num"] }, { "risk_level_id", c["risk_sense_grade_id"] },
                 { "phone", c["mobile_phone"] }, { "tel", c["tel"] }, { "address", c["addr"] }, { "zip_code", c["zipcode"] }, { "email", c["email"] },
-                { "customer_level", c["customer_level"] }, { "customer_level_name", c["customer_level_name"] }, { "o_date", c["o_date"] },
+                { "customer_level", c["customer_level"] }, { "customer_level_name", c["customer_level_name"] }, { "o_date", c["o_date"].Replace("-", "") },
                 { "sign_branch_id", c["sign_branch_id"] }, { "sign_branch_name", c["sign_branch_name"] }, { "reg_capital", c["reg_capital"] },
                 { "corp_prop_id", c["corp_prop_id"] }, { "contacter", c["contacter"] }, { "org_type", c["org_type"] },
                 { "taxparey_identifier", c["tax_no"] }, { "is_val_added_taxplayer", c["is_val_added_taxplayer"] },

@@ -372,8 +372,8 @@ namespace TradeServer
         /// <summary>T5101 提货申请: 1 lists the customer's applications (app_exch_date in
         /// start_date..end_date, or the one local_sheet_no) in htm_take_sheet_detail; 2 applies
         /// (checks the pickup password twice typed by the screen is not empty and the account's
-        /// usable stock of the variety, freezes it); 3 cancels an application still unsent or
-        /// accepted (stat 0/1) and gives the stock back.</summary>
+        /// usable stock of the variety, freezes it; the sheet is accepted with its sheet_no); 3
+        /// cancels an application still unsent or accepted (stat 0/1) and gives the stock back.</summary>
         public void T5101(Request req, Reply rsp)
         {
             Table t = Store["take_sheet"];
@@ -387,7 +387,11 @@ namespace TradeServer
                     if (req["local_sheet_no"].Length > 0) q = q.Where(r => r["local_sheet_no"] == req["local_sheet_no"]);
                     else q = q.Where(r => InRange(r["app_exch_date"], req["start_date"], req["end_date"]));
                     if (req["lend_check_no"].Length > 0) q = q.Where(r => r["lend_check_no"] == req["lend_check_no"]);
-                    rsp.SetTable("htm_take_sheet_detail", t.Columns.Where(c => c != "app_pwd").ToList(), q.ToList());
+                    // The pickup password goes out as take_pwd: the talmera screen checks a cancel against it.
+                    Table view = new Table("take_sheet");
+                    view.Columns.AddRange(t.Columns.Where(c => c != "app_pwd").Concat(new[] { "take_pwd" }));
+                    foreach (Row r in q) view.Add(view.Columns.ToDictionary(c => c, c => c == "take_pwd" ? r["app_pwd"] : r[c]));
+                    rsp.SetTable("htm_take_sheet_detail", view.Columns, view.Rows);
                     return;
                 }
                 case "2":
@@ -416,6 +420,7 @@ namespace TradeServer
                     r2["app_end_date"] = DateTime.Now.AddDays(10).ToString("yyyyMMdd");
                     r2["stat"] = "1";
                     r2["send_stat"] = "1";
+                    r2["sheet_no"] = NextNo("take_sheet_no", "THD" + Today, 4);
                     r2["take_affirm"] = "0";
                     r2["is_other_take"] = "0";
                     rsp.SetRow(r2);
@@ -452,7 +457,8 @@ namespace TradeServer
         /// FrmLendTakeSheetFlow): the account's pickup applications (sheet_no matches the exchange
         /// or the local sheet number; else app_exch_date in start_date..end_date) with the
         /// customer, member and warehouse (table warehouse) filled in, columns in the order of
-        /// FrmTakeSheetPrint's grid.</summary>
+        /// FrmTakeSheetPrint's grid, then (31-35) the cells the trans3 and physical-gold prints
+        /// read: one unused, member number (a_unit_code), member title, warehouse address, contact.</summary>
         public void T5103(Request req, Reply rsp)
         {
             Row user = req["acct_no"].Length > 0 || req["cust_id"].Length == 0 ? UserByAcctField(req) : (Store["users"].First("user_id", req["cust_id"]) ?? UserOf(req));
@@ -470,7 +476,8 @@ namespace TradeServer
                 return (IList<string>)new[] { r["local_sheet_no"], r["sheet_no"], r["acct_no"], r["cust_id"], cust == null ? user["user_name"] : cust["c_cust_abbr"],
                     user["member_id"], user["member_name"], ws("a_unit_code"), r["variety_id"], r["app_amount"], r["draw_type"], r["self_draw"], r["trade_draw"],
                     r["city_code"], r["stor_id"], ws("stor_name"), ws("addr"), ws("link_man"), ws("tel"), r["take_man"], r["cert_type_id"], r["cert_num"],
-                    r["app_exch_date"], r["app_start_date"], r["app_end_date"], r["stat"], r["send_stat"], r["is_other_take"], r["take_affirm"], "00000000", "" };
+                    r["app_exch_date"], r["app_start_date"], r["app_end_date"], r["stat"], r["send_stat"], r["is_other_take"], r["take_affirm"], "00000000", "",
+                    "", ws("a_unit_code"), user["member_name"], ws("addr"), ws("link_man") };
             }));
         }
 

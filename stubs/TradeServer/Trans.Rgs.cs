@@ -877,13 +877,13 @@ namespace TradeServer
                 { "channel", t["channel"] } }).ToList());
         }
 
-        /// <summary>T8100036 组合拆分明细: old pieces then new pieces (is_transfer 1 = new).</summary>
+        /// <summary>T8100036 组合拆分明细: old pieces then new pieces (is_transfer 1 = before, 2 = after).</summary>
         public void T8100036(Request req, Reply rsp)
         {
             SetRows(rsp, "product_list", Items(req["seq_no"]).Select(i => new Dictionary<string, string> {
                 { "product_type", i["product_type"] }, { "product_id", i["product_id"] }, { "product_name", i["product_name"] },
                 { "trade_num", i["trade_num"] }, { "trade_weight", i["trade_weight"] }, { "safekeepcost", i["safekeepcost"] },
-                { "is_transfer", i["type"] == "2" ? "1" : "0" } }).ToList());
+                { "is_transfer", i["type"] } }).ToList());
         }
 
         #endregion
@@ -959,12 +959,12 @@ namespace TradeServer
                 { "trade_date", t["trade_date"] }, { "branch_id", t["branch_id"] } }).ToList());
         }
 
-        /// <summary>T8100097 转账汇金明细.</summary>
+        /// <summary>T8100097 转账汇金明细 (trade_weight: the weight of one piece).</summary>
         public void T8100097(Request req, Reply rsp)
         {
             SetRows(rsp, "product_list", Items(req["seq_no"]).Select(i => new Dictionary<string, string> {
                 { "tarde_type", "3" }, { "product_id", i["product_id"] }, { "product_name", i["product_name"] },
-                { "trade_num", i["trade_num"] }, { "trade_weight", i["trade_weight"] }, { "safekeep_cost", i["safekeepcost"] } }).ToList());
+                { "trade_num", i["trade_num"] }, { "trade_weight", RgsProd(i["product_id"])["product_weight"] }, { "safekeep_cost", i["safekeepcost"] } }).ToList());
         }
 
         #endregion

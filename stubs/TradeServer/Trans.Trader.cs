@@ -806,7 +806,7 @@ namespace TradeServer
             if (req["acct_no"].Length > 0) { string acct = TrTraderAcct(req); q = q.Where(r => r["cust_id"] == acct); }
             if (req["branch_id"].Length > 0) q = q.Where(r => r["branch_id"] == req["branch_id"]);
             if (req["instid"].Length > 0) q = q.Where(r => r["prod_code"] == req["instid"]);
-            if (req["gene_type"].Length > 0) q = q.Where(r => r["derection"] == req["gene_type"]);
+            if (req["gene_type"].Length > 0) q = q.Where(r => r["gene_type"] == req["gene_type"]);
             if (req["order_status_set"].Length > 0)
             {
                 List<string> set = req.List("order_status_set").Cast<object>().Select(x => Convert.ToString(x)).ToList();

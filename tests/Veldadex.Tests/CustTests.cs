@@ -210,6 +210,17 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
+        // 6.2: the corporate data screen (M510500) shows the opening day without its time.
+        [Fact]
+        public void CorporationInfoShowsTheOpeningDay()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.talmera.form.cust.FrmCustCorporationInfo();
+            Boxes.Run(() => frm.ShowForm(""));
+            Assert.Equal("2015-03-01", Boxes.Field<Control>(frm, "o_date").Text.Trim());
+            frm.Close();
+        }
+
         // 14.1: a contest is joined, listed, left, and cannot be joined again.
         [Fact]
         public void ContestIsJoinedListedAndLeft()
@@ -233,6 +244,7 @@ namespace Veldadex.Tests
                 Boxes.Click(join, "Join_Click");
             }, confirm);
             Assert.Contains(texts, t => t.StartsWith("恭喜您预报名成功"));
+            Assert.Equal("[B0001]北京营业部", Boxes.Field<Control>(join, "branch_id").Text);
 
             var quit = new veldadex.talmera.form.game.FrmQuitGameJoin();
             Quiet(() => quit.ShowForm(""));
@@ -258,16 +270,22 @@ namespace Veldadex.Tests
             join.Close();
         }
 
-        // 7.3: the long P&L total is (last - open average) * lots * grams per lot.
+        // 7.3: the long P&L total is (last - open average) * lots * grams per lot; silver, priced
+        // per kilogram, divided by 1000.
         [Fact]
         public void PositionProfitUsesLastPrice()
         {
             LoginAs(Session.User, Session.Password);
+            var open = new veldadex.trans.msg.rsp.RspP4001();
+            MsgUtil.TransForNormal(new veldadex.trans.msg.req.ReqT4041 { acct_no = Global.ACCT_NO, cust_id = Global.CUST_ID, prod_code = "Ag(T+D)", entr_price = "7521", entr_amount = 1 }, open);
+            Assert.Equal("00000000", open.rsp_code);
             var frm = new veldadex.talmera.form.posiQuery.Query_NowTimePosi();
             Boxes.Run(() => frm.ShowForm(""));
             ListViewGold list = Boxes.Field<ListViewGold>(frm, "lvSearchResult");
             Assert.Equal("Au(T+D)", list.GetCellValue("prod_code", 0));
-            Assert.Equal(veldadex.comm.CommUtil.FormatFund(((559.5m - 552.3m) * 2 * 1000).ToString()),
+            int ag = Enumerable.Range(0, list.Items.Count).Single(i => list.GetCellValue("prod_code", i) == "Ag(T+D)");
+            decimal agProfit = (7520m - decimal.Parse(list.GetCellValue("stor_price", ag).Replace(",", ""))) * decimal.Parse(list.GetCellValue("stor_ant", ag));
+            Assert.Equal(veldadex.comm.CommUtil.FormatFund(((559.5m - 552.3m) * 2 * 1000 + agProfit).ToString()),
                 Boxes.Field<Control>(frm, "numberBoxGold1").Text);
             frm.Close();
         }

@@ -107,7 +107,8 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 9.1: FrmAppPopup shows the deposit (T805101) and applies (T5101).
+        // 9.1: FrmAppPopup shows the deposit (T805101) and applies (T5101) with a pickup password,
+        // which the cancel on the talmera pickup screen asks for.
         [Fact]
         public void PickupPopupShowsTheDepositAndApplies()
         {
@@ -123,10 +124,25 @@ namespace Veldadex.Tests
             Boxes.Field<TextBoxKeyBoardNum>(pop, "txtGoldTraderPwd").Text = Session.Password;
             Assert.Contains(Boxes.Run(() => Boxes.Click(pop, "btnOk_Click")), s => s.StartsWith("已向交易所发送提货申请"));
 
+            // The pickup screen cancels it only with that pickup password: an empty one is refused.
             RspT5101 made = Boxes.Field<RspT5101>(pop, "m_rspT5101");
-            RspT5101 cancel = new RspT5101();
-            MsgUtil.TransForNormal(new ReqT5101 { oper_flag = 3, acct_no = Global.GReqHead.user_id, local_sheet_no = made.local_sheet_no }, cancel);
-            Assert.Equal("00000000", cancel.rsp_code);
+            var frm = new veldadex.talmera.form.other.FrmTakeSheetFlowInterface();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            DataGridView grid = Boxes.Field<DataGridView>(frm, "dgvInFlow");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == made.local_sheet_no);
+            grid.CurrentCell = row.Cells["local_sheet_no"];
+            row.Selected = true;
+            List<string> texts = Boxes.Run(() => Boxes.Click(frm, "btnDel_Click"), f =>
+            {
+                Boxes.Click(f, "ConfirmButtonGold_Click");
+                if (f.DialogResult != DialogResult.None) return;
+                Boxes.Field<TextBoxKeyBoardNum>(f, "NewPwdBoxChar").Text = "246810";
+                Boxes.Click(f, "ConfirmButtonGold_Click");
+            });
+            Assert.Contains("提货密码错误！", texts);
+            Assert.Contains(texts, t => t.StartsWith("已向交易所发送撤单申请"));
+            frm.Close();
         }
 
         // 9.1: the older FrmTakeSheetFlow applies (T5011), lists (T5010) and cancels.

@@ -36,6 +36,9 @@ namespace Veldadex.Tests
             frmQuery frm = new frmQuery();
             frm.ShowForm("QryFundFlow");
             Control gb = Boxes.Field<Control>(frm, "gbQuery");
+            SetCondition(gb, "start_date", "20251206");
+            SetCondition(gb, "end_date", "20251201");
+            Assert.Contains("开始日期不能大于结束日期！", Boxes.Run(() => Boxes.Click(frm, "btnQuery_Click")));
             SetCondition(gb, "start_date", "20251201");
             SetCondition(gb, "end_date", "20251206");
             Boxes.Click(frm, "btnQuery_Click");

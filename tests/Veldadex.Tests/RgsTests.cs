@@ -15,7 +15,8 @@ namespace Veldadex.Tests
     /// <summary>
     /// Physical-gold screens (ixnoVio) against the stand-in (seed.rgs.txt): 张三 (10000001) has
     /// the open physical-gold account 6222020000000011 (trading password 123456) holding 3 x P0002
-    /// and 2 x P0003, and 6222020000000001 not yet open. Each test works on its own products.
+    /// and 3 x P0003; 李四 (20000001, type 3) has 6222020000000022 not yet open. Each test works
+    /// on its own products.
     /// </summary>
     public class RgsTests
     {
@@ -28,9 +29,9 @@ namespace Veldadex.Tests
             Session.Begin(this);
         }
 
-        static void Start()
+        static void Start(string user = User, string pwd = Pwd)
         {
-            var rsp = Session.Login(User);
+            var rsp = Session.Login(user, pwd);
             Assert.Equal("00000000", rsp.rsp_code);
             Global.RGSExchDate = rsp.rgs_exch_date;
             Global.hashAccountList = new HashtableMsg();
@@ -196,17 +197,19 @@ namespace Veldadex.Tests
             Assert.Equal(before["stocknum"], Holding("P0003")["stocknum"]);
         }
 
-        /// <summary>12.1: the service is opened on the customer's second account; a second opening
-        /// of the same account is refused.</summary>
+        /// <summary>12.1: 李四 (account type 3, the only type 添加 is enabled for) opens the service
+        /// on an account of his; a second opening of the same account is refused.</summary>
         [Fact]
         public void OpenService()
         {
-            Start();
+            Start("20000001", "135790");
             var add = new FrmRGSAdd();
             add.ShowForm("");
-            Assert.Equal("张三", Boxes.Field<Control>(add, "custName").Text);
-            SetText(add, "accountNum", "6222020000000001");
-            SetText(add, "exchPwd", Pwd);
+            Assert.Equal("李四", Boxes.Field<Control>(add, "custName").Text);
+            Assert.True(Boxes.Field<Control>(add, "btnAdd").Enabled);
+            Boxes.Click(add, "btnAdd_Click");
+            SetText(add, "accountNum", "6222020000000022");
+            SetText(add, "exchPwd", "135790");
             var ct = Boxes.Field<veldadex.control.ComboBoxChar>(add, "custType");
             if (ct.Items.Count > 0 && ct.SelectedIndex < 0) ct.SelectedIndex = 0;
             Boxes.Click(add, "btnSave_Click");
@@ -214,8 +217,8 @@ namespace Veldadex.Tests
             add.Close();
             add = new FrmRGSAdd();
             add.ShowForm("");
-            SetText(add, "accountNum", "6222020000000001");
-            SetText(add, "exchPwd", Pwd);
+            SetText(add, "accountNum", "6222020000000022");
+            SetText(add, "exchPwd", "135790");
             Boxes.Click(add, "btnSave_Click");
             Assert.Contains("该账户已开通实物金业务！", Boxes.Texts);
             add.Close();
@@ -249,7 +252,8 @@ namespace Veldadex.Tests
             Assert.Equal(before - 1, Kept("P0002"));
         }
 
-        /// <summary>12.6: one piece goes to 李四's account; a wrong payee name is refused first.</summary>
+        /// <summary>12.6: two 5 g pieces go to 李四's account (a wrong payee name is refused first);
+        /// the transfer query shows their 10 g.</summary>
         [Fact]
         public void TransferGold()
         {
@@ -260,7 +264,7 @@ namespace Veldadex.Tests
             SelectAcct(tg);
             Boxes.Click(tg, "btnQry_Click");
             PickStock(tg, "P0003");
-            SetText(tg, "product_num", "1");
+            SetText(tg, "product_num", "2");
             SetText(tg, "inAccountNum", "6222020000000002");
             SetText(tg, "inCustName", "王五");
             Boxes.Click(tg, "btnAdd_Click");
@@ -271,14 +275,25 @@ namespace Veldadex.Tests
             if (Boxes.Field<DataGridView>(tg, "dgvBuyBackProduct").Rows.Count == 0)
             {
                 PickStock(tg, "P0003");
-                SetText(tg, "product_num", "1");
+                SetText(tg, "product_num", "2");
                 Boxes.Click(tg, "btnAdd_Click");
             }
             SetText(tg, "exchPwd", Pwd);
             Boxes.Click(tg, "btnTransferCost_Click");
             Assert.Contains("转账汇金成功！", Boxes.Texts);
             tg.Close();
-            Assert.Equal(before - 1, Kept("P0003"));
+            Assert.Equal(before - 2, Kept("P0003"));
+
+            var q = new FrmRGSTransferGoldQry();
+            q.ShowForm("");
+            SelectAcct(q);
+            Boxes.Click(q, "btnQry_Click");
+            var g = Boxes.Field<DataGridView>(q, "dgvTransferSerailInfo");
+            int i = g.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Index;
+            g.CurrentCell = g.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Boxes.Call(q, "dgvTransferSerailInfo_CellMouseClick", null, MouseAt(1, i));
+            Assert.Equal("10", Rows(Boxes.Field<DataGridView>(q, "dgvTransferProduct")).Single()["product_weight"]);
+            q.Close();
         }
 
         /// <summary>12.8: the trade-flow query lists what the account did (a buy-back here) and
@@ -302,6 +317,21 @@ namespace Veldadex.Tests
             Assert.Contains(Rows(Boxes.Field<DataGridView>(q, "dgvProductInfo")), r => r.Values.Contains("P0002") || r.Values.Contains("如意金条50克"));
             q.Close();
         }
+        /// <summary>12.8: the delivery-state query lists the customer's delivery orders of the dates.</summary>
+        [Fact]
+        public void DeliveryStateQuery()
+        {
+            Start();
+            var q = new FrmDeliveryStateQuery();
+            q.ShowForm("");
+            Boxes.Field<DateTimePicker>(q, "startDateQry").Value = new DateTime(2025, 12, 1);
+            Boxes.Click(q, "btnQuery_Click");
+            var row = Rows(Boxes.Field<DataGridView>(q, "lstResult")).Single();
+            Assert.Equal("P0004", row["product_id"]);
+            Assert.Equal("已发货", row["flag"]);
+            q.Close();
+        }
+
         /// <summary>12.3: a pre-order (not yet arrived: 未到货 in the holdings) is cancelled the same
         /// day from the cancel screen; the holding is empty again.</summary>
         [Fact]
@@ -339,7 +369,8 @@ namespace Veldadex.Tests
             pc.Close();
             Assert.Null(Holding("P0005"));
         }
-        /// <summary>12.5: one 50 g bar is split into ten 5 g bars.</summary>
+        /// <summary>12.5: one 50 g bar is split into ten 5 g bars; the query shows the bar before
+        /// and the ten after.</summary>
         [Fact]
         public void CombineSplit()
         {
@@ -361,6 +392,17 @@ namespace Veldadex.Tests
             cs.Close();
             Assert.Equal(b50 - 1, Kept("P0002"));
             Assert.Equal(b5 + 10, Kept("P0003"));
+
+            var q = new FrmRGSComSpiltGoldQry();
+            q.ShowForm("");
+            SelectAcct(q);
+            Boxes.Click(q, "btnQry_Click");
+            int i = Boxes.Field<DataGridView>(q, "dgvTransferProInfo").Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Index;
+            Boxes.Call(q, "dgvTransferProInfo_CellMouseDoubleClick", null, MouseAt(1, i));
+            var d = Rows(Boxes.Field<DataGridView>(q, "dgvGroupProduct"));
+            Assert.Equal("1", d.Single(r => r["product_id"] == "P0002")["trade_num"]);
+            Assert.Equal("10", d.Single(r => r["product_id"] == "P0003")["trade_weight_new"]);
+            q.Close();
         }
     }
 }

@@ -306,6 +306,8 @@ namespace Veldadex.Tests
             DataGridView grid = Boxes.Field<DataGridView>(frm, "dgOrderList");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("F0000001", Convert.ToString(grid.Rows[0].Cells["float_id"].Value));
+            Assert.Equal("卖", Convert.ToString(grid.Rows[0].Cells["derection"].Value));
+            Assert.Equal("已成交", Convert.ToString(grid.Rows[0].Cells["order_status"].Value));
             Boxes.Field<DateTimePicker>(frm, "dtStart").Value = new DateTime(2026, 2, 1);
             Boxes.Field<DateTimePicker>(frm, "dtEnd").Value = new DateTime(2026, 2, 28);
             Boxes.Call(frm, "btnQuery_Click", null, EventArgs.Empty);

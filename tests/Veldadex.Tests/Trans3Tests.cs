@@ -186,6 +186,32 @@ namespace Veldadex.Tests
             Assert.NotEqual("00000000", other.rsp_code);
         }
 
+        // 9.1: a new pickup sheet gets its exchange number when accepted, and 打印 (here on this
+        // thread, not its print thread) gets the member and warehouse cells it reads from T5103.
+        [Fact]
+        public void NewPickupSheetIsNumberedAndPrinted()
+        {
+            var made = new veldadex.trans.msg.rsp.RspT5101();
+            MsgUtil.TransForNormal(new veldadex.trans.msg.req.ReqT5101 { oper_flag = 2, acct_no = Global.GReqHead.user_id, cust_id = Global.GReqHead.user_id,
+                variety_id = "Au99.99", app_amount = "100", city_code = "110000", stor_id = "S001", take_man = "张三",
+                cert_type_id = "s", cert_num = "110101198001010011", app_pwd = "123456", app_record = Global.GReqHead.user_id }, made);
+            Assert.Equal("00000000", made.rsp_code);
+            var frm = new veldadex.trans3.form.other.FrmTakeSheetFlowInterface();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            DataGridView grid = Boxes.Field<DataGridView>(frm, "dgvInFlow");
+            string sheet = Convert.ToString(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == made.local_sheet_no).Cells["sheet_no"].Value);
+            Assert.NotEqual("", sheet);
+            Boxes.Set(frm, "sheet_no", sheet);
+            Boxes.Call(frm, "PintTakeSheet");
+            var view = Application.OpenForms.OfType<veldadex.trans.form.query.frmReportView>().Last();
+            var rv = Boxes.Field<Microsoft.Reporting.WinForms.ReportViewer>(view, "reportViewer1");
+            var dt = (System.Data.DataTable)rv.LocalReport.DataSources.Cast<Microsoft.Reporting.WinForms.ReportDataSource>().Single(d => d.Name == "dsTakeSheet").Value;
+            Assert.Equal("示例银行", Convert.ToString(dt.Rows[0]["member_title"]));
+            view.Close();
+            frm.Close();
+        }
+
         [Fact]
         public void PhysicalPickupPickerOffersTheProductsOfTheChosenSaleType()
         {
