@@ -44,16 +44,12 @@ namespace TradeServer
         private static string Inv(double v) { return v.ToString("0.##", CultureInfo.InvariantCulture); }
 
         /// <summary>T2012 客户信息查询: the customer record and member seat, its managers alm_broker_list
-        /// [broker_id, percent] and pickup persons alm_takeman_info [name, cert_num, cert_type];
-        /// the open date o_date as a time stamp (yyyy-MM-dd HH:mm:ss).</summary>
+        /// [broker_id, percent] and pickup persons alm_takeman_info [name, cert_num, cert_type].</summary>
         public void T2012(Request req, Reply rsp)
         {
             Row c = CustOf(req["acct_no"], req);
             if (c == null) { rsp.Fail("客户不存在：" + req["acct_no"]); return; }
             rsp.SetRow(c);
-            DateTime opened;
-            if (DateTime.TryParseExact(c["o_date"], "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out opened))
-                rsp.Set("o_date", opened.ToString("yyyy-MM-dd HH:mm:ss"));
             rsp.Set("oper_flag", req["oper_flag"]);
             // The member seat the customer trades through (the trans3 lease dialogs take their own
             // seat from it): that of the customer's login, else that of the teller asking.
