@@ -182,7 +182,8 @@ namespace TradeServer
         }
 
         /// <summary>T5011 提货单: oper_flag 1 applies for the one detail row [user, variety, self
-        /// draw, trade draw] (the sum is taken from the account's drawable stock); 3 cancels
+        /// draw, trade draw] (the sum is taken from the account's drawable stock; the sheet is
+        /// accepted with its sheet_no as in T5101); 3 cancels
         /// local_sheet_no as T5101 does.</summary>
         public void T5011(Request req, Reply rsp)
         {
@@ -210,6 +211,7 @@ namespace TradeServer
             s.SetDbl("s_app_froz_amt", s.Dbl("s_app_froz_amt") + amt, 4);
             Row r = Store["take_sheet"].NewRow();
             r["local_sheet_no"] = NextNo("take_sheet", "TS" + Today, 4);
+            r["sheet_no"] = TakeSheetNo();
             r["acct_no"] = acct;
             r["cust_id"] = req["cust_id"];
             r["variety_id"] = variety;

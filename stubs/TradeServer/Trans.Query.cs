@@ -420,7 +420,7 @@ namespace TradeServer
                     r2["app_end_date"] = DateTime.Now.AddDays(10).ToString("yyyyMMdd");
                     r2["stat"] = "1";
                     r2["send_stat"] = "1";
-                    r2["sheet_no"] = NextNo("take_sheet_no", "THD" + Today, 4);
+                    r2["sheet_no"] = TakeSheetNo();
                     r2["take_affirm"] = "0";
                     r2["is_other_take"] = "0";
                     rsp.SetRow(r2);
@@ -452,6 +452,9 @@ namespace TradeServer
             }
             rsp.Fail("不支持的操作：" + req["oper_flag"]);
         }
+
+        /// <summary>The exchange's number of a pickup sheet accepted (T5101, T5011).</summary>
+        private string TakeSheetNo() { return NextNo("take_sheet_no", "THD" + Today, 4); }
 
         /// <summary>T5103 提货单打印查询 (FrmTakeSheetPrint, the print of FrmTakeSheetFlowInterface and
         /// FrmLendTakeSheetFlow): the account's pickup applications (sheet_no matches the exchange

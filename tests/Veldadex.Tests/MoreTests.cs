@@ -151,7 +151,8 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 9.1: the older FrmTakeSheetFlow applies (T5011), lists (T5010) and cancels.
+        // 9.1: the older FrmTakeSheetFlow applies (T5011) a sheet that 提货申请 shows with the
+        // exchange number its print asks for, lists (T5010) and cancels.
         [Fact]
         public void OldPickupScreenAppliesListsAndCancels()
         {
@@ -172,6 +173,12 @@ namespace Veldadex.Tests
             int i = list.Items.Count - 1;
             Assert.Equal("申请成功", list.GetCellValue("stat", i));
             string no = list.GetCellValue("local_sheet_no", i);
+            FrmTakeSheetFlowInterface flow = new FrmTakeSheetFlowInterface();
+            flow.ShowForm("");
+            Boxes.Click(flow, "btnQry_Click");
+            Assert.StartsWith("THD", Convert.ToString(Boxes.Field<DataGridView>(flow, "dgvInFlow").Rows.Cast<DataGridViewRow>()
+                .Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == no).Cells["sheet_no"].Value));
+            flow.Close();
             Pick(list, i);
             Assert.Contains("撤销申请成功！", Boxes.Run(() => Boxes.Click(frm, "btnCancelApply_Click")));
             Assert.Equal("已撤销", list.GetCellValue("stat", RowOf(list, "local_sheet_no", no)));
