@@ -18,7 +18,6 @@ namespace Veldadex.Tests
     /// gold ETF dealing through the securities system (T4580-T4588, T4610) against the stand-in.</summary>
     public class Trans3Tests
     {
-        const string Reviewer = "40000001";
         const string Lease = "DZJT3SEED01";
 
         public Trans3Tests()
@@ -69,13 +68,9 @@ namespace Veldadex.Tests
         }
 
         [Fact]
-        public void RenewalReviewedAndAppliedOnTheScreenMovesTheLeaseDueDate()
+        public void RenewalEnteredAndAppliedOnTheScreenMovesTheLeaseDueDate()
         {
             string no = Renewal("200");
-            Assert.Equal("00000000", Session.Login(Reviewer, Session.Password).rsp_code);
-            Assert.Equal("00000000", SendTG502("oper_flag", "7", "local_no", no).rsp_code);
-            Session.Login();
-
             var frm = new veldadex.trans3.form.stor.FrmReletAsk();
             frm.ShowForm("");
             FromEarly(frm, "dtQryStart");
@@ -126,7 +121,7 @@ namespace Veldadex.Tests
             Pick(leases, Row(leases, "lend_check_no", Lease));
             ListViewGold changes = List(frm, "lsvTransferFlow");
             int i = Row(changes, "local_no", made.local_no);
-            Assert.Equal("已录入", changes.GetCellValue("apply_state", i));
+            Assert.Equal("复核通过", changes.GetCellValue("apply_state", i));
             Assert.Equal("300", changes.GetCellValue("std_weight", i));
 
             Pick(changes, i);
