@@ -370,7 +370,8 @@ namespace TradeServer
         #region 提货 T5101 T5103
 
         /// <summary>T5101 提货申请: 1 lists the customer's applications (app_exch_date in
-        /// start_date..end_date, or the one local_sheet_no) in htm_take_sheet_detail; 2 applies
+        /// start_date..end_date, or the one local_sheet_no; lend_check_no: that lease's, "any": every
+        /// lease's, as the lease pickup screens ask) in htm_take_sheet_detail; 2 applies
         /// (checks the pickup password twice typed by the screen is not empty and the account's
         /// usable stock of the variety, freezes it; the sheet is accepted with its sheet_no); 3
         /// cancels an application still unsent or accepted (stat 0/1) and gives the stock back.</summary>
@@ -386,7 +387,8 @@ namespace TradeServer
                     IEnumerable<Row> q = t.Where("acct_no", acct);
                     if (req["local_sheet_no"].Length > 0) q = q.Where(r => r["local_sheet_no"] == req["local_sheet_no"]);
                     else q = q.Where(r => InRange(r["app_exch_date"], req["start_date"], req["end_date"]));
-                    if (req["lend_check_no"].Length > 0) q = q.Where(r => r["lend_check_no"] == req["lend_check_no"]);
+                    if (req["lend_check_no"] == "any") q = q.Where(r => r["lend_check_no"].Length > 0);
+                    else if (req["lend_check_no"].Length > 0) q = q.Where(r => r["lend_check_no"] == req["lend_check_no"]);
                     // The pickup password goes out as take_pwd: the talmera screen checks a cancel against it.
                     Table view = new Table("take_sheet");
                     view.Columns.AddRange(t.Columns.Where(c => c != "app_pwd").Concat(new[] { "take_pwd" }));
