@@ -77,10 +77,11 @@ namespace TradeServer
 
         /// <summary>Menu rows of table menu_&lt;set&gt; as the 10-column rows the login reply carries:
         /// [MenuID, MenuName, parentID, ViewType, image1, image2, InvokeClass, InvokeMethod,
-        /// MethodPara, ViewType].</summary>
-        private IEnumerable<IList<string>> MenuRows(string set)
+        /// MethodPara, ViewType]; a row with agency 1 only for a user with an agency account
+        /// (cust_acct of the user's acct_no).</summary>
+        private IEnumerable<IList<string>> MenuRows(string set, Row user)
         {
-            foreach (Row r in Store["menu_" + set].Rows)
+            foreach (Row r in Store["menu_" + set].Rows.Where(r => r["agency"] != "1" || Store["cust_acct"].First("acct_no", user["acct_no"]) != null))
                 yield return new[] { r["MenuID"], r["MenuName"], r["ParentID"], r["ViewType"], r["Image1"], r["Image2"],
                     r["InvokeClass"], r["InvokeMethod"], r["MethodPara"], r["ViewType"] };
         }
@@ -169,7 +170,7 @@ namespace TradeServer
 
             // Menus by the user's menu sets (column menus, e.g. "rennovel,rgs,aip").
             foreach (string set in user["menus"].Split(',').Select(s => s.Trim()).Where(s => s.Length > 0))
-                rsp.SetList("alm_" + set + "_menu_info", MenuRows(set));
+                rsp.SetList("alm_" + set + "_menu_info", MenuRows(set, user));
             rsp.SetList("alm_code_table_list", Store["code_table"].Rows.Select(r => (IList<string>)new[] { r["code_type"], r["code_id"], r["code_desc"] }));
             rsp.SetList("alm_cust_type_id", user["cust_type_id"].Split(',').Where(s => s.Length > 0).Select(s => (IList<string>)new[] { s }));
             rsp.SetList("alm_noread_bulletin_list", Store["bulletin"].Rows
