@@ -152,18 +152,21 @@ namespace TradeServer
         }
 
         /// <summary>Adds grams (negative: takes them) to a holding; the cost of the holding moves
-        /// by cost when adding, and in proportion when taking.</summary>
+        /// by cost when adding, and in proportion when taking. The cost moved stays in last_cost
+        /// for the flow line (AipFlow) that follows.</summary>
         private static void AipMove(Row s, double grams, double cost)
         {
             if (grams < 0 && s.Dbl("curr_amt") > 0)
                 cost = s.Dbl("cost") * grams / s.Dbl("curr_amt");
+            double old = s.Dbl("cost");
             s.SetDbl("curr_amt", s.Dbl("curr_amt") + grams, 5);
             s.SetDbl("curr_can_use", s.Dbl("curr_can_use") + grams, 5);
-            s.SetDbl("cost", Math.Max(0, s.Dbl("cost") + cost), 2);
+            s.SetDbl("cost", Math.Max(0, old + cost), 2);
+            s.SetDbl("last_cost", s.Dbl("cost") - old, 2);
         }
 
         /// <summary>One line of table aip_flow: trade_type buy, sell, plan, convert_out, convert_in,
-        /// pickup, pickup_cancel.</summary>
+        /// pickup, pickup_cancel; cost: what the trade moved the holding's cost by.</summary>
         private string AipFlow(Row s, string type, double grams, double price, double bal, double fare)
         {
             Row f = Store["aip_flow"].NewRow();
@@ -177,6 +180,7 @@ namespace TradeServer
             f.SetDbl("price", price, 2);
             f.SetDbl("bal", bal, 2);
             f.SetDbl("exch_fare", fare, 2);
+            f["cost"] = s["last_cost"];
             f["exch_date"] = SysDate("aip_exch_date");
             f["exch_time"] = NowTime;
             return seq;
@@ -713,11 +717,13 @@ namespace TradeServer
             p["broker_id"] = req["broker_id"];
             p["exch_date"] = SysDate("aip_exch_date");
             p["take_pwd"] = req["take_pwd"];
+            p["cost"] = s["last_cost"];
             AipFlow(s, "pickup", grams, take.Dbl("take_price"), addBal, 0);
         }
 
         /// <summary>T8200054 预约兑换撤销: a pickup in state 1 with the right take password goes to
-        /// state 3 (已撤销); the grams taken from the holding and the price difference return.</summary>
+        /// state 3 (已撤销); the grams taken from the holding with the cost they took, and the price
+        /// difference, return.</summary>
         public void T8200054(Request req, Reply rsp)
         {
             Row acct = AipAccount(req, rsp);
@@ -733,7 +739,7 @@ namespace TradeServer
             double grams = p.Dbl("app_amount") - p.Dbl("over_weight");
             if (s != null)
             {
-                AipMove(s, grams, grams * AipPrices(prod)[0]);
+                AipMove(s, grams, -p.Dbl("cost"));
                 AipFlow(s, "pickup_cancel", p.Dbl("app_amount"), 0, p.Dbl("add_bal"), 0);
             }
             Row fund = AipFund(acct["account_no"]);
@@ -791,7 +797,8 @@ namespace TradeServer
             rsp.Set("accu_buy_bal", Num(sum("buy", "bal") + sum("plan", "bal"), 2));
             rsp.Set("accu_sell_bal", Num(sum("sell", "bal"), 2));
             rsp.Set("accu_order_bal", Num(sum("pickup", "bal") - sum("pickup_cancel", "bal"), 2));
-            // The holding after each day: today's holding less the later days' net grams and money.
+            // The holding after each day: today's holding less the later days' net grams and the
+            // cost each of their trades moved.
             List<IList<string>> days = new List<IList<string>>();
             double g = grams, c = cost;
             double price = worth > 0 && grams > 0 ? worth / grams : 0;
@@ -803,7 +810,7 @@ namespace TradeServer
                 {
                     double sign = f["trade_type"] == "buy" || f["trade_type"] == "plan" || f["trade_type"] == "convert_in" || f["trade_type"] == "pickup_cancel" ? 1 : -1;
                     g -= sign * f.Dbl("amount");
-                    if (f["trade_type"] == "buy" || f["trade_type"] == "plan") c -= f.Dbl("bal");
+                    c -= f.Dbl("cost");
                 }
             }
             days.Reverse();

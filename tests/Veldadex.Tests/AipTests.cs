@@ -65,8 +65,8 @@ namespace Veldadex.Tests
             return Convert.ToDouble(Cell(grid, "curr_amt", row));
         }
 
-        /// <summary>FrmAipDetail's current weight (当前克重) of the protocol.</summary>
-        double DetailGrams()
+        /// <summary>FrmAipDetail queried for the protocol.</summary>
+        veldadex.transAIPGS.form.query.FrmAipDetail Detail()
         {
             var d = Open(new veldadex.transAIPGS.form.query.FrmAipDetail());
             d.ShowForm("");
@@ -74,8 +74,21 @@ namespace Veldadex.Tests
             var prot = Boxes.Field<ComboBox>(d, "cmbProtocalId");
             prot.SelectedIndex = prot.Items.IndexOf(Protocol);
             Boxes.Click(d, "btnQuery_Click");
-            var g = Boxes.Field<DataGridView>(d, "lstResult1");
+            return d;
+        }
+
+        /// <summary>FrmAipDetail's current weight (当前克重) of the protocol.</summary>
+        double DetailGrams()
+        {
+            var g = Boxes.Field<DataGridView>(Detail(), "lstResult1");
             return Convert.ToDouble(Cell(g, "accu_buy_amount", 0));
+        }
+
+        /// <summary>FrmAipDetail's chart of the protocol: "date cost" of each day, the last one today's.</summary>
+        string[] DetailCosts()
+        {
+            var rv = Boxes.Field<Microsoft.Reporting.WinForms.ReportViewer>(Detail(), "reportViewer1");
+            return ((System.Data.DataTable)rv.LocalReport.DataSources[0].Value).Rows.Cast<System.Data.DataRow>().Select(r => r["Date"] + " " + r["CurrCost"]).ToArray();
         }
 
         /// <summary>Price of AIP001 as the stand-in quotes it (T8200161).</summary>
@@ -261,11 +274,13 @@ namespace Veldadex.Tests
             Assert.Equal(in0 + 2, grams("AIP002"), 4);
         }
         // 13.4 预约兑换 takes the pieces' weight from the holding; 撤销 (FrmPickupGoodsCancle) gives it back.
+        // 13.5 FrmAipDetail's history keeps the seed day's cost, and the cancel leaves the cost as it was.
         [Fact]
         public void RedemptionTakesGramsAndCancelReturnsThem()
         {
             var trade = OpenTrade();
             double before = Holding(trade);
+            string[] costs = DetailCosts();
             var f = Open(new veldadex.transAIPGS.form.FrmPickupGoodsApply());
             f.ShowForm("");
             Boxes.Field<ComboBoxChar>(f, "cmbAccountNo").SelectedItemValue = Acct;
@@ -282,6 +297,7 @@ namespace Veldadex.Tests
             Boxes.Click(f, "btnSubmit_Click");
             trade.btnRefresh_Click(null, null);
             Assert.Equal(before - 10, Holding(trade), 4);
+            Assert.Equal("20240105 11000.00", DetailCosts()[0]);
 
             var c = Open(new veldadex.transAIPGS.form.FrmPickupGoodsCancle());
             c.ShowForm("");
@@ -299,6 +315,7 @@ namespace Veldadex.Tests
             Assert.Equal("已撤销", Cell(lv, "pickup_state", row));
             trade.btnRefresh_Click(null, null);
             Assert.Equal(before, Holding(trade), 4);
+            Assert.Equal(costs.Last().Split(' ')[1], DetailCosts().Last().Split(' ')[1]);
         }
 
         // 13.5 积存试算: target weight at the reference price spread over the instalments.
