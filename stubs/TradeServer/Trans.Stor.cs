@@ -210,6 +210,9 @@ namespace TradeServer
                             if (ph.Table.Columns.Contains(c) && ht.Columns.Contains(c)) h[c] = ph[c];
                     }
                     StorCopyFields(k, req, h);
+                    // The trans3 lease screen prices its lines only and sends the sum of price times
+                    // weight as lend_bal: the lease gets the mean price.
+                    if (k == Lend && !req.Has("trans_price")) h.SetDbl("trans_price", req.Dbl("lend_bal", 0) / lines.Sum(l => long.Parse(l[3])), 2);
                     if (ht.Columns.Contains("out_cust_name")) { h["out_cust_name"] = CustName(h["out_cust_id"]); h["in_cust_name"] = CustName(h["in_cust_id"]); }
                     h[k.Stat] = ph == null ? "1" : "2";
                     h["check_stat"] = ph == null ? "1" : "";

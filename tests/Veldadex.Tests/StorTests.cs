@@ -216,6 +216,51 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
+        /// <summary>trans3 lease entry on the screen (10.3): 增加, a warehouse picked in each line's
+        /// combo, 添 加 for the second line, 确定.</summary>
+        [Fact]
+        public void Trans3LeaseEnteredOnTheScreenWithTwoLinesIsSaved()
+        {
+            var frm = new veldadex.trans3.form.stor.FrmLend();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnAdd_Click");
+            Boxes.Field<ComboBoxChar>(frm, "cmbLendFlag").SelectedIndex = 0;
+            Boxes.Field<Control>(frm, "txtInAcctNo").Text = "1020000002";
+            Boxes.Click(frm, "InAcct_Leave");
+            Boxes.Field<Control>(frm, "txtContactNo").Text = "ZJHT3002";
+            Boxes.Field<Control>(frm, "txtPrincipal").Text = "1100000";
+            Boxes.Field<Control>(frm, "lblPeriod").Text = "30";
+            Boxes.Field<Control>(frm, "lend_rate").Text = "2";
+            Boxes.Field<Control>(frm, "txtTransPrice").Text = "550";
+            foreach (string c in new[] { "cmbIntePeriod", "cmbInteTyte", "cmbisDelay" })
+                Boxes.Field<ComboBoxChar>(frm, c).SelectedIndex = 0;
+            DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "dgvLendDetail");
+            Action<int, string> line = (row, variety) =>
+            {
+                DataGridViewRow r = grid.Rows[row];
+                grid.CurrentCell = r.Cells["stor_id"];
+                Assert.True(grid.BeginEdit(false));
+                ((ComboBox)grid.EditingControl).SelectedIndex = 0;
+                grid.EndEdit();
+                r.Cells["variety_id"].Value = variety;
+                r.Cells["std_amt"].Value = "1000";
+                r.Cells["trans_price"].Value = "550";
+            };
+            line(0, "黄金99.99");
+            grid.CurrentCell = grid.Rows[1].Cells["oper_btn"];
+            Boxes.Call(frm, "dgvLendDetail_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["oper_btn"].Index, 1));
+            line(1, "黄金99.95");
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(grid.ColumnCount, r.Cells.Count));
+            Assert.Contains("操作成功！", Boxes.Run(() => Boxes.Click(frm, "btnOK_Click")));
+
+            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvInFlow");
+            int i = Enumerable.Range(0, list.Items.Count).Single(n => list.GetCellValue("contact_no", n) == "ZJHT3002");
+            RspT5037 lines = new RspT5037();
+            MsgUtil.TransForNormal(new ReqT5037 { oper_flag = 1, local_lend_no = list.GetCellValue("local_lend_no", i) }, lines);
+            Assert.Equal(2, lines.htm_lend_flow_detail.ToObjects(typeof(RspT5037)).Length);
+            frm.Close();
+        }
+
         [Fact]
         public void PledgeCannotBeReviewedByTheTellerWhoEnteredItNorAppliedUnreviewed()
         {

@@ -1709,6 +1709,24 @@ namespace veldadex.trans3.form.stor
         }
 
         /// <summary>
+        /// Puts a cell in the row in place of the column's cell. Mono's cell indexer inserts the
+        /// new cell before the old one instead of replacing it, so the old one is taken out there.
+        /// A cell of the same kind (the clicked add button) stays and takes the new value, as Mono
+        /// keeps the clicked cell itself as the current and hovered one.
+        /// </summary>
+        private static void ReplaceCell(DataGridViewRow row, string column, DataGridViewCell cell)
+        {
+            if (row.Cells[column].GetType() == cell.GetType())
+            {
+                row.Cells[column].Value = cell.Value;
+                return;
+            }
+            row.Cells[column] = cell;
+            if (row.Cells.Count > row.DataGridView.ColumnCount)
+                row.Cells.RemoveAt(cell.ColumnIndex + 1);
+        }
+
+        /// <summary>
         /// Writes one detail row. TYPE_ADD fills the current row (or a new first row) and appends a
         /// blank row carrying the "添 加" button; TYPE_DEL appends a filled row with a "删 除" button,
         /// used when loading saved lines. stor_id or variety_id may be null for a blank row.
@@ -1752,7 +1770,7 @@ namespace veldadex.trans3.form.stor
             {
                 dgvCb1.Items.Add(item.stor_name);
             }
-            row.Cells["stor_id"] = dgvCb1;
+            ReplaceCell(row, "stor_id", dgvCb1);
             dgvCb1.ReadOnly = false;
             if (stor_id != null)
             {
@@ -1786,7 +1804,7 @@ namespace veldadex.trans3.form.stor
             {
                 dgvCb2.Value = getVarietyValue(variety_id).name;
             }
-            row.Cells["variety_id"] = dgvCb2;
+            ReplaceCell(row, "variety_id", dgvCb2);
             dgvCb2.ReadOnly = false;
 
             //申报数量
@@ -1800,25 +1818,22 @@ namespace veldadex.trans3.form.stor
             {
                 row.ReadOnly = false;
                 DataGridViewButtonCell addDel = new DataGridViewButtonCell();
-                addDel.UseColumnTextForButtonValue = true;
                 addDel.Value = BUTTON_DEL;
-                row.Cells["oper_btn"] = addDel;
+                ReplaceCell(row, "oper_btn", addDel);
                 //添加一空白行
                 iRow_index = dgvLendDetail.Rows.Add();
                 DataGridViewRow row1 = dgvLendDetail.Rows[iRow_index];
                 row1.ReadOnly = true;
                 DataGridViewButtonCell addDel1 = new DataGridViewButtonCell();
-                addDel1.UseColumnTextForButtonValue = true;
                 addDel1.Value = BUTTON_ADD;
-                row1.Cells["oper_btn"] = addDel1;
+                ReplaceCell(row1, "oper_btn", addDel1);
                 row1.Cells["oper_btn"].ReadOnly = false;
             }
             if (addOrDel == TYPE_DEL)
             {
                 DataGridViewButtonCell addDel = new DataGridViewButtonCell();
-                addDel.UseColumnTextForButtonValue = true;
                 addDel.Value = BUTTON_DEL;
-                row.Cells["oper_btn"] = addDel;
+                ReplaceCell(row, "oper_btn", addDel);
             }
         }
 
@@ -1957,10 +1972,12 @@ namespace veldadex.trans3.form.stor
                     gbLendMain.Enabled = true;             
                     gbLendDetail.Enabled = true;
                     // Indexes follow sDetailColumnName: 0 acct_no, 2 stor_id, 4 variety_id, 6
-                    // std_amt, 7 lbl_trans_price, 8 trans_price, 9 oper_btn.
+                    // std_amt, 7 lbl_trans_price, 8 trans_price, 9 oper_btn. The warehouse and
+                    // variety columns stay editable, as Windows makes them once a combo cell's
+                    // ReadOnly is set to false (Mono keeps the column's read-only).
                     dgvLendDetail.Columns[0].ReadOnly = false;
-                    dgvLendDetail.Columns[2].ReadOnly = true;
-                    dgvLendDetail.Columns[4].ReadOnly = true;
+                    dgvLendDetail.Columns[2].ReadOnly = false;
+                    dgvLendDetail.Columns[4].ReadOnly = false;
                     dgvLendDetail.Columns[6].ReadOnly = false;
                     dgvLendDetail.Columns[7].ReadOnly = false;
                     dgvLendDetail.Columns[8].ReadOnly = false;
@@ -2234,9 +2251,8 @@ namespace veldadex.trans3.form.stor
                 // on selection.
                 int iRow_index = dgvLendDetail.Rows.Add();
                 DataGridViewButtonCell addDel = new DataGridViewButtonCell();
-                addDel.UseColumnTextForButtonValue = true;
                 addDel.Value = BUTTON_ADD;
-                dgvLendDetail.Rows[iRow_index].Cells["oper_btn"] = addDel;
+                ReplaceCell(dgvLendDetail.Rows[iRow_index], "oper_btn", addDel);
             }
             else
             {
