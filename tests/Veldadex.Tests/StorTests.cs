@@ -261,6 +261,42 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
+        /// <summary>Pledge entry on the screen (10.1): 增加, a line, 添 加 clicked with the mouse for
+        /// the second line, 确定.</summary>
+        [Fact]
+        public void PledgeEnteredOnTheScreenWithALineAddedByMouseIsSaved()
+        {
+            FrmImpawn frm = new FrmImpawn();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnAdd_Click");
+            Boxes.Field<ComboBoxChar>(frm, "cmbImpawnFlag").SelectedIndex = 0;
+            Boxes.Field<Control>(frm, "txtOutCust").Text = Global.CUST_ID;
+            Boxes.Field<Control>(frm, "txtInCust").Text = "20000001";
+            Boxes.Field<Control>(frm, "txtLoanBal").Text = "100000";
+            Boxes.Field<Control>(frm, "txtContactNo").Text = "ZYHT002";
+            Boxes.Field<Control>(frm, "txtLoanNo").Text = "DK002";
+            DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "lsvDetail");
+            Action<int, string> line = (row, variety) =>
+            {
+                grid.Rows[row].Cells["acct_no"].Value = Global.ACCT_NO;
+                grid.Rows[row].Cells["variety_id"].Value = variety;
+                grid.Rows[row].Cells["std_amt"].Value = "1000";
+            };
+            line(0, "黄金99.99");
+            grid.CurrentCell = grid.Rows[1].Cells["oper_btn"];
+            Boxes.Call(frm, "LsvDetail_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["oper_btn"].Index, 1));
+            line(1, "黄金99.95");
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(grid.ColumnCount, r.Cells.Count));
+            Boxes.Run(() => Boxes.Click(frm, "btnOK_Click"));
+
+            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvInFlow");
+            int i = Enumerable.Range(0, list.Items.Count).Single(n => list.GetCellValue("contact_no", n) == "ZYHT002");
+            RspT5035 lines = new RspT5035();
+            MsgUtil.TransForNormal(new ReqT5035 { oper_flag = 1, local_impawn_no = list.GetCellValue("local_impawn_no", i) }, lines);
+            Assert.Equal(2, lines.htm_impawn_flow_detail.ToObjects(typeof(RspT5035)).Length);
+            frm.Close();
+        }
+
         [Fact]
         public void PledgeCannotBeReviewedByTheTellerWhoEnteredItNorAppliedUnreviewed()
         {
