@@ -85,6 +85,22 @@ namespace Veldadex.Tests
         }
 
         [Fact]
+        public void DoubleClickOpensTheSecuritiesAccountCellForTyping()
+        {
+            // A double click raises CellDoubleClick under Mono (never CellContentDoubleClick).
+            FrmEtfFareRateSet set = new FrmEtfFareRateSet();
+            set.ShowForm("");
+            DataGridView grid = Boxes.Field<DataGridView>(set, "dgvresult");
+            DataGridViewRow row = FundRow(grid, "518880");
+            Boxes.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.Columns["acct_stock_no"].Index, row.Index));
+            Assert.True(grid.IsCurrentCellInEditMode);
+            grid.EditingControl.Text = "A123456789";
+            grid.EndEdit();
+            Assert.Equal("A123456789", Convert.ToString(row.Cells["acct_stock_no"].Value));
+            set.Dispose();
+        }
+
+        [Fact]
         public void UnboundFundCannotBeSubscribed()
         {
             FrmEtfBuy buy = new FrmEtfBuy();

@@ -113,7 +113,7 @@ namespace veldadex.trans.form.ETF
             this.dgvresult.Size = new System.Drawing.Size(629, 362);
             this.dgvresult.StartRowNum = 0;
             this.dgvresult.TabIndex = 0;
-            this.dgvresult.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvresult_CellContentDoubleClick);
+            this.dgvresult.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvresult_CellContentDoubleClick);
             this.dgvresult.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridView1_CellContentClick);
             // 
             // labelQueryImp1
