@@ -503,7 +503,7 @@ namespace veldadex.trans.form.etf
                         MsgUtil.TransForNormal(this.req4550, this.rsp4550);
                         if (MsgUtil.CheckRspCode(rsp4550))
                         {
-                            message = "已认购,认购流水号为:" + rsp4551.local_serial_no + ",请等待交易所的确认,请稍后查询";
+                            message = "已认购,认购流水号为:" + rsp4550.local_serial_no + ",请等待交易所的确认,请稍后查询";
                             CommUtil.ShowInfoMsg(message);
                             // Funds are reloaded after a successful order so the available amounts
                             // update.

@@ -5,5 +5,9 @@ namespace veldadex.trans.msg.rsp
     /// </summary>
     public class RspT4550 : RspBase
     {
+        /// <summary>
+        /// 本地流水号
+        /// </summary>
+        public string local_serial_no = "";
     }
 }
