@@ -464,7 +464,7 @@ namespace veldadex.trans.form.system
             this.btnView.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnView.Location = new System.Drawing.Point(3, 5);
             this.btnView.Name = "btnView";
-            this.btnView.Size = new System.Drawing.Size(45, 19);
+            this.btnView.Size = new System.Drawing.Size(45, 20);
             this.btnView.TabIndex = 0;
             this.btnView.Text = "查看";
             this.btnView.UseVisualStyleBackColor = true;

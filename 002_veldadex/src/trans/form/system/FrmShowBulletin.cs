@@ -162,7 +162,7 @@ namespace veldadex.trans.form.system
             | System.Windows.Forms.AnchorStyles.Right)));
             this.lbTitle.Location = new System.Drawing.Point(76, 22);
             this.lbTitle.Name = "lbTitle";
-            this.lbTitle.Size = new System.Drawing.Size(385, 12);
+            this.lbTitle.Size = new System.Drawing.Size(385, 13);
             this.lbTitle.TabIndex = 1;
             // 
             // rtbContent

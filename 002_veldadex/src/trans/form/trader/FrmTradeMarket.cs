@@ -317,7 +317,7 @@ namespace veldadex.trans.form.trader
 
                 if (i == 1)
                 {
-                    this.dgvMarketPrice.Rows[rowIndex].Height = 20;
+                    this.dgvMarketPrice.Rows[rowIndex].Height = 23;
                     this.dgvMarketPrice.Rows[rowIndex].DefaultCellStyle.Font
                         = new Font("宋体", 14f, FontStyle.Bold);
                 }
@@ -340,7 +340,7 @@ namespace veldadex.trans.form.trader
                 this.dgvMarketPrice.Rows[rowIndex].Cells[2].Style.ForeColor = IniFile.readConifgByColor("price_amount_color");
                 if (i == 1)
                 {
-                    this.dgvMarketPrice.Rows[rowIndex].Height = 20;
+                    this.dgvMarketPrice.Rows[rowIndex].Height = 23;
                     this.dgvMarketPrice.Rows[rowIndex].DefaultCellStyle.Font
                         = new Font("宋体", 14f, FontStyle.Bold);
                 }
