@@ -278,12 +278,13 @@ namespace veldadex.trans.form.system
 		}
         
 		/// <summary>
-		/// Shrinks by 3 px per call with the bottom edge fixed. It closes once the height is 3 or
-		/// less.
+		/// Shrinks by 3 px per call with the bottom edge fixed. It closes once the height is 10 (where
+		/// ScrollShow starts) or less, as Mono/X11 turns a height under about 6 into 65536 + h. It
+		/// disposes itself, since Mono ignores Close while a modal dialog keeps this form disabled.
 		/// </summary>
 		private void ScrollDown()
 		{
-			if(this.Height>3)
+			if(this.Height>10)
 			{
 				this.Height = this.Height - 3;
 				this.Location = new Point(this.Location.X,this.Location.Y+3);
@@ -291,7 +292,7 @@ namespace veldadex.trans.form.system
 			else
 			{
 				this.timer3.Enabled = false;
-				this.Close();
+				this.Dispose();
 			}		
 		}
 
@@ -311,6 +312,7 @@ namespace veldadex.trans.form.system
 
 		private void timer3_Tick(object sender, EventArgs e)
 		{
+			this.ScrollDown();
 		}
 
 		/// <summary>
