@@ -40,8 +40,9 @@ namespace veldadex.control
                 v_frm.Location = new Point(0, 0);
                 if (Global.GMainPanel != null)
                 {
+                    // The size is left to NormalBaseForm_Shown, which fills the work area and
+                    // stretches the work box.
                     v_frm.Parent = Global.GMainPanel;
-                    v_frm.Size = Global.GMainPanel.ClientSize;
                 }
 
                 ToolStripButton tsb = new ToolStripButton();
