@@ -18,6 +18,9 @@ namespace veldadex.trans.form
 
         public BaseForm()
         {
+            // The screens were laid out with a font of 6x12 (AutoScaleDimensions); Mono's default
+            // measures 7x14 and would scale each screen by a sixth past the work area.
+            this.Font = new Font(Control.DefaultFont.FontFamily, 7.25F);
         }
 
         /// <summary>
