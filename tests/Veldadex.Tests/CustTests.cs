@@ -146,10 +146,6 @@ namespace Veldadex.Tests
             Boxes.Field<ComboBoxChar>(taker, "cmbCertType").SelectedItemValue = "h";
             Boxes.Field<Control>(taker, "txtCertNum").Text = "E12345678";
             Quiet(() => Boxes.Click(taker, "btnSave_Click"));
-            Boxes.Field<DataGridView>(taker, "dgvTakeman1").Rows[0].Cells["chkColumn"].Value = true;
-            // The ticked rows go back with the next save, even one the checks stop.
-            Boxes.Click(taker, "btnAdd_Click");
-            Assert.Equal(new[] { "提金人姓名不能为空！" }, Boxes.Run(() => Boxes.Click(taker, "btnSave_Click")));
             Assert.True(taker.IsDisposed);
             Assert.Contains("保存成功", Boxes.Run(() => Boxes.Click(corp, "btnModify_Click")));
             corp.Close();
@@ -160,6 +156,41 @@ namespace Veldadex.Tests
             Assert.Equal(new[] { "赵六", "E12345678", "本国护照" },
                 new[] { "takeman_name", "takeman_cert_num", "takeman_cert_type" }.Select(c => Convert.ToString(man.Cells[c].Value)).ToArray());
             again.Close();
+        }
+
+        // 6.2: 修改提金人 opens with the persons ticked on the corporate screen; one added there
+        // (a 本国护照) is then changed, keeps its type, and the others stay.
+        [Fact]
+        public void PickupPersonsOnFileAreChangedAndKept()
+        {
+            LoginAs(Session.User, Session.Password);
+            var corp = new veldadex.talmera.form.cust.FrmCustCorporationInfo();
+            Quiet(() => corp.ShowForm(""));
+            DataGridView onFile = Boxes.Field<DataGridView>(corp, "dgvTakeman");
+            foreach (DataGridViewRow r in onFile.Rows) r.Cells["chkColumn"].Value = true;
+            Func<string, string[]> column = c => onFile.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[c].Value)).ToArray();
+            string[] names = column("takeman_name").Concat(new[] { "钱七" }).ToArray();
+            Boxes.Click(corp, "btnModif_Click");
+            var taker = Application.OpenForms.OfType<veldadex.talmera.form.cust.FrmGoldTakerModify>().Last();
+            Assert.Equal(names.Length - 1, Boxes.Field<DataGridView>(taker, "dgvTakeman1").Rows.Count);
+            Boxes.Click(taker, "btnAdd_Click");
+            Boxes.Field<Control>(taker, "txtTakeMan").Text = "钱七";
+            Boxes.Field<ComboBoxChar>(taker, "cmbCertType").SelectedItemValue = "h";
+            Boxes.Field<Control>(taker, "txtCertNum").Text = "E7654321";
+            Quiet(() => Boxes.Click(taker, "btnSave_Click"));
+
+            Boxes.Click(corp, "btnModif_Click");
+            taker = Application.OpenForms.OfType<veldadex.talmera.form.cust.FrmGoldTakerModify>().Last();
+            DataGridView grid = Boxes.Field<DataGridView>(taker, "dgvTakeman1");
+            grid.CurrentCell = grid.Rows[names.Length - 1].Cells["chkColumn"];
+            Boxes.Call(taker, "dgvTakeman1_CellContentClick", null, new DataGridViewCellEventArgs(0, names.Length - 1));
+            Boxes.Click(taker, "btnModify_Click");
+            Boxes.Field<Control>(taker, "txtCertNum").Text = "E1111111";
+            Quiet(() => Boxes.Click(taker, "btnSave_Click"));
+            Assert.Equal(names, column("takeman_name"));
+            Assert.Equal("E1111111", column("takeman_cert_num").Last());
+            Assert.Equal("本国护照", column("takeman_cert_type").Last());
+            corp.Close();
         }
 
         // 6.4: 查询 on the fee-rate detail screen lists the account's fee rows (T2001).

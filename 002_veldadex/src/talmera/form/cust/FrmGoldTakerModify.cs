@@ -152,6 +152,19 @@ namespace veldadex.talmera.form.cust
             DBCache.SetCodeTable(this.cmbCertType, "cert_type");
 
             dgvTakeman1.Rows.Clear();
+            //载入客户资料画面选中的提金人（已勾选）
+            if (veldadex.prinoro.GlobalZalveto.AlmGridRows != null)
+            {
+                foreach (object objRow in veldadex.prinoro.GlobalZalveto.AlmGridRows)
+                {
+                    DataGridViewRow rowTmp = (DataGridViewRow)objRow;
+                    DataGridViewRow rowGrid = dgvTakeman1.Rows[dgvTakeman1.Rows.Add()];
+                    for (int i = 0; i < rowTmp.Cells.Count; ++i)
+                    {
+                        rowGrid.Cells[i].Value = rowTmp.Cells[i].Value;
+                    }
+                }
+            }
 
             SetControlsEnable(INIT_FLAG);
         }
@@ -287,9 +300,8 @@ namespace veldadex.talmera.form.cust
                     int row_index = dgvTakeman1.CurrentCell.RowIndex;
                     txtTakeMan.Text = dgvTakeman1["takeman_name", row_index].Value.ToString();
                     txtCertNum.Text = dgvTakeman1["takeman_cert_num", row_index].Value.ToString();
-                    // The cert type cell is matched against item values, while saving stores the
-                    // item text in that cell.
-                    cmbCertType.SelectedItemValue = dgvTakeman1["takeman_cert_type", row_index].Value.ToString();
+                    // The cert type cell holds the type's name, so its code is looked up first.
+                    cmbCertType.SelectedItemValue = DBCache.GetCodeValue("cert_type", dgvTakeman1["takeman_cert_type", row_index].Value.ToString());
                 }
             }
 
@@ -328,6 +340,7 @@ namespace veldadex.talmera.form.cust
                     dr.Cells["takeman_name"].Value = takename;
                     dr.Cells["takeman_cert_num"].Value = certnum;
                     dr.Cells["takeman_cert_type"].Value = certtype;
+                    dr.Cells["chkColumn"].Value = true;
                 }
             }
             if (m_operflag == MOD_FLAG)
@@ -344,6 +357,7 @@ namespace veldadex.talmera.form.cust
                         dr.Cells["takeman_name"].Value = takename;
                         dr.Cells["takeman_cert_num"].Value = certnum;
                         dr.Cells["takeman_cert_type"].Value = certtype;
+                        dr.Cells["chkColumn"].Value = true;
                     }
                     else
                     {
