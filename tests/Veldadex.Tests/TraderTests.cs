@@ -449,6 +449,43 @@ namespace Veldadex.Tests
             list.Close();
         }
 
+        // 3.5: 修改 then 保存 without retyping keeps a condition order's 比率 offset (-0.5 %) and a
+        // stop-loss order's trigger and 比率 offset (5 %, -0.5 %) as stored.
+        [Fact]
+        public void ModifyWithoutRetypingKeepsTheRatios()
+        {
+            Start();
+            FrmConditionOrder list = new FrmConditionOrder();
+            list.ShowForm("");
+            Global.GFrmConditionOrder = null;   // an earlier test's list, closed, may hold it
+            Boxes.Call(list, "FrmConditionOrder_Load", null, EventArgs.Empty);
+            // 保存 once the dialog has loaded (the stop-loss one shows a box while loading).
+            Action<Form> save = null;
+            save = f =>
+            {
+                if (Boxes.Field<ComboBox>(f, "entr_price_offset_type").SelectedIndex < 0) { f.BeginInvoke((MethodInvoker)(() => save(f))); return; }
+                Boxes.Click(f, "btnSav_Click");
+                f.Close();
+            };
+            for (int tab = 0; tab < 2; tab++)
+            {
+                string trigger = tab == 0 ? "550" : "0.05";
+                MsgUtil.TransForNormal(new ReqT4075 { oper_flag = 2, acct_no = Trader, order_send_type = tab == 0 ? "5" : "7", prod_code = "Au(T+D)",
+                    exch_code = "4043", trigger_price_type = "last", operation = "<=", trigger_value = trigger, entr_price_type = "last",
+                    entr_price_offset_type = "2", entr_price_offset = "-0.005", entr_amt = 1, due_date = Global.GExchDate, amt_type = "1" }, new RspT4075());
+                Boxes.Field<TabControl>(list, "tbOrder").SelectedIndex = tab;
+                Boxes.Click(list, tab == 0 ? "btnQuery_Click" : "btnQueryL_Click");
+                DataGridView grid = Boxes.Field<DataGridView>(list, tab == 0 ? "dgvResult" : "dgvResultL");
+                grid.ClearSelection();
+                grid.Rows[grid.Rows.Count - 1].Selected = true;
+                Boxes.Call(list, tab == 0 ? "dgvResult_CellContentClick" : "dgvResultL_CellContentClick", grid, new DataGridViewCellEventArgs(8, grid.Rows.Count - 1));
+                Assert.Contains("保存成功", Boxes.Run(() => Boxes.Click(list, "btnModify_Click"), save));
+                DataGridViewRow row = grid.Rows[grid.Rows.Count - 1];
+                Assert.Equal(trigger + "|-0.005", row.Cells[11].Value + "|" + row.Cells[14].Value);
+            }
+            list.Close();
+        }
+
         // 3.9: the calculator's close trial for one deferred long lot shows one lot fewer, the
         // close fee of that lot (560 x 1000 g x 0.0008) and the usable funds after it (the lot's
         // margin and profit in, the fee out); 计算 for opening 2 lots at 560 shows their value,

@@ -894,9 +894,9 @@ namespace veldadex.trans.form.trader
             cmbProdCode.SelectedItemValue = s_prod_code;
 
             cmbOrderSendType.SelectedItemValue = s_order_send_type;
-            trigger_value.Text = s_trigger_value;
+            trigger_value.Text = Convert.ToString(Convert.ToDouble(s_trigger_value) * 100);
             entr_amt.Text = s_entr_amt;
-            entr_price_offset.Text = s_entr_price_offset;
+            entr_price_offset.Text = s_entr_price_offset_type == "2" ? Convert.ToString(Convert.ToDouble(s_entr_price_offset) * 100) : s_entr_price_offset;
             entr_price_type.SelectedItemValue = s_entr_price_type;
             entr_price_offset_type.SelectedItemValue = s_entr_price_offset_type;
             // ParseExact throws if the stored due date is empty or not exactly eight digits. Only

@@ -203,7 +203,7 @@ namespace veldadex.trans.form.trader
             txtTriggerValue.Text = s_trigger_value;
             operation.SelectedItemValue = s_operation;
             entr_amt.Text = s_entr_amt;
-            entr_price_offset.Text = s_entr_price_offset;
+            entr_price_offset.Text = s_entr_price_offset_type == "2" ? Convert.ToString(Convert.ToDouble(s_entr_price_offset) * 100) : s_entr_price_offset;
             entr_price_type.SelectedItemValue = s_entr_price_type;
             entr_price_offset_type.SelectedItemValue = s_entr_price_offset_type;
             // s_due_date must be exactly eight digits in "yyyyMMdd"; any other form makes
