@@ -977,6 +977,24 @@ namespace veldadex.comm
             pt.Y += ctrl.Height;
         }
 
+        /// <summary>
+        /// Puts a cell in the row in place of the column's cell. Mono's cell indexer inserts the
+        /// new cell before the old one instead of replacing it, so the old one is taken out there.
+        /// A cell of the same kind (the clicked add button) stays and takes the new value, as Mono
+        /// keeps the clicked cell itself as the current and hovered one.
+        /// </summary>
+        public static void ReplaceCell(DataGridViewRow row, string column, DataGridViewCell cell)
+        {
+            if (row.Cells[column].GetType() == cell.GetType())
+            {
+                row.Cells[column].Value = cell.Value;
+                return;
+            }
+            row.Cells[column] = cell;
+            if (row.Cells.Count > row.DataGridView.ColumnCount)
+                row.Cells.RemoveAt(cell.ColumnIndex + 1);
+        }
+
         #endregion
 
         #region 网络

@@ -1482,24 +1482,6 @@ namespace veldadex.trans.form.stor
 		}
 		
 		/// <summary>
-		/// Puts a cell in the row in place of the column's cell. Mono's cell indexer inserts the
-		/// new cell before the old one instead of replacing it, so the old one is taken out there.
-		/// A cell of the same kind (the clicked add button) stays and takes the new value, as Mono
-		/// keeps the clicked cell itself as the current and hovered one.
-		/// </summary>
-		private static void ReplaceCell(DataGridViewRow row, string column, DataGridViewCell cell)
-		{
-			if(row.Cells[column].GetType() == cell.GetType())
-			{
-				row.Cells[column].Value = cell.Value;
-				return;
-			}
-			row.Cells[column] = cell;
-			if(row.Cells.Count > row.DataGridView.ColumnCount)
-				row.Cells.RemoveAt(cell.ColumnIndex + 1);
-		}
-
-		/// <summary>
 		/// 明细列表添加明细
 		/// </summary>
 		/// <param name="variety_id">合约品种编号</param>
@@ -1548,7 +1530,7 @@ namespace veldadex.trans.form.stor
 			// shows the name of the matching variety.
 			if(variety_id!=null)
 				dgvccVarietyId.Value=getVarietyValue(variety_id).name;
-			ReplaceCell(row, "variety_id", dgvccVarietyId);
+			CommUtil.ReplaceCell(row, "variety_id", dgvccVarietyId);
 
 			dgvccVarietyId.ReadOnly = false;
 
@@ -1565,7 +1547,7 @@ namespace veldadex.trans.form.stor
 
 				DataGridViewButtonCell btn = new DataGridViewButtonCell();
 				btn.Value = BUTTON_DEL;
-				ReplaceCell(row, "oper_btn", btn);
+				CommUtil.ReplaceCell(row, "oper_btn", btn);
 
 				//下面是必须要的……我们需要额外生成一行带上ADD按钮的行来
 				rownum = lsvDetail.Rows.Add();
@@ -1575,7 +1557,7 @@ namespace veldadex.trans.form.stor
 				//增加一个按钮
 				DataGridViewButtonCell buttonCell = new DataGridViewButtonCell();
 				buttonCell.Value = BUTTON_ADD;
-				ReplaceCell(bandInfo, "oper_btn", buttonCell);
+				CommUtil.ReplaceCell(bandInfo, "oper_btn", buttonCell);
 				//将按钮区的项目独立需要解锁
 				bandInfo.Cells["oper_btn"].ReadOnly = false;
 				
@@ -1585,7 +1567,7 @@ namespace veldadex.trans.form.stor
 			{
 				DataGridViewButtonCell btn = new DataGridViewButtonCell();
 				btn.Value = BUTTON_DEL;
-				ReplaceCell(row, "oper_btn", btn);
+				CommUtil.ReplaceCell(row, "oper_btn", btn);
 			}
 			
 
@@ -1614,7 +1596,7 @@ namespace veldadex.trans.form.stor
 			int rownum = lsvDetail.Rows.Add();
 			DataGridViewButtonCell btn = new DataGridViewButtonCell();
 			btn.Value = BUTTON_ADD;
-			ReplaceCell(lsvDetail.Rows[rownum], "oper_btn", btn);
+			CommUtil.ReplaceCell(lsvDetail.Rows[rownum], "oper_btn", btn);
 
 			SetControlEnable(m_iOpFlag);
 		}

@@ -311,24 +311,6 @@ namespace veldadex.trans.form.stor
         }
 
         /// <summary>
-        /// Puts a cell in the row in place of the column's cell. Mono's cell indexer inserts the
-        /// new cell before the old one instead of replacing it, so the old one is taken out there.
-        /// A cell of the same kind (the clicked add button) stays and takes the new value, as Mono
-        /// keeps the clicked cell itself as the current and hovered one.
-        /// </summary>
-        private static void ReplaceCell(DataGridViewRow row, string column, DataGridViewCell cell)
-        {
-            if (row.Cells[column].GetType() == cell.GetType())
-            {
-                row.Cells[column].Value = cell.Value;
-                return;
-            }
-            row.Cells[column] = cell;
-            if (row.Cells.Count > row.DataGridView.ColumnCount)
-                row.Cells.RemoveAt(cell.ColumnIndex + 1);
-        }
-
-        /// <summary>
         /// Fills one detail row. With an empty grid it inserts row 0. Otherwise it appends a row in
         /// delete mode, or reuses the current row in add mode, which is the template row the user
         /// clicked. A null stor_id leaves both combos empty. A null variety_id leaves the variety
@@ -378,7 +360,7 @@ namespace veldadex.trans.form.stor
                 cbcell_s.Items.Add(stor_list[i].stor_name);
             }
 
-            ReplaceCell(dgvRow, "stor_id", cbcell_s);
+            CommUtil.ReplaceCell(dgvRow, "stor_id", cbcell_s);
 
             cbcell_s.ReadOnly = false;
 
@@ -409,7 +391,7 @@ namespace veldadex.trans.form.stor
                     cbcell_v.Value = getVarietyValue(variety_id).name;
                 }
             }
-            ReplaceCell(dgvRow, "variety_id", cbcell_v);
+            CommUtil.ReplaceCell(dgvRow, "variety_id", cbcell_v);
 
             cbcell_v.ReadOnly = false;
 
@@ -426,7 +408,7 @@ namespace veldadex.trans.form.stor
                 // 添加删除按钮
                 DataGridViewButtonCell cell = new DataGridViewButtonCell();
                 cell.Value = BUTTON_DEL;
-                ReplaceCell(dgvRow, "oper_btn", cell);
+                CommUtil.ReplaceCell(dgvRow, "oper_btn", cell);
 
                 // The template row stays read-only, so only its add button responds to clicks.
                 idx = dgvLendDetail.Rows.Add();
@@ -435,14 +417,14 @@ namespace veldadex.trans.form.stor
                 // 添加按钮
                 DataGridViewButtonCell cellNew = new DataGridViewButtonCell();
                 cellNew.Value = BUTTON_ADD;
-                ReplaceCell(dgvRowNew, "oper_btn", cellNew);
+                CommUtil.ReplaceCell(dgvRowNew, "oper_btn", cellNew);
                 dgvRowNew.Cells["oper_btn"].ReadOnly = false; ;
             }
             if (addOrDel == TYPE_DEL)
             {
                 DataGridViewButtonCell cell = new DataGridViewButtonCell();
                 cell.Value = BUTTON_DEL;
-                ReplaceCell(dgvRow, "oper_btn", cell);
+                CommUtil.ReplaceCell(dgvRow, "oper_btn", cell);
             }
         }
 
@@ -953,7 +935,7 @@ namespace veldadex.trans.form.stor
                     int idx = dgvLendDetail.Rows.Add();
                     DataGridViewButtonCell cell = new DataGridViewButtonCell();
                     cell.Value = BUTTON_ADD;
-                    ReplaceCell(dgvLendDetail.Rows[idx], "oper_btn", cell);
+                    CommUtil.ReplaceCell(dgvLendDetail.Rows[idx], "oper_btn", cell);
                 }
                 else
                     CommUtil.ShowInfoMsg("【请选择需要修改的租借流水!】");

@@ -1709,24 +1709,6 @@ namespace veldadex.trans3.form.stor
         }
 
         /// <summary>
-        /// Puts a cell in the row in place of the column's cell. Mono's cell indexer inserts the
-        /// new cell before the old one instead of replacing it, so the old one is taken out there.
-        /// A cell of the same kind (the clicked add button) stays and takes the new value, as Mono
-        /// keeps the clicked cell itself as the current and hovered one.
-        /// </summary>
-        private static void ReplaceCell(DataGridViewRow row, string column, DataGridViewCell cell)
-        {
-            if (row.Cells[column].GetType() == cell.GetType())
-            {
-                row.Cells[column].Value = cell.Value;
-                return;
-            }
-            row.Cells[column] = cell;
-            if (row.Cells.Count > row.DataGridView.ColumnCount)
-                row.Cells.RemoveAt(cell.ColumnIndex + 1);
-        }
-
-        /// <summary>
         /// Writes one detail row. TYPE_ADD fills the current row (or a new first row) and appends a
         /// blank row carrying the "添 加" button; TYPE_DEL appends a filled row with a "删 除" button,
         /// used when loading saved lines. stor_id or variety_id may be null for a blank row.
@@ -1770,7 +1752,7 @@ namespace veldadex.trans3.form.stor
             {
                 dgvCb1.Items.Add(item.stor_name);
             }
-            ReplaceCell(row, "stor_id", dgvCb1);
+            CommUtil.ReplaceCell(row, "stor_id", dgvCb1);
             dgvCb1.ReadOnly = false;
             if (stor_id != null)
             {
@@ -1804,7 +1786,7 @@ namespace veldadex.trans3.form.stor
             {
                 dgvCb2.Value = getVarietyValue(variety_id).name;
             }
-            ReplaceCell(row, "variety_id", dgvCb2);
+            CommUtil.ReplaceCell(row, "variety_id", dgvCb2);
             dgvCb2.ReadOnly = false;
 
             //申报数量
@@ -1819,21 +1801,21 @@ namespace veldadex.trans3.form.stor
                 row.ReadOnly = false;
                 DataGridViewButtonCell addDel = new DataGridViewButtonCell();
                 addDel.Value = BUTTON_DEL;
-                ReplaceCell(row, "oper_btn", addDel);
+                CommUtil.ReplaceCell(row, "oper_btn", addDel);
                 //添加一空白行
                 iRow_index = dgvLendDetail.Rows.Add();
                 DataGridViewRow row1 = dgvLendDetail.Rows[iRow_index];
                 row1.ReadOnly = true;
                 DataGridViewButtonCell addDel1 = new DataGridViewButtonCell();
                 addDel1.Value = BUTTON_ADD;
-                ReplaceCell(row1, "oper_btn", addDel1);
+                CommUtil.ReplaceCell(row1, "oper_btn", addDel1);
                 row1.Cells["oper_btn"].ReadOnly = false;
             }
             if (addOrDel == TYPE_DEL)
             {
                 DataGridViewButtonCell addDel = new DataGridViewButtonCell();
                 addDel.Value = BUTTON_DEL;
-                ReplaceCell(row, "oper_btn", addDel);
+                CommUtil.ReplaceCell(row, "oper_btn", addDel);
             }
         }
 
@@ -2252,7 +2234,7 @@ namespace veldadex.trans3.form.stor
                 int iRow_index = dgvLendDetail.Rows.Add();
                 DataGridViewButtonCell addDel = new DataGridViewButtonCell();
                 addDel.Value = BUTTON_ADD;
-                ReplaceCell(dgvLendDetail.Rows[iRow_index], "oper_btn", addDel);
+                CommUtil.ReplaceCell(dgvLendDetail.Rows[iRow_index], "oper_btn", addDel);
             }
             else
             {
