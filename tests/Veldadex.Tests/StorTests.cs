@@ -189,11 +189,20 @@ namespace Veldadex.Tests
             Boxes.Field<Control>(frm, "txtTransPrice").Text = "550";
             foreach (string c in new[] { "cmbIntePeriod", "cmbInteTyte", "cmbisDelay" })
                 Boxes.Field<ComboBoxChar>(frm, c).SelectedIndex = 0;
+            RspT5037 lines = SaveTwoLeaseLines(frm, "ZJHT002", r => r.Cells["acct_no"].Value = Global.ACCT_NO);
+            Assert.Equal(new[] { "Au99.95", "Au99.99" }, lines.htm_lend_flow_detail.ToObjects(typeof(RspT5037)).Cast<RspT5037>().Select(l => l.variety_id).OrderBy(v => v).ToArray());
+            frm.Close();
+        }
+
+        /// <summary>Fills two detail lines of a lease entry screen (the warehouse picked in each
+        /// line's combo, 添 加 for the second line) and saves them; returns the stored lines.</summary>
+        static RspT5037 SaveTwoLeaseLines(Form frm, string contact, Action<DataGridViewRow> fill)
+        {
             DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "dgvLendDetail");
             Action<int, string> line = (row, variety) =>
             {
                 DataGridViewRow r = grid.Rows[row];
-                r.Cells["acct_no"].Value = Global.ACCT_NO;
+                fill(r);
                 grid.CurrentCell = r.Cells["stor_id"];
                 Assert.True(grid.BeginEdit(false));
                 ((ComboBox)grid.EditingControl).SelectedIndex = 0;
@@ -209,11 +218,10 @@ namespace Veldadex.Tests
             Assert.Contains("操作成功！", Boxes.Run(() => Boxes.Click(frm, "btnOK_Click")));
 
             ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvInFlow");
-            int i = Enumerable.Range(0, list.Items.Count).Single(n => list.GetCellValue("contact_no", n) == "ZJHT002");
+            int i = Enumerable.Range(0, list.Items.Count).Single(n => list.GetCellValue("contact_no", n) == contact);
             RspT5037 lines = new RspT5037();
             MsgUtil.TransForNormal(new ReqT5037 { oper_flag = 1, local_lend_no = list.GetCellValue("local_lend_no", i) }, lines);
-            Assert.Equal(new[] { "Au99.95", "Au99.99" }, lines.htm_lend_flow_detail.ToObjects(typeof(RspT5037)).Cast<RspT5037>().Select(l => l.variety_id).OrderBy(v => v).ToArray());
-            frm.Close();
+            return lines;
         }
 
         /// <summary>trans3 lease entry on the screen (10.3): 增加, a warehouse picked in each line's
@@ -234,29 +242,7 @@ namespace Veldadex.Tests
             Boxes.Field<Control>(frm, "txtTransPrice").Text = "550";
             foreach (string c in new[] { "cmbIntePeriod", "cmbInteTyte", "cmbisDelay" })
                 Boxes.Field<ComboBoxChar>(frm, c).SelectedIndex = 0;
-            DataGridViewGold grid = Boxes.Field<DataGridViewGold>(frm, "dgvLendDetail");
-            Action<int, string> line = (row, variety) =>
-            {
-                DataGridViewRow r = grid.Rows[row];
-                grid.CurrentCell = r.Cells["stor_id"];
-                Assert.True(grid.BeginEdit(false));
-                ((ComboBox)grid.EditingControl).SelectedIndex = 0;
-                grid.EndEdit();
-                r.Cells["variety_id"].Value = variety;
-                r.Cells["std_amt"].Value = "1000";
-                r.Cells["trans_price"].Value = "550";
-            };
-            line(0, "黄金99.99");
-            grid.CurrentCell = grid.Rows[1].Cells["oper_btn"];
-            Boxes.Call(frm, "dgvLendDetail_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["oper_btn"].Index, 1));
-            line(1, "黄金99.95");
-            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(grid.ColumnCount, r.Cells.Count));
-            Assert.Contains("操作成功！", Boxes.Run(() => Boxes.Click(frm, "btnOK_Click")));
-
-            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvInFlow");
-            int i = Enumerable.Range(0, list.Items.Count).Single(n => list.GetCellValue("contact_no", n) == "ZJHT3002");
-            RspT5037 lines = new RspT5037();
-            MsgUtil.TransForNormal(new ReqT5037 { oper_flag = 1, local_lend_no = list.GetCellValue("local_lend_no", i) }, lines);
+            RspT5037 lines = SaveTwoLeaseLines(frm, "ZJHT3002", r => r.Cells["trans_price"].Value = "550");
             Assert.Equal(2, lines.htm_lend_flow_detail.ToObjects(typeof(RspT5037)).Length);
             frm.Close();
         }
