@@ -250,13 +250,13 @@ namespace Veldadex.Tests
                     {
                         object m;
                         while ((m = BroadcastServer.Dequeue()) != null) s_main.dealBcRecvMsg((string)m);
-                        return Global.GHtInstQuotation.ContainsKey("Au99.99") && Global.GHtDeliQuotation.ContainsKey("Au(T+D)") && falling();
+                        return Global.GHtInstQuotation.ContainsKey("Au99.99") && Global.GHtDeliQuotation.ContainsKey("Au(T+D)") && falling()
+                            && link.Text == "行情连接状态:连接";
                     }, 10000));
                     BcMsgInstQuotation q = (BcMsgInstQuotation)Global.GHtInstQuotation["Au99.99"];
                     Assert.True(q.last > 500 && q.last < 620);
                     Assert.True(Global.GHtInstQuotation.Values.Cast<BcMsgInstQuotation>().Where(x => x.upDown < 0).All(x => x.upDownRate > 0));
                     Assert.Equal("2", ((BcMsgTInstState)Global.GHtInstStatus["Au(T+D)"]).tradeState);
-                    Assert.Equal("行情连接状态:连接", link.Text);
                     quotes.Kill();
                     Assert.True(PumpUntil(() => link.Text == "行情连接状态:断开", 10000));
                 }
