@@ -47,6 +47,21 @@ namespace veldadex.trans.form
         }
 
         /// <summary>
+        /// A "FULL" work box anchored to no side (FrmTakeSheetFlow) would be moved to the middle
+        /// by each resize of the form, and ResetWorkGroupBoxSize would take that Left as its
+        /// margin; it keeps its designer place instead, as the boxes anchored top-left do.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (Control ctrl in this.Controls.Find(WORK_GROUPBOX_NAME, false))
+            {
+                if ("FULL".Equals(ctrl.Tag) && ctrl.Anchor == AnchorStyles.None)
+                    ctrl.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+            }
+            base.OnLoad(e);
+        }
+
+        /// <summary>
         /// Stretches the form's "WorkGroupBox" over the client area when its Tag is "FULL",
         /// keeping its left margin on the right and bottom too; other work boxes keep the
         /// designer size.

@@ -711,8 +711,7 @@ namespace veldadex.talmera.form.cust
             // 
             // groupBoxGold1
             // 
-            this.groupBoxGold1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
+            this.groupBoxGold1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBoxGold1.Controls.Add(this.dgvBroker);
             this.groupBoxGold1.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
