@@ -250,7 +250,7 @@ namespace veldadex.trans.form.stor
 			// 
 			// gbDetail
 			// 
-			this.gbDetail.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+			this.gbDetail.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.gbDetail.Controls.Add(this.txtBranchId);
 			this.gbDetail.Controls.Add(this.labelQueryImp15);

@@ -711,7 +711,7 @@ namespace veldadex.trans.form.stor
 			// 
 			// gbDetail
 			// 
-			this.gbDetail.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+			this.gbDetail.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 						| System.Windows.Forms.AnchorStyles.Right)));
 			this.gbDetail.Controls.Add(this.InCust_name);
 			this.gbDetail.Controls.Add(this.labelQueryImp16);

@@ -2009,7 +2009,7 @@ this.tabPBase.UseVisualStyleBackColor = true;
 // 
 // gbLendMain
 // 
-this.gbLendMain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+this.gbLendMain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
 this.gbLendMain.Controls.Add(this.txtInCustName);
 this.gbLendMain.Controls.Add(this.lblQryImp14);
 this.gbLendMain.Controls.Add(this.txtOutCustName);

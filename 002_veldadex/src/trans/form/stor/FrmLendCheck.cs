@@ -900,7 +900,7 @@ namespace veldadex.trans.form.stor
             // 
             // gbLendMain
             // 
-            this.gbLendMain.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            this.gbLendMain.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.gbLendMain.Controls.Add(this.txtInCustName);
             this.gbLendMain.Controls.Add(this.lblQryImp14);

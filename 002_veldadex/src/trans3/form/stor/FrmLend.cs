@@ -305,7 +305,7 @@ namespace veldadex.trans3.form.stor
             // 
             // gbLendMain
             // 
-            this.gbLendMain.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbLendMain.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.gbLendMain.Controls.Add(this.txtBranchId);
             this.gbLendMain.Controls.Add(this.labelQueryImp24);
             this.gbLendMain.Controls.Add(this.txtInAcctNo);
