@@ -19,6 +19,10 @@
 //   inst 合约 状态           a contract's trading state (table inst_state, b_inst_stat code),
 //                            on*InstStateUpdate
 //   logout 用户号 [提示]     forced logout: ends the user's login session, onForceLogout to that user
+//   review 本地编号 pass|fail
+//                            the back office's review of an entered (1) pledge cancel, lease
+//                            return, renewal or status change, which no screen reviews:
+//                            2 复核通过 (then 申请 on the screen) or 5 复核不通过
 using System;
 using System.IO;
 using System.Linq;

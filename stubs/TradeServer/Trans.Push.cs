@@ -198,8 +198,25 @@ namespace TradeServer
                         Hub.ToUser(u["user_id"], new Push("onForceLogout").Set("hint_msg", w.Length > 2 ? w[2] : "您已被系统强制退出！"));
                         return u["user_id"] + " 已强制退出";
                     }
+                case "review":
+                    {
+                        // The back office's review of what no screen reviews, sent as its transaction's
+                        // review flags (Trans.Stor.cs, Trans.Trans3.cs): [table, number, state, exch
+                        // code, pass, fail].
+                        string[] a = rest.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                        string[][] kinds = { new[] { "impawn_cancel", "c_local_impawn_no", "c_impawn_stat", "5106", "6", "7" },
+                            new[] { "lend_cancel", "c_local_lend_no", "c_lend_stat", "5109", "6", "7" },
+                            new[] { "lend_relet", "local_no", "apply_state", "G502", "7", "8" },
+                            new[] { "lend_change", "local_no", "apply_state", "G503", "7", "8" } };
+                        string[] k = a.Length == 2 && (a[1] == "pass" || a[1] == "fail") ? kinds.FirstOrDefault(x => Store[x[0]].First(x[1], a[0]) != null) : null;
+                        if (k == null) return "用法: review 本地编号 pass|fail（质押注销、还金、续租、状态变更申请）";
+                        if (Store[k[0]].First(k[1], a[0])[k[2]] != "1") return a[0] + " 不是已录入的申请，不能复核";
+                        Reply rsp = m_server.Handle(new Request(("".PadRight(9) + k[3]).PadRight(Request.HEAD_LEN)
+                            + "#oper_flag=" + k[a[1] == "pass" ? 4 : 5] + "#" + k[1] + "=" + a[0] + "#", "console"));
+                        return a[0] + " " + (!rsp.Ok ? rsp.Msg : a[1] == "pass" ? "复核通过" : "复核不通过");
+                    }
             }
-            return "未知命令：" + w[0] + "（member, bourse, exchdate, init, sysstat, inst, logout）";
+            return "未知命令：" + w[0] + "（member, bourse, exchdate, init, sysstat, inst, logout, review）";
         }
 
         /// <summary>Table sys's state of a sub-system: 89 代理金, 81 实物金, 82 积存金 (as

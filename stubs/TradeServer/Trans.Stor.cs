@@ -8,8 +8,9 @@
 // or defaulted (lease). A pledge or lease is reviewed first (pass or fail, by another teller than
 // the one who entered it, on FrmImpawnCheck / FrmLendCheck, which apply it by 提交): a pass
 // leaves it entered with check_stat 2, from which it is applied. A pledge cancel or lease return
-// has no review screen: it is entered ready to apply (apply_stat 2), as the cancel and return
-// screens offer 申请 on that status. apply_stat: 1 已录入, 2 复核通过, 3 申请成功, 4 已撤销,
+// is entered (apply_stat 1, check_stat 1) too, but no screen reviews it: the bank's back office
+// does, on the console (review, Program.cs), as 6 pass -> 2 复核通过, which the cancel and
+// return screens apply, or 7 fail -> 5. apply_stat: 1 已录入, 2 复核通过, 3 申请成功, 4 已撤销,
 // 5 复核不通过, 6 部分注销, 7 已注销, 8 已违约. check_stat: 1 未复核, 2 复核通过, 3 复核不通过.
 // A pledge or lease freezes the detail account's stock of the variety (usable and drawable
 // amounts; s_impawn_in counts what is pledged or lent); cancelling or returning part of it
@@ -214,8 +215,8 @@ namespace TradeServer
                     // weight as lend_bal: the lease gets the mean price.
                     if (k == Lend && !req.Has("trans_price")) h.SetDbl("trans_price", req.Dbl("lend_bal", 0) / lines.Sum(l => long.Parse(l[3])), 2);
                     if (ht.Columns.Contains("out_cust_name")) { h["out_cust_name"] = CustName(h["out_cust_id"]); h["in_cust_name"] = CustName(h["in_cust_id"]); }
-                    h[k.Stat] = ph == null ? "1" : "2";
-                    h["check_stat"] = ph == null ? "1" : "";
+                    h[k.Stat] = "1";
+                    h["check_stat"] = "1";
                     dt.Rows.RemoveAll(d => d[k.Key] == h[k.Key]);
                     foreach (string[] l in lines)
                     {
@@ -248,7 +249,7 @@ namespace TradeServer
                 case "fail":
                     if (stat != "1" || h["check_stat"] != "1") { rsp.Fail("【只有未复核的" + k.What + "单可以复核！】"); return; }
                     if (h["o_teller_id"] == req.UserId) { rsp.Fail("【复核人不能是录入人！】"); return; }
-                    if (op == "fail") h[k.Stat] = "5";
+                    h[k.Stat] = op == "fail" ? "5" : ph == null ? "1" : "2";
                     h["check_stat"] = op == "pass" ? "2" : "3";
                     h["c_date"] = Today;
                     h["c_teller_id"] = req.UserId;

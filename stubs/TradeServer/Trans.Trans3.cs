@@ -3,14 +3,14 @@
 // talmera form/other). Seed tables in seed.trans3.txt.
 //
 // Renewals (续租 TG502) and status changes (状态变更 TG503) of a lease in force (Trans.Stor.cs's
-// table lend, found by its lend_check_no, sent as sheet_no) go like the lease returns there: no
-// screen reviews them, so 2 add enters one ready to apply (apply_state 2), as the renewal and
-// change screens offer 申请 on that status; 3 modify and the review by another teller (7 pass
-// -> 2, 8 fail -> 5) take only one still entered (1); 4 delete (1, 2), 5 apply (2 -> 3
-// 申请成功), 6 revoke an applied renewal (3 -> 4). An applied renewal moves the lease's due
-// date to the renewal's and adds its days; revoking it puts them back. The weight of a renewal
-// or change may not exceed what is still lent (lend_std_amt - cancel_amt) less the other live
-// ones of the lease.
+// table lend, found by its lend_check_no, sent as sheet_no) go like the lease returns there: 2
+// add enters one (apply_state 1, check_stat 1); 3 modify and the review take only one still
+// entered (1); no screen reviews them: the bank's back office does, on the console (review,
+// Program.cs), as 7 pass -> 2 复核通过, which the renewal and change screens apply, or 8 fail
+// -> 5; 4 delete (1, 2, 5), 5 apply (2 -> 3 申请成功), 6 revoke an applied renewal (3 -> 4).
+// An applied renewal moves the lease's due date to the renewal's and adds its days; revoking it
+// puts them back. The weight of a renewal or change may not exceed what is still lent
+// (lend_std_amt - cancel_amt) less the other live ones of the lease.
 // Stock transfers (库存划转 TG504): 2 enters one (stat 1) with lines [variety, store, weight],
 // 4 submits it: the account's stock of each variety goes to the counterparty (stat 3).
 // Also the warehouse and city lists the pickup screens load (T1006, T1007).
@@ -101,8 +101,8 @@ namespace TradeServer
                         if (!kept.Contains(c) && req.Has(c)) h[c] = req[c];
                     h["sheet_no"] = lease["lend_check_no"];
                     h["std_weight"] = amt.ToString(CultureInfo.InvariantCulture);
-                    h["apply_state"] = "2";
-                    h["check_stat"] = "";
+                    h["apply_state"] = "1";
+                    h["check_stat"] = "1";
                     break;
                 }
                 case "4":

@@ -131,7 +131,9 @@ namespace Veldadex.Tests
             MsgUtil.TransForNormal(new ReqT5109 { oper_flag = 2, lend_check_no = checkNo, c_lend_amt = 60, count = 1,
                 alm_lend_flow_detail_cancel = Line("", Global.ACCT_NO, "S001", "Au99.99", "60") }, ret);
             Assert.Equal("00000000", ret.rsp_code);
-            // 10.4: no review screen for a return: it is applied on the screen as entered.
+            // 10.4: no screen reviews a return: the back office passes it (the console's review
+            // sends T5109 6), then the screen applies it.
+            Assert.Equal("00000000", AsReviewer(new ReqT5109 { oper_flag = 6, c_local_lend_no = ret.c_local_lend_no }, new RspT5109()));
             Boxes.Click(frm, "btnQry_Click");
             ListViewGold returns = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
             Assert.NotEqual(IntPtr.Zero, returns.Handle);
@@ -151,9 +153,10 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 10.2 (trans3): a release line carries its store; with no review screen the release is applied as entered.
+        // 10.2 (trans3): a release line carries its store; no screen reviews a release: the back
+        // office passes it (the console's review sends T5106 6), then the screen applies it.
         [Fact]
-        public void PledgeReleaseOfTheTrans3ScreenIsAppliedAsEntered()
+        public void PledgeReleaseOfTheTrans3ScreenIsAppliedAfterTheBackOfficePassesIt()
         {
             RspT5106 made = new RspT5106();
             MsgUtil.TransForNormal(new veldadex.trans3.msg.req.ReqT5106 { oper_flag = 2, impawn_flag = "CZ", out_cust_id = "30000003",
@@ -166,6 +169,9 @@ namespace Veldadex.Tests
             Boxes.Click(frm, "btnQry_Click");
             ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
             Func<int> find = () => Enumerable.Range(0, list.Items.Count).Single(i => list.GetCellValue("impawn_check_no", i) == "DZYSEED0001");
+            Assert.Equal("已录入", list.GetCellValue("c_impawn_stat", find()));
+            Assert.Equal("00000000", AsReviewer(new ReqT5106 { oper_flag = 6, c_local_impawn_no = list.GetCellValue("c_local_impawn_no", find()) }, new RspT5106()));
+            Boxes.Click(frm, "btnQry_Click");
             Assert.NotEqual(IntPtr.Zero, list.Handle);
             list.Items[find()].Selected = true;
             Assert.Contains("【操作成功！】", Boxes.Run(() => Boxes.Click(frm, "btnApply_Click")));

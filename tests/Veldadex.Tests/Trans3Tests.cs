@@ -83,9 +83,21 @@ namespace Veldadex.Tests
             Assert.Equal("M001", Boxes.Field<Control>(add, "txtMember").Text);
             Assert.Equal("M00201", Boxes.Field<Control>(add, "txtOpMember").Text);
             add.Dispose();
+            // Entered, it can be changed (修改) but not yet applied; the back office passes it
+            // (the console's review sends TG502 7) and 申请 opens.
             int i = Row(renewals, "local_no", no);
+            Assert.Equal("已录入", renewals.GetCellValue("apply_state", i));
+            Pick(renewals, i);
+            Assert.True(Boxes.Field<Button>(frm, "btnModify").Enabled);
+            Assert.False(Boxes.Field<Button>(frm, "btnApply").Enabled);
+            Assert.Equal("00000000", Session.Login("40000001", Session.Password).rsp_code);
+            Assert.Equal("00000000", SendTG502("oper_flag", "7", "local_no", no).rsp_code);
+            Session.Login();
+            Boxes.Click(frm, "btnReletFind_Click");
+            i = Row(renewals, "local_no", no);
             Assert.Equal("复核通过", renewals.GetCellValue("apply_state", i));
             Pick(renewals, i);
+            Assert.True(Boxes.Field<Button>(frm, "btnApply").Enabled);
             Assert.Empty(Boxes.Run(() => Boxes.Click(frm, "btnApply_Click")).Where(t => !t.Contains("续租") && !t.Contains("成功")));
 
             Boxes.Click(frm, "btnReletFind_Click");
@@ -121,7 +133,7 @@ namespace Veldadex.Tests
             Pick(leases, Row(leases, "lend_check_no", Lease));
             ListViewGold changes = List(frm, "lsvTransferFlow");
             int i = Row(changes, "local_no", made.local_no);
-            Assert.Equal("复核通过", changes.GetCellValue("apply_state", i));
+            Assert.Equal("已录入", changes.GetCellValue("apply_state", i));
             Assert.Equal("300", changes.GetCellValue("std_weight", i));
 
             Pick(changes, i);
