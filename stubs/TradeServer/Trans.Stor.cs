@@ -4,7 +4,8 @@
 //
 // Every application (pledge T5035, lease T5037, pledge cancel T5106, lease return T5109) goes
 // the same way: 2 add / 3 modify / 4 delete while entered, then apply, which makes it take effect
-// on the stock; an applied one can be revoked (pledge, lease, lease return), logged out (pledge)
+// on the stock; an applied one can be revoked (pledge, lease, pledge cancel, lease return; a
+// pledge cancel also while entered or passed, giving its frozen part back), logged out (pledge)
 // or defaulted (lease). A pledge or lease is reviewed first (pass or fail, by another teller than
 // the one who entered it, on FrmImpawnCheck / FrmLendCheck, which apply it by 提交): a pass
 // leaves it entered with check_stat 2, from which it is applied. A pledge cancel or lease return
@@ -296,7 +297,8 @@ namespace TradeServer
                     break;
                 }
                 case "revoke":
-                    if (stat != "3") { rsp.Fail("【只有申请成功的" + k.What + "单可以撤销！】"); return; }
+                    if (stat != "3" && (k != ImpawnCancel || stat != "1" && stat != "2"))
+                    { rsp.Fail("【只有" + (k == ImpawnCancel ? "已录入、复核通过或" : "") + "申请成功的" + k.What + "单可以撤销！】"); return; }
                     if (ph == null)
                     {
                         StorTotals(k, h);
@@ -308,6 +310,8 @@ namespace TradeServer
                     {
                         foreach (Row d in dt.Where(k.Key, h[k.Key]))
                         {
+                            // An entered or passed pledge cancel only gives back what it froze.
+                            if (stat != "3") { ParentFroz(k, ph, d, -Lng(d, k.DetailAmt)); continue; }
                             Row pl = ParentLine(k.Parent, ph, d["acct_no"], d["stor_id"], d["variety_id"]);
                             SetLng(pl, "cancel_amt", Lng(pl, "cancel_amt") - Lng(d, k.DetailAmt));
                             FreezeStock(StockOf(d["acct_no"], d["variety_id"]), Lng(d, k.DetailAmt));
@@ -407,7 +411,8 @@ namespace TradeServer
 
         /// <summary>T5106 质押注销: 1 lines; 2 add, 3 modify, 4 delete, 5 apply, 6 review pass,
         /// 7 review fail (of c_local_impawn_no, for the pledge impawn_check_no); 8 what each line
-        /// of the pledge impawn_check_no can still cancel (alm_impawn_flow_detail_can_cancel).</summary>
+        /// of the pledge impawn_check_no can still cancel (alm_impawn_flow_detail_can_cancel);
+        /// 9 revoke (an entered, passed or applied one).</summary>
         public void T5106(Request req, Reply rsp)
         {
             rsp.Set("oper_flag", req["oper_flag"]);
@@ -423,7 +428,7 @@ namespace TradeServer
                 rsp.SetList("alm_impawn_flow_detail_can_cancel", CanCancelRows(Impawn, ph));
                 return;
             }
-            StorApply(ImpawnCancel, StorOp(req["oper_flag"], "add", "modify", "delete", "apply", "pass", "fail"), req, rsp, "alm_impawn_flow_detail_cancel", "impawn_check_no");
+            StorApply(ImpawnCancel, StorOp(req["oper_flag"], "add", "modify", "delete", "apply", "pass", "fail", "", "revoke"), req, rsp, "alm_impawn_flow_detail_cancel", "impawn_check_no");
         }
 
         #endregion
