@@ -209,6 +209,8 @@ namespace TradeServer
                         h["app_exch_date"] = SysDate("exch_date");
                         if (ph != null) foreach (string c in new[] { k.Parent.No, k.Parent.CheckNo, "branch_id", "impawn_flag", "lend_flag", "lend_type", "out_cust_id", "in_cust_id", "out_cust_name", "in_cust_name", "start_date", "op_member_no", "op_member_id" })
                             if (ph.Table.Columns.Contains(c) && ht.Columns.Contains(c)) h[c] = ph[c];
+                        // A lease return keeps the lease's interest basis and its rate in percent, as the return dialog reads them.
+                        if (k == LendCancel) { h["inte_type"] = ph["inte_type"]; h.SetDbl("lend_rate", ph.Dbl("lend_rate") * 100, 6); }
                     }
                     StorCopyFields(k, req, h);
                     // The trans3 lease screen prices its lines only and sends the sum of price times
