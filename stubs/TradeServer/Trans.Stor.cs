@@ -80,7 +80,7 @@ namespace TradeServer
         {
             IEnumerable<Row> q = Store[k.Head].Rows;
             foreach (string c in new[] { k.Key, k.No, k.CheckNo, k.Stat, "check_stat", "impawn_flag", "lend_flag", "lend_type",
-                "in_cust_id", "out_cust_id", "impawn_check_no", "lend_check_no", "local_impawn_no", "local_lend_no" }.Distinct())
+                "in_cust_id", "out_cust_id", "impawn_check_no", "lend_check_no", "local_impawn_no", "local_lend_no", "local_serial_no" }.Distinct())
             {
                 string v = req[c];
                 if (v.Length > 0 && Store[k.Head].Columns.Contains(c)) q = q.Where(r => r[c] == v);
@@ -201,7 +201,8 @@ namespace TradeServer
                     if (h == null)
                     {
                         h = ht.NewRow();
-                        h[k.Key] = NextNo(k.Head, k.Prefix + Today, 4);
+                        // The trans3 lists show the local number as 本地申报流水号 too.
+                        h["local_serial_no"] = h[k.Key] = NextNo(k.Head, k.Prefix + Today, 4);
                         h["o_date"] = Today;
                         h["o_teller_id"] = req.UserId;
                         h["o_term_type"] = req.TermType;

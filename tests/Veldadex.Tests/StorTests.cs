@@ -250,6 +250,9 @@ namespace Veldadex.Tests
                 Boxes.Field<ComboBoxChar>(frm, c).SelectedIndex = 0;
             RspT5037 lines = SaveTwoLeaseLines(frm, "ZJHT3002", r => r.Cells["trans_price"].Value = "550");
             Assert.Equal(2, lines.htm_lend_flow_detail.ToObjects(typeof(RspT5037)).Length);
+            Boxes.Field<Control>(frm, "txtQryLend").Text = "ZJ0";
+            Boxes.Click(frm, "btnQry_Click");
+            Assert.Empty(Boxes.Field<ListViewGold>(frm, "lsvInFlow").Items);
             frm.Close();
         }
 
