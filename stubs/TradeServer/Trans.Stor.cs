@@ -215,6 +215,11 @@ namespace TradeServer
                     // weight as lend_bal: the lease gets the mean price.
                     if (k == Lend && !req.Has("trans_price")) h.SetDbl("trans_price", req.Dbl("lend_bal", 0) / lines.Sum(l => long.Parse(l[3])), 2);
                     if (ht.Columns.Contains("out_cust_name")) { h["out_cust_name"] = CustName(h["out_cust_id"]); h["in_cust_name"] = CustName(h["in_cust_id"]); }
+                    // A lease sent without the counterparty's seat (neither lease screen sends one) takes the
+                    // member seat of the counterparty's login (users.member_id, as T2012 gives it): the
+                    // borrower, or the lender when the declaring side borrows (CT 拆入, 2 借入方).
+                    Row opu = k == Lend && !req.Has("op_member_id") ? Store["users"].First("cust_id", h[h["lend_flag"] == "CT" || h["lend_flag"] == "2" ? "out_cust_id" : "in_cust_id"]) : null;
+                    if (opu != null) h["op_member_no"] = h["op_member_id"] = opu["member_id"];
                     h[k.Stat] = "1";
                     h["check_stat"] = "1";
                     dt.Rows.RemoveAll(d => d[k.Key] == h[k.Key]);

@@ -77,6 +77,7 @@ namespace Veldadex.Tests
             Boxes.Click(frm, "btnReletFind_Click");
             ListViewGold leases = List(frm, "lsvCanReletFlow"), renewals = List(frm, "listView");
             Assert.StartsWith("2026", leases.GetCellValue("due_date", Row(leases, "lend_check_no", Lease)));
+            Assert.Equal("M001", leases.GetCellValue("op_member_id", Row(leases, "lend_check_no", "DZJSEED0001")));
             // A new renewal of the lease takes both seats from the lease row and the customer (T2012).
             var add = new veldadex.trans3.form.stor.FrmLendReletDetail("A", leases.Items[Row(leases, "lend_check_no", Lease)]);
             Boxes.Call(add, "FrmLendCancelDetail_Load");
