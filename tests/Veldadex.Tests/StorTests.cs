@@ -180,39 +180,36 @@ namespace Veldadex.Tests
         }
 
         // 质押注销撤销 (T5106 9): an applied release goes back to the pledge, an entered one gives
-        // its frozen grams back; either reads 已撤销.
+        // its frozen grams back; either reads 已撤销 and the pledge can release as much as before.
         [Fact]
         public void PledgeReleaseOfTheTrans3ScreenIsWithdrawnAppliedOrEntered()
         {
             var frm = new veldadex.trans3.form.stor.FrmImpawnCancel();
             frm.ShowForm("");
-            // The seed pledge was entered in 2025.
             Boxes.Field<DateTimePicker>(frm, "dtQryStart").Value = new DateTime(2025, 1, 1);
-            Boxes.Click(frm, "btnQry_Click");
             ListViewGold pledges = Boxes.Field<ListViewGold>(frm, "lsvCanCancelFlow"), list = Boxes.Field<ListViewGold>(frm, "lsvCancelFlow");
             Func<string> can = () => pledges.GetCellValue("can_cancel_amt", Enumerable.Range(0, pledges.Items.Count).Single(i => pledges.GetCellValue("impawn_check_no", i) == "DZYSEED0001"));
+            Boxes.Click(frm, "btnQry_Click");
             string before = can();
+            Assert.NotEqual(IntPtr.Zero, list.Handle);
             foreach (bool applied in new[] { true, false })
             {
-                MsgUtil.TransForNormal(new veldadex.trans3.msg.req.ReqT5106 { oper_flag = 2, impawn_flag = "CZ", out_cust_id = "30000003",
-                    in_cust_id = "20000001", impawn_check_no = "DZYSEED0001", c_impawn_amt = 100, count = 1,
-                    alm_impawn_flow_detail_cancel = Line("", "3020000003", "S001", "Au99.99", "100") }, new RspT5106());
+                MsgUtil.TransForNormal(new veldadex.trans3.msg.req.ReqT5106 { oper_flag = 2, impawn_flag = "CZ", out_cust_id = "30000003", in_cust_id = "20000001",
+                    impawn_check_no = "DZYSEED0001", c_impawn_amt = 100, count = 1, alm_impawn_flow_detail_cancel = Line("", "3020000003", "S001", "Au99.99", "100") }, new RspT5106());
                 Boxes.Click(frm, "btnQry_Click");
-                // The newest release of the seed pledge is listed first.
-                string no = list.GetCellValue("c_local_impawn_no", Enumerable.Range(0, list.Items.Count).First(i => list.GetCellValue("impawn_check_no", i) == "DZYSEED0001"));
-                Func<int> find = () => Enumerable.Range(0, list.Items.Count).Single(i => list.GetCellValue("c_local_impawn_no", i) == no);
+                // The newest release is listed first.
+                string no = list.GetCellValue("c_local_impawn_no", 0);
                 if (applied)
                 {
                     Assert.Equal("00000000", AsReviewer(new ReqT5106 { oper_flag = 6, c_local_impawn_no = no }, new RspT5106()));
                     MsgUtil.TransForNormal(new ReqT5106 { oper_flag = 5, c_local_impawn_no = no }, new RspT5106());
                     Boxes.Click(frm, "btnQry_Click");
                 }
-                Assert.Equal(applied ? "申请成功" : "已录入", list.GetCellValue("c_impawn_stat", find()));
+                Assert.Equal(applied ? "申请成功" : "已录入", list.GetCellValue("c_impawn_stat", 0));
                 Assert.NotEqual(before, can());
-                Assert.NotEqual(IntPtr.Zero, list.Handle);
-                list.Items[find()].Selected = true;
+                list.Items[0].Selected = true;
                 Assert.Contains("【操作成功！】", Boxes.Run(() => Boxes.Click(frm, "btnRevoke_Click")));
-                Assert.Equal("已撤销", list.GetCellValue("c_impawn_stat", find()));
+                Assert.Equal("已撤销", list.GetCellValue("c_impawn_stat", 0));
                 Assert.Equal(before, can());
             }
             frm.Close();
