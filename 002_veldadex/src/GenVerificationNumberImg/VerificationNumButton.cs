@@ -134,9 +134,9 @@ namespace GenVerificationNumberImg
                 // Random.Next needs maxY >= 0, so a glyph taller than the image throws here.
                 int y = random.Next(0, maxY);
                 // Redraws until y's digits are not already in the joined list, so each glyph tends
-                // to sit on its own row. The loop only ends while unused values remain below maxY,
+                // to sit on its own row. After maxY redraws the last value is kept even if repeated,
                 // and a substring match also rejects 1 when 12 is taken.
-                while (usedRows.Contains(y.ToString()))
+                for (int tries = 0; tries < maxY && usedRows.Contains(y.ToString()); tries++)
                 {
                     y = random.Next(0, maxY);
                 }
