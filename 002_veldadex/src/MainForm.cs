@@ -848,7 +848,7 @@ namespace veldadex
                                 int iOldRemainAmount = short.Parse(newRow.Cells["remain_amount"].Value.ToString());
                                 if (v_iRemainAmount < iOldRemainAmount || v_iRemainAmount == 0)//后续推送中本地剩余量更小
                                 {
-                                    UpdateEntrFlow(v_sLocalOrderNo, v_sOrderNo, v_iRemainAmount, v_sEntrStatID, v_sEntrStatID, v_sAcceptTime);
+                                    UpdateEntrFlow(v_sLocalOrderNo, v_sOrderNo, v_iRemainAmount, v_sEntrStatID, v_sAcceptTime, v_sRspMsg);
                                 }
                             }
                         }
@@ -2460,13 +2460,13 @@ namespace veldadex
             LASTINPUTINFO vLast;
             vLast = new LASTINPUTINFO();
             // cbSize must hold the structure size (8 bytes) before the call, or GetLastInputInfo
-            // fails. The result is milliseconds since the last keyboard or mouse input. The int
-            // tick count minus the uint input time is computed as a long. A failed call reports 0,
-            // so neither timeout fires.
+            // fails. The result is milliseconds since the last keyboard or mouse input. The tick
+            // count is taken as a uint so the subtraction wraps the same way as the input time. A
+            // failed call reports 0, so neither timeout fires.
             vLast.cbSize = Marshal.SizeOf(vLast);
             //记录系统获取鼠标、键盘最后一次的时间   
             if (!GetLastInputInfo(ref vLast)) return 0;
-            else return Environment.TickCount - vLast.dwTime;
+            else return (uint)Environment.TickCount - vLast.dwTime;
         }
         #endregion
         #endregion
