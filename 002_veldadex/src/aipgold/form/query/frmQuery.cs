@@ -622,7 +622,8 @@ namespace veldadex.aipgold.form.query
         {
             // Changing the page size returns to page one and reruns the query, unless a query is
             // already in progress.
-            this.cmbCurrPage.SelectedIndex = 0;
+            if (this.cmbCurrPage.Items.Count > 0)
+                this.cmbCurrPage.SelectedIndex = 0;
             this.cmbCurrPage_SelectedIndexChanged(null, null);
         }
 
