@@ -508,11 +508,11 @@ namespace veldadex.aipgold.form.query
 						// The version recorded comes from the 6005 config, not from the 6006
 						// reply. It is held in memory first, then the whole table is rewritten to
 						// the file.
+						//保存rdlc文件
+						SaveReportRdlcFile ( v_sReportName,System.Web.HttpUtility.UrlDecode(m_rspT6006.rdlc_file,Encoding.UTF8)) ;
 						AddReportRdlcVer ( v_sReportName,m_rspT6005.s_rdlc_ver ) ;
 						//保存配置文件内容，从新写一遍
 						SaveReportRdlcVer () ;
-						//保存rdlc文件
-						SaveReportRdlcFile ( v_sReportName,System.Web.HttpUtility.UrlDecode(m_rspT6006.rdlc_file,Encoding.UTF8)) ;
 						return true ;
 					}
 				}
@@ -637,6 +637,7 @@ namespace veldadex.aipgold.form.query
 			catch(Exception e) 
 			{
 				CommUtil.WriteLog ( CommUtil.GetExceptionMsg(e) ); 
+				throw ;
 			}
 			finally 
 			{
