@@ -662,6 +662,10 @@ namespace veldadex.aipgold.form.trader
             {
                 labBuyPrice.Text = rspTS602.b_price.ToString("0.00");
             }
+            else
+            {
+                labBuyPrice.Text = "";
+            }
             // A missing price leaves the label empty, and a zero price formats as "0.00". Both
             // disable money, weight and fee entry, because every quote and the order need a price.
             if (labBuyPrice.Text.Equals("0.00") || labBuyPrice.Text.Length <= 0)
@@ -669,6 +673,12 @@ namespace veldadex.aipgold.form.trader
                 txtAmount.Enabled = false;
                 txtBal.Enabled = false;
                 txtFare.Enabled = false;
+            }
+            else if (!txtFare.Enabled)
+            {
+                txtAmount.Enabled = true;
+                txtBal.Enabled = true;
+                txtFare.Enabled = true;
             }
             //如果库存存在，则显示库存信息
 
