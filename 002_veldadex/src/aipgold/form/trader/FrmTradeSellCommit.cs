@@ -145,6 +145,10 @@ namespace veldadex.aipgold.form.trader
 			{
 				labSellPrice.Text = objPriceInfo.b_price.ToString("0.00");
 			}
+			else
+			{
+				labSellPrice.Text = "";
+			}
 			// A missing or zero buy-back price disables the weight, amount and fee inputs, which
 			// also makes btnCommit_Click skip the weight check.
 			if (labSellPrice.Text.Equals("0.00") || labSellPrice.Text.Length <= 0)
@@ -152,6 +156,12 @@ namespace veldadex.aipgold.form.trader
 				txtAmount.Enabled = false;
 				txtBal.Enabled = false;
 				txtFare.Enabled = false;
+			}
+			else
+			{
+				txtAmount.Enabled = true;
+				txtBal.Enabled = true;
+				txtFare.Enabled = true;
 			}
 			//清空页面显示
 			labCurrAmt.Text = "0.0000";
