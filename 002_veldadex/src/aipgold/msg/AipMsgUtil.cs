@@ -112,6 +112,7 @@ namespace veldadex.aipgold.msg
         /// <param name="v_sExchCode">交易代码</param>
         public static string TransForAipQuery(string v_sExchCode, string v_sReqMsg)
         {
+            SocketChannel scLink = null;
 
 
             string sSendMsg = "";
@@ -120,9 +121,9 @@ namespace veldadex.aipgold.msg
             try
             {
 
-                // This channel is created with the default constructor and is never closed by this
-                // method.
-                SocketChannel scLink = new SocketChannel();
+                // This channel is created with the default constructor and is closed in the finally
+                // block.
+                scLink = new SocketChannel();
                 bool bRt = scLink.ConnectAipQueryServer();
                 if (bRt)
                 {
@@ -143,6 +144,12 @@ namespace veldadex.aipgold.msg
                 CommUtil.ShowErrMsg(sErrMsg);
             }
 
+
+            finally
+            {
+                if (scLink != null)
+                    scLink.CloseSocket();
+            }
 
             return sRecvMsg;
         }
