@@ -111,8 +111,7 @@ namespace veldadex.comm
 					//2,汉字是否会被解析成错误
 					//3,对数据进行格式化。				
 					string strFieldType=mFieldType[i];
-					// A null field value throws here; the catch below then returns only the fields
-					// packed so far.
+					// A null field value throws here; the catch below logs it and rethrows.
 					string strValue= CommUtil.GetFieldValue(this, mFieldName[i].Name).ToString();
 					//浮点型数据格式化
 					if ("double".Equals(strFieldType) )
@@ -120,7 +119,7 @@ namespace veldadex.comm
 						if (strValue.Length <=0) strValue="0";
 						if (mFieldPrecision[i].StartsWith("V")) {
 							decimal decPrecision=decimal.Parse(        mFieldPrecision[i].Substring(1)           );
-							strValue=decimal.Multiply( decimal.Parse(strValue) , decPrecision  ).ToString();
+							strValue=decimal.Round( decimal.Multiply( decimal.Parse(strValue) , decPrecision  ), 0 ).ToString();
 						}else {
 							// Without a "V" prefix the precision is a count of decimal places:
 							// 3.14159 with "2" packs as "3.14".
@@ -145,9 +144,9 @@ namespace veldadex.comm
 					sbMsg.Append( strValue );
 				}
 			}catch(Exception e) {
-				// Errors are only logged; the caller gets a partial string and cannot tell it from
-				// a full message.
+				// Errors are logged and rethrown so the caller never gets a partial message.
 				CommUtil.WriteLog(e.ToString());
+				throw;
 			}
 			return sbMsg;
 		}
@@ -173,7 +172,7 @@ namespace veldadex.comm
 		/// 重载ToString方法
 		/// </summary>
 		/// <returns></returns>
-		public string ToString() {
+		public override string ToString() {
 			return this.toStringBuffer().ToString();
 		}
 		/// <summary>
