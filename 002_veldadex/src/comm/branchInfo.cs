@@ -99,8 +99,7 @@ namespace veldadex.comm
                 RspT8001920 rsp = new RspT8001920();
                 req.branch_id = branch_id;
                 MsgUtil.TransForNormal(req, rsp);
-                // When the response code check fails, the fields keep the values from the last
-                // successful lookup.
+                // When the response code check fails, the fields are cleared.
                 if (MsgUtil.CheckRspCode(rsp))
                 {
                     branchId = branch_id;
@@ -108,6 +107,13 @@ namespace veldadex.comm
                     isInbranch = rsp.is_inbranch;
                     isBranchFlag = rsp.is_branch_flag;
                     backUp = rsp.backup;
+                }
+                else
+                {
+                    branchName = "";
+                    isInbranch = "";
+                    isBranchFlag = "";
+                    backUp = "";
                 }
             }
            
