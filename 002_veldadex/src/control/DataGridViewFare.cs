@@ -320,7 +320,7 @@ namespace veldadex.control
 
                 // Only the first row with a matching fare type is written. ExistsFareTypeRow keeps
                 // fare type ids unique across rows.
-                DataGridViewCell cell = (row.Cells[v_sProdCode]);
+                DataGridViewCell cell = ExistsColumn(v_sProdCode) ? row.Cells[v_sProdCode] : null;
 
                 if (cell == null)
                 {
@@ -605,9 +605,9 @@ namespace veldadex.control
                     {
                         continue;
                     }
-                    // Applicability is tested by searching for the column name in the
-                    // use_prod_code text.
-                    if (fareType.use_prod_code.IndexOf(col.Name) != -1)
+                    // Applicability is tested by looking for the column name among the
+                    // comma-separated entries of use_prod_code.
+                    if (ContainsProdCode(fareType.use_prod_code, col.Name))
                     {
                         continue;
                     }
@@ -685,7 +685,7 @@ namespace veldadex.control
                     {
                         continue;
                     }
-                    if (rowFareType.use_prod_code.IndexOf(col.Name) != -1)
+                    if (ContainsProdCode(rowFareType.use_prod_code, col.Name))
                     {
                         continue;
                     }
@@ -701,6 +701,14 @@ namespace veldadex.control
         private bool ExistsColumn(string v_sColumnName)
         {
             return Columns[v_sColumnName] != null;
+        }
+
+        /// <summary>
+        /// 判断产品ID是否在逗号分隔的使用产品列表中
+        /// </summary>
+        private static bool ContainsProdCode(string v_sUseProdCode, string v_sProdCode)
+        {
+            return Array.IndexOf(v_sUseProdCode.Split(new char[] { ',' }), v_sProdCode) != -1;
         }
 
 
@@ -736,9 +744,8 @@ namespace veldadex.control
             {
                 fareType = arrFareType[i];
 
-                // Membership is tested by searching the use_prod_code text, the same test used
-                // when marking cells.
-                if (fareType.use_prod_code.IndexOf(v_sProdCode) == -1)
+                // Membership is tested against the comma-separated entries of use_prod_code.
+                if (!ContainsProdCode(fareType.use_prod_code, v_sProdCode))
                 {
                     continue;
                 }
