@@ -280,7 +280,7 @@ namespace veldadex.control
                 if (row.Cells[FARE_TYPE_ID].Value.ToString() != v_sFareTypeId)
                     continue;
 
-                dgvCell = row.Cells[v_sProdCode];
+                dgvCell = IsColumnExist(v_sProdCode) ? row.Cells[v_sProdCode] : null;
                 if (dgvCell == null)
                     continue;
 
@@ -313,7 +313,7 @@ namespace veldadex.control
                 if (row.Cells[FARE_TYPE_ID].Value.ToString() != v_sFareTypeId)
                     continue;
 
-                dgvCell = row.Cells[v_sProdCode];
+                dgvCell = IsColumnExist(v_sProdCode) ? row.Cells[v_sProdCode] : null;
                 if (dgvCell == null)
                     continue;
 
@@ -520,10 +520,10 @@ namespace veldadex.control
                 {
                     if (col.Name == FARE_TYPE_ID || col.Name == FARE_TYPE_NAME)
                         continue;
-                    // This is a substring test on the comma-separated list of products, so a
-                    // product code that is contained in a longer code in the list also counts as
+                    // This matches whole codes in the comma-separated list of products, so a
+                    // product code that is only contained in a longer code does not count as
                     // allowed.
-                    if (fareType.use_prod_code.IndexOf(col.Name) != -1)
+                    if (("," + fareType.use_prod_code + ",").IndexOf("," + col.Name + ",") != -1)
                         continue;
 
                     // This overwrites any value already in the cell. The "----" text is what every
@@ -573,9 +573,9 @@ namespace veldadex.control
             for (int i = 0; i < fareTypes.Length; i++)
             {
                 FareType fareType = fareTypes[i];
-                // Like SetUnvalidFares, this is a substring match. Only price types whose
+                // Like SetUnvalidFares, this matches whole codes in the list. Only price types whose
                 // fare_kind is "1" become rows.
-                if (fareType.use_prod_code.IndexOf(v_sProdCode) != -1
+                if (("," + fareType.use_prod_code + ",").IndexOf("," + v_sProdCode + ",") != -1
                     && fareType.fare_kind == "1"
                     )
                 {
