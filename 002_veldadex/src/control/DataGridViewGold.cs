@@ -495,8 +495,8 @@ namespace veldadex.control
         }
         private void DataGridViewGold_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
-            // Runs on every column width change, including widths set by code and by
-            // LoadConfigInfo, so each change rewrites the ini file.
+            // Runs on every column width change, including widths set by code, so each change
+            // rewrites the ini file. Auto-save is off while LoadConfigInfo runs.
             if (AutoSaveConfig) SaveConfigInfo();
         }
 
@@ -1185,6 +1185,8 @@ namespace veldadex.control
         /// </summary>
         public void LoadConfigInfo()
         {
+            bool mAutoSave = m_bIsAutoSaveConfig;
+            m_bIsAutoSaveConfig = false;
             try
             {
                 if (m_sConfigName != null && m_sConfigName.Length > 0)
@@ -1215,6 +1217,10 @@ namespace veldadex.control
                 // Any failure stops the loading steps that remain and is only logged, leaving the
                 // grid partly configured.
                 CommUtil.WriteLog(CommUtil.GetExceptionMsg(Ex));
+            }
+            finally
+            {
+                m_bIsAutoSaveConfig = mAutoSave;
             }
         }
         /// <summary>
