@@ -128,10 +128,10 @@ namespace veldadex.control
                 alm = Global.alm_favertree;
                 for (int i = 0; i < count; i++)
                 {
-                    string item = alm[i].ToString();
-                    // Matches by substring on the row's string form, so any row whose text
-                    // contains the MenuID is removed.
-                    if (item.Contains(menueItemInfo.MenuID))
+                    string item = ((ArrayListMsg)alm[i])[0].ToString();
+                    // Matches on the row's first column, so only rows whose menu ID equals the
+                    // MenuID are removed.
+                    if (item == menueItemInfo.MenuID)
                     {
                         alm.Remove(alm[i]);
                         count--;
