@@ -114,10 +114,10 @@ namespace veldadex.control
 
                 for (int i = 0; i < totalNumber; i++)
                 {
-                    string indexAlm = almTemp[i].ToString();
-                    // Removes every entry whose string form contains the MenuID, so duplicates all
+                    string indexAlm = ((ArrayListMsg)almTemp[i]).ToStringArray()[0];
+                    // Removes every entry whose MenuID field equals the MenuID, so duplicates all
                     // go.
-                    if (indexAlm.Contains(menueItemInfo.MenuID))
+                    if (indexAlm == menueItemInfo.MenuID)
                     {
                         almTemp.Remove(almTemp[i]); //删除
                         totalNumber--;
