@@ -56,9 +56,10 @@ namespace veldadex.control
             // the new cell is empty.
             ClearSetting();
 
-            // Only dgvFareSetting is assigned; a dgvFareSettingMem reference from an earlier call
-            // stays set, and SetDataGridViewCellValueAndExit then returns without writing.
+            // dgvFareSetting is assigned and a dgvFareSettingMem reference from an earlier call
+            // is cleared, so SetDataGridViewCellValueAndExit writes to this grid.
             dgvFareSetting = v_dgvFareSetting;
+            dgvFareSettingMem = null;
             iRowIdx_dgvFare = v_iRowIdx;
             iColumnIdx_dgvFare = v_iColumnIdx;
 
@@ -97,9 +98,10 @@ namespace veldadex.control
 
             ClearSetting();
 
-            // Only dgvFareSettingMem is assigned; a dgvFareSetting reference from an earlier call
-            // stays set and blocks the later write in the same way.
+            // dgvFareSettingMem is assigned and a dgvFareSetting reference from an earlier call
+            // is cleared in the same way.
             dgvFareSettingMem = v_dgvFareSetting;
+            dgvFareSetting = null;
             iRowIdx_dgvFare = v_iRowIdx;
             iColumnIdx_dgvFare = v_iColumnIdx;
 
