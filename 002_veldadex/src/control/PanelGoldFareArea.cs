@@ -106,8 +106,7 @@ namespace veldadex.control
         }
 
         /// <summary>
-        /// On leaving, the box stays highlighted and takes focus back, so focus does not move away
-        /// from it.
+        /// On leaving, the box stays highlighted until the next box takes focus.
         /// </summary>
         private void txtLeave(object sender, EventArgs e)
         {
@@ -119,7 +118,6 @@ namespace veldadex.control
             txtMatchHandFareMaxValue.BackColor = System.Drawing.Color.Gainsboro;
 
             ((TextBox)sender).BackColor = System.Drawing.Color.Ivory;
-            ((TextBox)sender).Focus();
         }
 
         /// <summary>
@@ -244,11 +242,11 @@ namespace veldadex.control
                 return;
             }
 
-            // Two parts are expected after the split. With fewer, the index lookups below throw.
+            // Two parts are expected after the split. With only one, the upper bound is shown blank.
             _pgfValues = _pgfRange.Split(new string[] { "" }, StringSplitOptions.RemoveEmptyEntries);
 
             v_txtMin.Text = _pgfValues[0].StartsWith("") ? "" + _pgfValues[0] : _pgfValues[0];
-            v_txtMax.Text = _pgfValues[1].StartsWith("") ? "" + _pgfValues[1] : _pgfValues[1];
+            v_txtMax.Text = _pgfValues.Length < 2 ? "" : (_pgfValues[1].StartsWith("") ? "" + _pgfValues[1] : _pgfValues[1]);
         }
         #endregion
 
