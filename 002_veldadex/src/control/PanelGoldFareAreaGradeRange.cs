@@ -53,8 +53,14 @@ namespace veldadex.control
 
             string parentBranchId = v_dgvFareSetting.parent_branch_id;
 
+            // The parent limits of the previous cell are reset to N/A first, so a mode with no
+            // matching record (or no record at all) is not range-checked on save.
+            labQryBalRange.Text = "N/A";
+            labQryWeightRange.Text = "N/A";
+            labQryHandRange.Text = "N/A";
+
             // A negative row or column 0 means a header or whole-grid target. There is no product
-            // or fare type to look up, so the parent limits and the boxes stay as cleared.
+            // or fare type to look up, so the parent limits stay N/A and the boxes stay as cleared.
             if (v_iRowIdx < 0 || v_iColumnIdx < 1)
             {
                 txtMatchBalFareMinValue.Focus();
@@ -70,15 +76,9 @@ namespace veldadex.control
             string strMaxValue;
 
             // The parent area's records are kept in htParFareArea by parent branch id. Without an
-            // entry the limit labels keep their current text.
+            // entry the limit labels stay N/A.
             if (null != v_dgvFareSetting.htParFareArea[parentBranchId])
             {
-                // All three labels are reset first, so a mode with no matching record shows N/A
-                // and is not range-checked on save.
-                labQryBalRange.Text = "N/A";
-                labQryWeightRange.Text = "N/A";
-                labQryHandRange.Text = "N/A";
-
                 object[] oFareSetting =
                     (object[])v_dgvFareSetting.htParFareArea[parentBranchId];
 
@@ -366,7 +366,9 @@ namespace veldadex.control
                         new string[] { "~" }, StringSplitOptions.RemoveEmptyEntries);
 
                     if (Convert.ToDecimal(txtMatchBalFareMinValue.Text.Trim()) < Convert.ToDecimal(strRangeLimits[0])
-                        || Convert.ToDecimal(txtMatchBalFareMaxValue.Text.Trim()) > Convert.ToDecimal(strRangeLimits[1]))
+                        || Convert.ToDecimal(txtMatchBalFareMaxValue.Text.Trim()) > Convert.ToDecimal(strRangeLimits[1])
+                        || (Convert.ToDecimal(txtMatchBalFareMaxValue.Text.Trim()) == 0m
+                            && 9999999999m > Convert.ToDecimal(strRangeLimits[1])))
                     {
                         veldadex.comm.CommUtil.ShowErrMsg(txtMatchBalFareMinValue.Tag + " is out of the allowed range.");
                         txtMatchBalFareMinValue.Focus();
@@ -424,7 +426,9 @@ namespace veldadex.control
                         new string[] { "~" }, StringSplitOptions.RemoveEmptyEntries);
 
                     if (Convert.ToDecimal(txtMatchWeightFareMinValue.Text.Trim()) < Convert.ToDecimal(strRangeLimits[0])
-                        || Convert.ToDecimal(txtMatchWeightFareMaxValue.Text.Trim()) > Convert.ToDecimal(strRangeLimits[1]))
+                        || Convert.ToDecimal(txtMatchWeightFareMaxValue.Text.Trim()) > Convert.ToDecimal(strRangeLimits[1])
+                        || (Convert.ToDecimal(txtMatchWeightFareMaxValue.Text.Trim()) == 0m
+                            && 9999999999m > Convert.ToDecimal(strRangeLimits[1])))
                     {
                         veldadex.comm.CommUtil.ShowErrMsg(txtMatchWeightFareMinValue.Tag + " is out of the allowed range.");
                         txtMatchWeightFareMinValue.Focus();
@@ -475,7 +479,9 @@ namespace veldadex.control
                         new string[] { "~" }, StringSplitOptions.RemoveEmptyEntries);
 
                     if (Convert.ToDecimal(txtMatchHandFareMinValue.Text.Trim()) < Convert.ToDecimal(strRangeLimits[0])
-                        || Convert.ToDecimal(txtMatchHandFareMaxValue.Text.Trim()) > Convert.ToDecimal(strRangeLimits[1]))
+                        || Convert.ToDecimal(txtMatchHandFareMaxValue.Text.Trim()) > Convert.ToDecimal(strRangeLimits[1])
+                        || (Convert.ToDecimal(txtMatchHandFareMaxValue.Text.Trim()) == 0m
+                            && 9999999999m > Convert.ToDecimal(strRangeLimits[1])))
                     {
                         veldadex.comm.CommUtil.ShowErrMsg(txtMatchHandFareMinValue.Tag + " is out of the allowed range.");
                         txtMatchHandFareMinValue.Focus();
