@@ -638,14 +638,17 @@ namespace veldadex.control
             {
                 if (iCurCellColumnIndex != -1 || iCurCellRowIndex < 0)
                 {
-                    // A single selection is written at once, with no confirmation and no column
-                    // filter. Larger selections need confirmation and skip the same excluded
-                    // columns and values as the grid-wide write.
+                    // A single selection on a fare column (column 1 or later) is written at once,
+                    // with no confirmation. Larger selections need confirmation and skip the same
+                    // excluded columns and values as the grid-wide write.
                     if (_dgvFareSetting.SelectedCells.Count <= 1)
                     {
                         //设置当前单元格
-                        cell = _dgvFareSetting.Rows[iCurCellRowIndex].Cells[iCurCellColumnIndex];
-                        cell.Value = strFareValue;
+                        if (iCurCellColumnIndex >= 1)
+                        {
+                            cell = _dgvFareSetting.Rows[iCurCellRowIndex].Cells[iCurCellColumnIndex];
+                            cell.Value = strFareValue;
+                        }
                     }
                     else
                     {
