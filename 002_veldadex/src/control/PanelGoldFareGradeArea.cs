@@ -443,9 +443,11 @@ namespace veldadex.control
                     for (int idx = 0; idx < this.dgvFareSetting.Rows.Count; idx++)
                     {
                         dgvcTemp = this.dgvFareSetting.Rows[idx].Cells[this.columnID];
-                        // Unlike the row, grid and selection branches, this branch does not skip
-                        // the match-mode columns. Only FARE_VALUE_FULL cells are protected here.
-                        if (dgvcTemp.Value == null || dgvcTemp.Value.ToString() != FARE_VALUE_FULL)
+                        // Like the row, grid and selection branches, this branch skips the
+                        // match-mode columns. FARE_VALUE_FULL cells are also protected here.
+                        if (this.dgvFareSetting.Columns[this.columnID].Name != Constant.FAREAREA_MATCHMODE_CN
+                            && this.dgvFareSetting.Columns[this.columnID].Name != Constant.FAREAREA_MATCHMODE_USD
+                            && (dgvcTemp.Value == null || dgvcTemp.Value.ToString() != FARE_VALUE_FULL))
                         {
                             dgvcTemp.Value = fareValue;
                         }
