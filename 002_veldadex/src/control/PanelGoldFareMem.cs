@@ -79,10 +79,10 @@ namespace veldadex.control {
 
       // Every label starts as unset. Any entry for this product and fare type then overwrites the
       // label of its own mode, and the last matching entry wins.
+      lbBalFareArea.Text = "(未设定区间)";
+      lbWeightFareArea.Text = "(未设定区间)";
+      lbHandFareArea.Text = "(未设定区间)";
       if (v_dgvFareSetting.htFareArea[branch_id] != null) {
-        lbBalFareArea.Text = "(未设定区间)";
-        lbWeightFareArea.Text = "(未设定区间)";
-        lbHandFareArea.Text = "(未设定区间)";
 
         object[] dtbl = (object[])v_dgvFareSetting.htFareArea[branch_id];
         foreach (RspT9089 frt in dtbl) {
@@ -269,7 +269,7 @@ namespace veldadex.control {
 
       // 未輸入或未變更時直接離開，清空時將儲存格清為空值
       if (txt.Text.Trim().Length <= 0 || !isEventFromSystem) {
-        if (txt.Text.Trim().Length == 0 && rowIndex > -1 && columnIndex > -1) {
+        if (isEventFromSystem && txt.Text.Trim().Length == 0 && rowIndex > -1 && columnIndex > -1) {
           dataGridViewFareMem.Rows[rowIndex].Cells[columnIndex].Value = string.Empty;
         }
         this.Visible = false;
