@@ -87,6 +87,11 @@ namespace veldadex.control
         private bool pressEnter = false;
 
         /// <summary>
+        /// Esc键关闭中
+        /// </summary>
+        private bool m_bEscClosing = false;
+
+        /// <summary>
         /// 設定數據
         /// </summary>
         /// <param name="v_dgvFareSetting"></param>
@@ -99,6 +104,7 @@ namespace veldadex.control
             ClearSetting();
 
             m_dgvFareSetting = v_dgvFareSetting;
+            m_dgvFareSettingMem = null;
 
             //設定目的とする行列
             m_iTargetRow = v_iRowIdx;
@@ -130,6 +136,7 @@ namespace veldadex.control
             ClearSetting();
 
             m_dgvFareSettingMem = v_dgvFareSetting;
+            m_dgvFareSetting = null;
 
             //設定目的とする行列
             m_iTargetRow = v_iRowIdx;
@@ -186,7 +193,9 @@ namespace veldadex.control
             if ((e.KeyChar == 27))
             {
                 //ESC
+                m_bEscClosing = true;
                 this.Visible = false;
+                m_bEscClosing = false;
             }
             else if ((e.KeyChar == (char)13))
             {
@@ -209,7 +218,11 @@ namespace veldadex.control
         private void txtMatchBalFareValue_Leave(object sender, EventArgs e)
         {
 			// Leaving the amount box commits the same way Enter does, so the value is written
-			// whenever focus moves away.
+			// when focus moves out of the panel, except while Esc is closing it.
+			if (m_bEscClosing || this.ContainsFocus)
+			{
+				return;
+			}
 			SetDataGridViewCellValueAndExit();
         }
 
@@ -340,9 +353,8 @@ namespace veldadex.control
 
             System.Windows.Forms.DataGridViewCell objCell = null;
 
-            // Exactly one of the two grid fields must be set, or nothing is written. Neither
-            // overload resets the other field, so after both overloads have been used on one
-            // panel, this always returns here.
+            // Exactly one of the two grid fields must be set, or nothing is written. Each
+            // overload clears the other field, so the grid last set is the one written.
             if (m_dgvFareSetting != null && m_dgvFareSettingMem == null)
             {
                 dgvFareSetting = m_dgvFareSetting;
