@@ -32,12 +32,12 @@ namespace veldadex.control
             m_msg.Text = str;
             // m_msg is AutoSize, so its width is only final after Text is set. Hence the width is
             // read after the assignment.
-            this.Width = m_msg.Width;
+            this.Width = m_msg.Left + m_msg.Width + m_msg.Left;
             this.Height = 60;
             // The position follows splitContainer2: 128 px left of its width and 33 px below its
             // first panel.
-            this.Location = new System.Drawing.Point(Global.GMainForm.splitContainer2.Width - 128,
-                (Global.GMainForm.splitContainer2.Location.Y + Global.GMainForm.splitContainer2.Panel1.Height + 33));
+            this.Location = Global.GMainForm.splitContainer2.Parent.PointToScreen(new System.Drawing.Point(Global.GMainForm.splitContainer2.Width - 128,
+                (Global.GMainForm.splitContainer2.Location.Y + Global.GMainForm.splitContainer2.Panel1.Height + 33)));
 
             this.Show();
             // Interval is in milliseconds, so Tick fires after 1000 ms, which is one second.
