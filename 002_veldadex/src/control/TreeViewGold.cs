@@ -300,8 +300,8 @@ namespace veldadex.control
         }
 
         /// <summary>
-        /// Always checks the match, whatever v_bIsCheck is; break ends only the current level, so
-        /// the recursion may still check a same-named node on another branch.
+        /// Sets the match to v_bIsCheck; break ends only the current level, so
+        /// the recursion may still set a same-named node on another branch.
         /// </summary>
         public void CheckedNode(TreeNodeCollection v_tncs, string v_sNodeName, bool v_bIsCheck)
         {
@@ -309,7 +309,7 @@ namespace veldadex.control
             {
                 if (node.Name == v_sNodeName)
                 {
-                    node.Checked = true;
+                    node.Checked = v_bIsCheck;
                     break;
                 }
                 else
