@@ -66,8 +66,12 @@ namespace veldadex.control.query
                 }
                 else
                 {
-                    // Assumes _value is at least 6 characters (yyyyMM). Only the first-open path
-                    // below resets a shorter value.
+                    // A value shorter than 6 characters (yyyyMM) is reset to the exchange month,
+                    // as on the first-open path below.
+                    if (this._value.Length < 6)
+                    {
+                        this._value = this.dt.ToString("yyyyMM");
+                    }
                     int yaer = Convert.ToInt32(this._value.Substring(0, 4));
                     int month = Convert.ToInt32(this._value.Substring(4));
                     this.pm.ShowThis(this, yaer, month);
