@@ -2239,24 +2239,24 @@ namespace veldadex.dbcache
 					case "alm_pim_menu_info":
 						TableKey = PIM_MENU_INFO;
 						alm.Add(almData);
-						// Hashtable.Add throws if this menu key was already received once. The
+						// A later push of this menu key replaces the earlier entry. The
 						// same wrapped list also goes into htTableCache below.
-						htMenuTableCache.Add(TableKey,alm);
+						htMenuTableCache[TableKey] = alm;
 						break;
 					case "alm_rennovel_menu_info":
 						TableKey = RENNOVEL_MENU_INFO;
 						alm.Add(almData);
-						htMenuTableCache.Add(TableKey,alm);
+						htMenuTableCache[TableKey] = alm;
 						break;
 					case "alm_aip_menu_info":
 						TableKey = AIP_MENU_INFO;
 						alm.Add(almData);
-						htMenuTableCache.Add(TableKey,alm);
+						htMenuTableCache[TableKey] = alm;
 						break;
 					case "alm_rgs_menu_info":
 						TableKey = RGS_MENU_INFO;
 						alm.Add(almData);
-						htMenuTableCache.Add(TableKey,alm);
+						htMenuTableCache[TableKey] = alm;
 						break;
 				}
 				if(htTableCache.ContainsKey(TableKey))
