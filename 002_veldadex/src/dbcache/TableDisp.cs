@@ -922,7 +922,7 @@ namespace veldadex.control
                     }
 
                     //输入负号的时候控件增加一位
-                    if (IsNotInNegative && nSelectionStart == 0)
+                    if (IsNotInNegative && nSelectionStart == 0 && nStartMaxLength > 0)
                         MaxLength = nStartMaxLength + 1;
                 }
 
@@ -966,7 +966,7 @@ namespace veldadex.control
                                 // Decimal digits are capped at MaxLength minus the integer digits
                                 // and the point; with MaxLength 16 and IntDigit 13 that is 2
                                 // places.
-                                if (strArr[1].Length >= MaxLength - (1 + IntDigit)) return;
+                                if (MaxLength > 0 && strArr[1].Length >= MaxLength - (1 + IntDigit)) return;
                             }
                         }
                     }
@@ -983,7 +983,7 @@ namespace veldadex.control
                 {
                     // Deleting the first character or typing '.' at the start of a negative number
                     // takes back the byte added for the sign.
-                    if (strCurrentValue.StartsWith("-")) MaxLength = nCureentMaxLength - 1;
+                    if (strCurrentValue.StartsWith("-") && nStartMaxLength > 0) MaxLength = nCureentMaxLength - 1;
                 }
 
 
