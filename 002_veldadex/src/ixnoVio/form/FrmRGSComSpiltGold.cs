@@ -167,8 +167,11 @@ namespace veldadex.ixnoVio.form
 
             custType.SelectedItemValue = Global.AccountType;
             veldadex.dbcache.DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // Index 0 assumes the account list returned at least one account.
-            accountNumQry.SelectedIndex = 0;
+            // Index 0 is selected only when the account list returned at least one account.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
             
         }
 
@@ -221,7 +224,13 @@ namespace veldadex.ixnoVio.form
                 }
                 string sNum11 = ToDBC(sNum1);
 
-                dTransferCheck1 = dTransferCheck1 + System.Convert.ToDouble(sNum11) * System.Convert.ToDouble(sWeight);
+                double dNum11;
+                if (!double.TryParse(sNum11, out dNum11))
+                {
+                    veldadex.comm.CommUtil.ShowInfoMsg("请输入正确的组合拆分前转换产品数量！");
+                    return false;
+                }
+                dTransferCheck1 = dTransferCheck1 + dNum11 * System.Convert.ToDouble(sWeight);
             }
 
             for (int i = 0; i < dgvGroupProductNew.CheckedRowIndexs.Count; i++)
@@ -237,7 +246,13 @@ namespace veldadex.ixnoVio.form
                 // are parsed alike.
                 string sNum11 = ToDBC(sNum1);
 
-                dTransferCheck2 = dTransferCheck2 + System.Convert.ToDouble(sNum11) * System.Convert.ToDouble(sWeight);
+                double dNum11;
+                if (!double.TryParse(sNum11, out dNum11))
+                {
+                    veldadex.comm.CommUtil.ShowInfoMsg("请输入正确的组合拆分后转换产品数量！");
+                    return false;
+                }
+                dTransferCheck2 = dTransferCheck2 + dNum11 * System.Convert.ToDouble(sWeight);
             }
 
             // Both totals are summed as quantity × unit weight in grams and must be exactly equal.
