@@ -979,6 +979,7 @@ namespace veldadex.ixnoVio.form
                 MsgUtil.TransForNormal(req, rsp);
                 if (MsgUtil.CheckRspCode(rsp))
                 {
+                    this.dgvStockInfo.Rows.Clear();
                     if (rsp.product_list.Count > 0) { 
 
                     foreach (RspT8100026 rspT in (Array)rsp.product_list.ToObjects(typeof(RspT8100026)))
@@ -1162,8 +1163,11 @@ namespace veldadex.ixnoVio.form
             this.dgvgPreProduct.Columns["branch_id"].ReadOnly = true;
             
             DBCache.SetAipCmbAccountNo(this.accountNumQry, Global.GReqHead.user_id);
-            // Selects the first account. This assumes the cache loaded at least one account.
-            this.accountNumQry.SelectedIndex = 0;
+            // Selects the first account when the cache loaded at least one.
+            if (this.accountNumQry.Items.Count > 0)
+            {
+                this.accountNumQry.SelectedIndex = 0;
+            }
             // 设置证件类型
             DBCache.SetCodeTable(this.cmbCertType, "m_cert_type", false);
             //预约日期
