@@ -74,9 +74,11 @@ namespace veldadex.ixnoVio.form
             dgvgProductInfo.Columns["product_id"].Visible = false;
 
             veldadex.dbcache.DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // Selecting index 0 throws ArgumentOutOfRangeException if the user has no accounts in
-            // the list.
-            accountNumQry.SelectedIndex = 0;
+            // Index 0 is selected only when the user has accounts in the list.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
             // Both dates are set to the exchange day, so the query covers only that day, matching
             // the same-day cancellation rule. RGSExchDate must be exactly "yyyyMMdd" or ParseExact
             // throws.
