@@ -78,10 +78,10 @@ namespace veldadex.ixnoVio.form
             dgvSellServial.Columns["branch_id"].Visible = false;
 
             setCodeEnable(INIT_FLAG);
-            // Selecting index 0 assumes the cache filled at least one account; with an empty list
-            // this throws.
+            // Index 0 is selected only when the cache filled at least one account.
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            accountNumQry.SelectedIndex = 0;
+            if (accountNumQry.Items.Count > 0)
+                accountNumQry.SelectedIndex = 0;
         }
 
 
