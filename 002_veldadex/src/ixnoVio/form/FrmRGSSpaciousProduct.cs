@@ -85,9 +85,11 @@ namespace veldadex.ixnoVio.form
             this.dgvSpaciousProduct.Columns["branch_id"].Visible = false;
             this.dgvSpaciousProduct.Columns["supplier_id"].Visible = false;
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // Selects the first account, so at least one account must have been loaded for this
-            // user.
-            accountNumQry.SelectedIndex = 0;
+            // Selects the first account when at least one account was loaded for this user.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
 
             DBCache.GetPreciousType(Gold_type, true, true);
             this.dgvSpaciousProduct.Columns["supplier_id"].Visible = false;
@@ -185,7 +187,7 @@ namespace veldadex.ixnoVio.form
                     RspT8100015 rsp = new RspT8100015();
                     req.customer_type = Global.AccountType;
                     req.account_no = accountNum.Text.Trim();
-                    req.product_type = Gold_type.Text.Trim();
+                    req.product_type = Gold_type.SelectedItemValue;
                     req.product_id = serial_no.Text.Trim();
                     req.type = "2";
                     req.is_checkpwd = "1 ";
@@ -230,10 +232,11 @@ namespace veldadex.ixnoVio.form
             if (MsgUtil.CheckRspCode(rsp))
             {
                 #region "数据列表更新"
-                // An empty result returns before the grid is refreshed, so rows from an earlier
-                // query stay on screen.
+                // An empty result clears the grid and returns, so no rows from an earlier query
+                // stay on screen.
                 if (rsp.product_list.Count == 0)
                 {
+                    dgvSpaciousProduct.Rows.Clear();
                     CommUtil.ShowInfoMsg("如需定制产品，请咨询400-000-0000!");
                     return;
                 }
