@@ -814,9 +814,11 @@ namespace veldadex.ixnoVio.form
             dgvBuyBackProduct.Columns["branch_id"].Visible = false;
             dgvBuyBackProduct.Columns["coffer_id"].Visible = false;
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // This assumes the account list filled above has at least one entry. An empty list
-            // makes setting index 0 throw.
-            accountNumQry.SelectedIndex = 0;
+            // The first account is selected only when the list filled above has an entry.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
         }
         /// <summary>
         /// 转账汇金输入检验
@@ -918,6 +920,10 @@ namespace veldadex.ixnoVio.form
                 {
                     // accountNo is the account that CountFee and the transfer request use. It
                     // stays empty until a query succeeds.
+                    if (!accountNo.Equals(accountNumQry.SelectedItemValue))
+                    {
+                        dgvBuyBackProduct.Rows.Clear();
+                    }
                     accountNo = accountNumQry.SelectedItemValue;
                     // product_list is unpacked into objects of the response type itself, so each
                     // item is read as an RspT8100026 for its product fields.
@@ -1356,10 +1362,16 @@ namespace veldadex.ixnoVio.form
                 {
                     req.account_no = accountNo;
                     req.product_id = product_id.Text.Trim();
-                    // Convert.ToInt32 throws on a fractional quantity, even though the quantity
-                    // box allows decimals (IsFloat). It also throws on a value beyond the Int32
-                    // range, which ten digits can reach.
-                    req.product_num = Convert.ToInt32(product_num.Text.Trim());
+                    // The quantity box allows decimals (IsFloat) and ten digits, so a quantity
+                    // that is not a whole number within the Int32 range is refused here.
+                    int productNum;
+                    if (!int.TryParse(product_num.Text.Trim(), out productNum))
+                    {
+                        CommUtil.ShowInfoMsg("汇金产品数量需为整数，请重新输入！");
+                        product_num.Focus();
+                        return false;
+                    }
+                    req.product_num = productNum;
                     req.inaccount_no = inAccountNum.Text;
                     req.coffer_id = cofferid.Text.Trim();
                     req.sbranch_id = branchid.Text.Trim();
