@@ -284,10 +284,12 @@ namespace veldadex.ixnoVio.form.formPop
                 ArrayListMsg almSuccessEntrust = new ArrayListMsg();
                 ArrayListMsg almDefeatEntrust = new ArrayListMsg();
                 ArrayListMsg almTempProductList = new ArrayListMsg();
-                // The boolean result is ignored; only rows placed in almTempProductList are
-                // ordered. If the check call itself fails, that list stays empty, no order is
-                // sent, and "购买成功！" is still shown.
-                checkProductList(almProductList, ref almTempProductList, ref almDefeatEntrust);
+                // Only rows placed in almTempProductList are ordered. If the check fails and
+                // that list is empty, no order is sent and the form stays open.
+                if (!checkProductList(almProductList, ref almTempProductList, ref almDefeatEntrust) && almTempProductList.Count == 0)
+                {
+                    return;
+                }
                 ReqT8100004 reqT8100004 = new ReqT8100004();
                 RspT8100004 rspT8100004 = new RspT8100004();
                 reqT8100004.account_no		= this.Tag.ToString();
