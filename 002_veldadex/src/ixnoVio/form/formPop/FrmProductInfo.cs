@@ -121,7 +121,7 @@ namespace veldadex.ixnoVio.form.formPop
 	            }
 	            else
 	            {
-	                btnNext.Visible = false;
+	                btnNext.Visible = true;
 	                // The list uses "@@" as its separator. The first segment is the server folder
 	                // and the rest are file names. For "dir@@a.jpg@@b.jpg@@", the segments are
 	                // "dir", "a.jpg", "b.jpg" and "", and only a.jpg and b.jpg are fetched,
