@@ -380,9 +380,12 @@ namespace veldadex.ixnoVio.form.query
             dgvPickBranchSerialNo.ReadOnly = true;
             //自动填充账号
             veldadex.dbcache.DBCache.SetAipCmbAccountNo( accountNumQry, veldadex.Global.GReqHead.user_id );
-            // This assumes SetAipCmbAccountNo added at least one item; with no accounts, index 0
-            // is out of range and setting it throws.
-            accountNumQry.SelectedIndex = 0;
+            // The first account is selected only when SetAipCmbAccountNo added at least one item;
+            // with no accounts the list is left without a selection.
+            if ( accountNumQry.Items.Count > 0 )
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
 
             //提金网点一级查询
             veldadex.transPIM.msg.req.ReqT8001002 reqT8001002 = new veldadex.transPIM.msg.req.ReqT8001002();
