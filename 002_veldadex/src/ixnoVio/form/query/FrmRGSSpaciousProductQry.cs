@@ -134,8 +134,8 @@ namespace veldadex.ixnoVio.form.query
 
         #region 查询按钮
         /// <summary>
-        /// Queries custom orders for the chosen account and state. The grid is only cleared when
-        /// rows return, so an empty result leaves the old rows on screen.
+        /// Queries custom orders for the chosen account and state. The grid is cleared whenever
+        /// the query succeeds, so an empty result leaves no old rows on screen.
         /// </summary>
         private void btnQry_Click(object sender, EventArgs e)
         {
@@ -149,9 +149,10 @@ namespace veldadex.ixnoVio.form.query
             if (MsgUtil.CheckRspCode(rsp))
             {
                 HashtableMsg htmTemp = rsp.product_list;
-                // An empty list shows an info message rather than an empty grid.
+                // An empty list clears the grid and shows an info message.
                 if (htmTemp.Count == 0)
                 {
+                    dgvSpaciousProduct.Rows.Clear();
                     CommUtil.ShowInfoMsg("如需定制产品，请咨询400-000-0000!");
                 }
                 else
