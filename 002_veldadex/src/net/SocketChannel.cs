@@ -955,7 +955,7 @@ namespace veldadex.net
 		
 					file_path = rsp_file_head.file_path;
 					file_size_i = int.Parse(rsp_file_head.file_size);
-					file_offset_i += rsp_buf.Length - file_head_length;
+					file_offset_i += iRecvLen - file_head_length;
 					fs.Write(rsp_buf, file_head_length, iRecvLen - file_head_length);
 
 					if (file_offset_i >= file_size_i)
@@ -1584,7 +1584,7 @@ namespace veldadex.net
 							Global.GProxyInfo.sProxyUserName, Global.GProxyInfo.sProxyPassword);
 					}
 				}
-				if (Global.GProxyInfo.sProxyType == Constant.PROXY_TYPE[2])
+				else if (Global.GProxyInfo.sProxyType == Constant.PROXY_TYPE[2])
 				{
 					m_Socket = ConnectByHTTP(v_sHost, v_iPort, Global.GProxyInfo.sProxyHost, Convert.ToInt32(Global.GProxyInfo.iProxyPort),
 						Global.GProxyInfo.sProxyUserName, Global.GProxyInfo.sProxyPassword);
@@ -1655,6 +1655,7 @@ namespace veldadex.net
 			string v_sUserName, string v_sPassword)
 		{
 			Socket socket = DirectConnect(v_sProxyHost, v_iProxyPort);
+			if (socket == null) return null;
 			byte[] writeBuff = { 0x0d, 0x0a };
 			string newLinestr = Encoding.Default.GetString(writeBuff);
 			byte[] userBuff = Encoding.Default.GetBytes(v_sUserName + ":" + v_sPassword);
@@ -1723,6 +1724,7 @@ namespace veldadex.net
 			string v_sUserName, string v_sPassword)
 		{
 			Socket socket = DirectConnect(v_sProxyHost, v_iProxyPort);
+			if (socket == null) return null;
 			byte[] Sockes5 = new byte[3];
 
 			//Socks 5用户登录请求:
