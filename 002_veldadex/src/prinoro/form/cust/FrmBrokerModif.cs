@@ -253,16 +253,15 @@ namespace veldadex.prinoro.form.cust
                     return;
                 }
             }
-            double sum = 0;
+            decimal sum = 0;
 
             for (int i = 0; i < this.dgvPercent.Rows.Count; i++)
             {
-                // Values are parsed as doubles; text that is not a number throws here. With an
-                // empty grid the sum stays 0 and saving is refused.
-                sum += Convert.ToDouble(Convert.ToString(this.dgvPercent.Rows[i].Cells["percent"].Value).Trim());
+                // Values are parsed as doubles and summed as decimals; text that is not a number
+                // throws here. With an empty grid the sum stays 0 and saving is refused.
+                sum += (decimal)Convert.ToDouble(Convert.ToString(this.dgvPercent.Rows[i].Cells["percent"].Value).Trim());
             }
-            // Exact comparison: 33.33 + 33.33 + 33.34 can come out a tiny fraction off 100 in
-            // binary floating point and be rejected.
+            // Exact comparison in decimal, so 33.33 + 33.33 + 33.34 totals exactly 100.
             if (sum != 100)
             {
                 CommUtil.ShowInfoMsg("理财经理业绩占比之和应为100！");
