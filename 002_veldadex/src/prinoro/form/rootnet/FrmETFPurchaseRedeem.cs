@@ -127,7 +127,7 @@ namespace veldadex.prinoro.form.rootnet
                 this.req4581 = new ReqT4581();
                 this.rsp4581 = new RspT4581();
                 req4581.acct_no = Global.GReqHead.user_id;
-                req4581.order_qty = Convert.ToInt16(this.tbOrderQty.Text.Trim());
+                req4581.order_qty = Convert.ToInt32(this.tbOrderQty.Text.Trim());
                 req4581.exch_id = this.cmbExchId.SelectedItemValue.ToString();
                 req4581.stk_id = this.cmbEtfInfo.SelectedItemValue.ToString();
                 req4581.reg_id = this.txtRegId.Text.Trim().ToString();
