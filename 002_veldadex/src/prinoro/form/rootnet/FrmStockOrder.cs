@@ -126,10 +126,16 @@ namespace veldadex.prinoro.form.rootnet
             req4582.exch_id = cmbExchId.SelectedItemValue.Trim().ToString(); //市场代码
             req4582.stk_id = cmbEtfInfo.SelectedItemValue.Trim().ToString();//证券代码
             req4582.order_price = Convert.ToDouble(this.tbnOrderPrice.Text.Trim());//委托价格
-            // Convert.ToInt16 accepts only whole numbers from -32768 to 32767. Text such as "1.5"
-            // throws FormatException, and "40000" throws OverflowException, even though tbcQty is
-            // set to allow decimals.
-            req4582.order_qty = Convert.ToInt16(this.tbcQty.Text.Trim());//委托数量
+            // The quantity must be a whole number within the Int32 range. Text such as "1.5" is
+            // refused with a message, even though tbcQty is set to allow decimals.
+            int orderQty;
+            if (!int.TryParse(this.tbcQty.Text.Trim(), out orderQty))
+            {
+                CommUtil.ShowInfoMsg("委托数量格式不正确！");
+                tbcQty.Focus();
+                return;
+            }
+            req4582.order_qty = orderQty;//委托数量
             req4582.acct_no = Global.GReqHead.user_id;
             req4582.fund_password = tbkbPassword.Text.Trim();//资金密码
             req4582.fund_id = txtFundId.Text.Trim();//资金账号
