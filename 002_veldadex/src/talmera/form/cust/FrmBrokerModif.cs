@@ -586,13 +586,13 @@ namespace veldadex.talmera.form.cust
                 }
             }
             //判断所有占比是否总和为100
-            double sbi = 0;
+            decimal sbi = 0;
             for (int i = 0; i < dgvPercent.Rows.Count; i++)
             {
-                sbi += Convert.ToDouble(Convert.ToString(dgvPercent.Rows[i].Cells["percent"].Value).Trim());
+                sbi += Convert.ToDecimal(Convert.ToDouble(Convert.ToString(dgvPercent.Rows[i].Cells["percent"].Value).Trim()));
             }
-            // The total must equal exactly 100 as a double, so for example 33.33 + 33.33 + 33.34
-            // can miss by rounding and be refused.
+            // The total is summed as a decimal and must equal exactly 100, so for example
+            // 33.33 + 33.33 + 33.34 is accepted.
             if (sbi != 100)
             {
                 CommUtil.ShowInfoMsg("理财经理业绩占比之和应为100！");
