@@ -316,8 +316,8 @@ namespace veldadex.talmera.form.game
         //大赛公告展现
         private void annex_Click(object sender, EventArgs e)
         {
-            // The notice opens only when the selected row of lvSearchResult is also checked.
-            if ((lvSearchResult.CheckedIndex >= 0)&&(lvSearchResult.SelectedItem.Checked))
+            // The notice opens only when a row of lvSearchResult is selected.
+            if (int_i_index >= 0)
             {
                 FrmShowBulletin frm = new FrmShowBulletin();
                 if (!bullent_annex.Equals(null))
