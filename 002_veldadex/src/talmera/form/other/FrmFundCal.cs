@@ -63,7 +63,12 @@ namespace veldadex.talmera.form.other
                 double price = 0;
                 if (txtPrice.Text.Trim().Length > 0)
                 {
-                    price = Convert.ToDouble(txtPrice.Text.Trim());
+                    if (!double.TryParse(txtPrice.Text.Trim(), out price))
+                    {
+                        CommUtil.ShowInfoMsg("请输入正确的委托价格！");
+                        txtPrice.Focus();
+                        return;
+                    }
                 }
 
                 reqT9540.acct_no = (this.labAcctNo.Text.Trim());
