@@ -821,8 +821,8 @@ namespace veldadex.talmera.form.other.takeMaterial
                     string a_unit_code = Convert.ToString(tT5103[7]);
                     string cust_abbr = Convert.ToString(tT5103[4]);
                     string acct_no = Convert.ToString(tT5103[2]);
-                    string stor_id = Convert.ToString(tT5103[15]);
-                    string stor_name = Convert.ToString(tT5103[14]);
+                    string stor_id = Convert.ToString(tT5103[14]);
+                    string stor_name = Convert.ToString(tT5103[15]);
                     string variety_id = Convert.ToString(tT5103[8]);
                     string variety_min_pickup = GetVarietyMinPickUpByName(Convert.ToString(tT5103[8]));
                     string app_amount = Convert.ToString(tT5103[9]);
