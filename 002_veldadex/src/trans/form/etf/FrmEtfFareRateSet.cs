@@ -215,9 +215,8 @@ namespace veldadex.trans.form.ETF
             {
                 DataGridViewRow row = dgv.Rows[e.RowIndex];
 
-                // Calling ToString on a cell value that is null throws here instead of reaching
-                // the empty check.
-                if (row.Cells["acct_stock_no"].Value.ToString().Equals(""))
+                // A cell value that is null is treated the same as an empty account.
+                if (row.Cells["acct_stock_no"].Value == null || row.Cells["acct_stock_no"].Value.ToString().Equals(""))
                 {
                     CommUtil.ShowErrMsg("证券帐号不能为空");
                     return;
