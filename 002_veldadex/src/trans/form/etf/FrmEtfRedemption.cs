@@ -285,9 +285,9 @@ namespace veldadex.trans.form.etf
 				txt_redemption_volumes.Focus();
 				return;
 			}
-			// Quantity must be an exact multiple of the unit; % on doubles, so a fractional unit
-			// like 1000*3/7 will almost never divide evenly.
-			if((Convert.ToDouble(txt_redemption_volumes.Text.Trim())%ss != 0))
+			// Quantity must be an exact multiple of the unit; compared as quantity*weight against
+			// minimum weight*1000 in decimal, so a fractional unit like 1000*3/7 is checked exactly.
+			if((Convert.ToDecimal(txt_redemption_volumes.Text.Trim())*Convert.ToDecimal(sWeightOfshare)) % (Convert.ToDecimal(sMinExchWeight)*1000) != 0)
 			{
 				CommUtil.ShowInfoMsg("赎回数量应为"+ss+"的倍数");
 				txt_redemption_volumes.Focus();
