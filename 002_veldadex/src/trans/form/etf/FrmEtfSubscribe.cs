@@ -1046,7 +1046,7 @@ namespace veldadex.trans.form.etf
                 // measure_unit is in thousandths of the entered amount. Example: amount 1.2 with
                 // unit 500 gives 1200 % 500 = 200, so it is rejected, and the message shows the
                 // unit as 0.5.
-                if (amount * 1000 % Convert.ToDouble(prod.measure_unit) != 0)
+                if ((decimal)amount * 1000 % Convert.ToDecimal(prod.measure_unit) != 0)
                 {
                     measureUnitType = EJIW2ew0n7FrE5GDnC.mHPwl6ocLn4Ev9xMNu.n9WF8XdIL(127680) + varietyID + EJIW2ew0n7FrE5GDnC.mHPwl6ocLn4Ev9xMNu.n9WF8XdIL(127690) + Math.Round(Convert.ToDouble(prod.measure_unit) / 1000, 3) + EJIW2ew0n7FrE5GDnC.mHPwl6ocLn4Ev9xMNu.n9WF8XdIL(127742);
                     return measureUnitType;
@@ -1119,7 +1119,7 @@ namespace veldadex.trans.form.etf
             // and s_can_use_amt.
             hashtableMessages = (object[])response.hlm_stor_info.ToObjects(response.GetType());
             boxCounter = 0;
-            for (counter1 = 0; counter1 < hashtableMessages.Length; counter1++)
+            for (counter1 = 0; counter1 < hashtableMessages.Length && boxCounter < arrOfLabels.Length; counter1++)
             {
                 response2 = (RspT1020)hashtableMessages[counter1];
                 message = DBCache.GetVariety(response2.s_variety_id);
