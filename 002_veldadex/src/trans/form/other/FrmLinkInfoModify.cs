@@ -34,6 +34,9 @@ namespace veldadex.trans.form.other {
 		private bool b_ModifyEmailFlag = true;
 		private bool b_ModifyAddrFlag = true;
 
+		// True only while the last customer query succeeded.
+		private bool b_CustInfoLoaded = false;
+
 		public FrmLinkInfoModify() {
 			InitializeComponent();
 			// Zero size here leaves the final size to be set elsewhere before or after showing.
@@ -64,6 +67,10 @@ namespace veldadex.trans.form.other {
 		}
 
 		private void btnModify_Click(object sender, EventArgs e) {
+			if (!this.b_CustInfoLoaded) {
+				CommUtil.ShowErrMsg("获取客户信息失败！");
+				return;
+			}
 			// Fresh request and response objects per click, so no field from an earlier submission
 			// leaks into this one.
 			this.m_reqT2021 = new ReqT2021();
@@ -151,6 +158,7 @@ namespace veldadex.trans.form.other {
 			// The text boxes are filled only when both the transfer and the response code succeed;
 			// otherwise they keep their old text.
 			if (MsgUtil.TransForNormal(this.m_reqT2012, this.m_rspT2012) && MsgUtil.CheckRspCode(this.m_rspT2012)) {
+				this.b_CustInfoLoaded = true;
 				this.telephone.Text = this.m_rspT2012.tel;
 				this.mobile_phone.Text = this.m_rspT2012.mobile_phone;
 				this.fax.Text = this.m_rspT2012.fax;
@@ -158,6 +166,7 @@ namespace veldadex.trans.form.other {
 				this.zipcode.Text = this.m_rspT2012.zipcode;
 				this.address.Text = this.m_rspT2012.addr;
 			} else {
+				this.b_CustInfoLoaded = false;
 				CommUtil.ShowErrMsg("获取客户信息失败！");
 			}
 		}
