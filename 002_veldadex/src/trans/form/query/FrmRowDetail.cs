@@ -269,6 +269,8 @@ namespace veldadex.trans.form.query
 
         private void btnLast_Click(object sender, EventArgs e)
         {
+            if (dgvQ == null)
+                return;
             // On an empty grid this gives -1, which AddDataToList ignores.
             RowIndex = dgvQ.Rows.Count - 1;
             AddDataToList(RowIndex);
@@ -276,6 +278,8 @@ namespace veldadex.trans.form.query
 
         private void btnNext_Click(object sender, EventArgs e)
         {
+            if (dgvQ == null)
+                return;
             // The last valid index is Count - 1. Stopping here keeps RowIndex in range and tells
             // the user instead.
             if (RowIndex >= dgvQ.Rows.Count - 1)
