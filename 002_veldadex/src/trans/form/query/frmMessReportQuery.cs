@@ -292,8 +292,14 @@ namespace veldadex.trans.form.query
         {
             //启动进度条
             FrmProcess frmProcess = FrmProcess.StartNew();
-            QueryReport();
-            frmProcess.CloseForm();
+            try
+            {
+                QueryReport();
+            }
+            finally
+            {
+                frmProcess.CloseForm();
+            }
         }
 
         public void QueryReport()
@@ -421,12 +427,12 @@ namespace veldadex.trans.form.query
                     MsgUtil.TransForQuery(m_reqT6026, m_rspT6026);
                     if (MsgUtil.CheckRspCode(m_rspT6026))
                     {
+                        //保存文件
+                        SaveReportRdlcFile(v_sReportName, HttpUtility.UrlDecode(m_rspT6026.rdlc_file, Encoding.UTF8));
                         //添加版本
                         AddReportRdlcVer(v_sReportName, m_rspT6025.s_rdlc_ver);
                         //保存版本文件
                         SaveReportRdlcVer();
-                        //保存文件
-                        SaveReportRdlcFile(v_sReportName, HttpUtility.UrlDecode(m_rspT6026.rdlc_file, Encoding.UTF8));
                         return true;
                     }                        
                 }
@@ -545,8 +551,8 @@ namespace veldadex.trans.form.query
             try
             {
                 sFileName = GetRdlcFilePath(v_sFileName);
-                // FileMode.Create truncates an existing layout, so a failed write leaves a partial
-                // or empty file under a version that is already marked as current.
+                // FileMode.Create truncates an existing layout; a failed write is rethrown, so its
+                // version is not marked as current.
                 fs = new FileStream(sFileName, FileMode.Create);
                 byte[] bFileContent = Encoding.UTF8.GetBytes(v_sFileContent);
                 fs.Write(bFileContent, 0, bFileContent.Length);
@@ -554,6 +560,7 @@ namespace veldadex.trans.form.query
             catch (Exception ex)
             {
                 CommUtil.WriteLog(CommUtil.GetExceptionMsg(ex));
+                throw;
             }
             finally
             {
