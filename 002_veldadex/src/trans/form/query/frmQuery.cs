@@ -292,6 +292,7 @@ namespace veldadex.trans.form.query
             // Cleared before BuildPageList changes cmbCurrPage below, so that change does not
             // trigger another query. It is set back at the end even when the request throws.
             this.m_bIsAcceptQuery = false;
+            var process = FrmProcess.StartNew();
             try
             {
                 this.m_reqT6002 = new ReqT6002();
@@ -314,7 +315,6 @@ namespace veldadex.trans.form.query
                         strbReq.Append('#');
                     }
                 }
-                var process = FrmProcess.StartNew();
                 string ret = MsgUtil.TransForQuery("6002", strbReq.ToString());
                 if (ret != null && ret.Length>0)
                 {
@@ -360,6 +360,7 @@ namespace veldadex.trans.form.query
             {
                 // Failures are only logged, and the user sees no message.
                 CommUtil.WriteLog(CommUtil.GetExceptionMsg(e));
+                process.CloseForm();
             }
             this.m_bIsAcceptQuery = true;
         }
@@ -520,7 +521,8 @@ namespace veldadex.trans.form.query
         /// </summary>
         private void cmbPaginalNum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.cmbCurrPage.SelectedIndex = 0;
+            if (this.cmbCurrPage.Items.Count > 0)
+                this.cmbCurrPage.SelectedIndex = 0;
             cmbCurrPage_SelectedIndexChanged(null,null);
         }
 
