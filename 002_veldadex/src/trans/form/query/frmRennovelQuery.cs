@@ -634,6 +634,7 @@ namespace veldadex.trans.form.query
             // another query from inside this one. The flag also starts false, so the constructor's
             // page list never queries.
             m_bIsAcceptQuery = false;
+            FrmProcess pro = null;
             try
             {
                 this.m_reqT6010 = new ReqT6010();
@@ -661,7 +662,7 @@ namespace veldadex.trans.form.query
 
                 }
 
-                FrmProcess pro = FrmProcess.StartNew();
+                pro = FrmProcess.StartNew();
                 string resMsg = "";
                 // This query id goes to service 6014; all other ids use 6010.
                 if (m_sQueryID == "AcctFareRate")
@@ -716,6 +717,8 @@ namespace veldadex.trans.form.query
             }
             catch (Exception ex)
             {
+                if (pro != null)
+                    pro.CloseForm();
                 CommUtil.WriteLog(CommUtil.GetExceptionMsg(ex));
             }
             // This is reached even after an exception, because the catch only logs, so page
@@ -884,9 +887,10 @@ namespace veldadex.trans.form.query
 
         private void cmbPaginalNum_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Switching page size always starts again from the first page. This relies on the list
-            // holding at least one item, which the constructor's BuildPageList(1, 1) provides.
-            cmbCurrPage.SelectedIndex = 0;
+            // Switching page size always starts again from the first page, if there is one: a
+            // query that returns no pages leaves the list empty.
+            if (cmbCurrPage.Items.Count > 0)
+                cmbCurrPage.SelectedIndex = 0;
             // The handler is called directly so the query also runs when the index was already 0
             // and no change event fires.
             cmbCurrPage_SelectedIndexChanged(null, null);
