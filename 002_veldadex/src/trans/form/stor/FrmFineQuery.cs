@@ -252,7 +252,7 @@ namespace veldadex.trans.form.stor
         /// <param name="e"></param>
         private void btnAlter_Click(object sender, EventArgs e)
         {
-            if (!(lsvResult.CheckedItems.Count > 0))
+            if (!(lsvResult.CheckedItems.Count > 0) || lsvResult.SelectedItems.Count == 0 || !lsvResult.SelectedItems[0].Checked)
             {
                 CommUtil.ShowInfoMsg("请选择一条流水！");
                 return;
@@ -276,7 +276,7 @@ namespace veldadex.trans.form.stor
         /// <param name="e"></param>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (!(lsvResult.CheckedItems.Count > 0))
+            if (!(lsvResult.CheckedItems.Count > 0) || lsvResult.SelectedItems.Count == 0 || !lsvResult.SelectedItems[0].Checked)
             {
                 CommUtil.ShowInfoMsg("请选择一条流水！");
                 return;
