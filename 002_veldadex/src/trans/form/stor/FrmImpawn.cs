@@ -1823,7 +1823,15 @@ namespace veldadex.trans.form.stor
 						m_reqT5035.impawn_std_amt = total_amt;//申报标准重量，单个品种申报标准重量汇总数
 						m_reqT5035.o_teller_id = Global.GReqHead.user_id;
 						//交互
-						if (m_iOpFlag == 3) m_reqT5035.local_impawn_no = lsvInFlow.GetCellValue("local_impawn_no", lsvInFlow.SelectedItems[0].Index);
+						if (m_iOpFlag == 3)
+						{
+							if (lsvInFlow.SelectedItems.Count == 0)
+							{
+								CommUtil.ShowInfoMsg("【请选择一质押流水编号！】");
+								return;
+							}
+							m_reqT5035.local_impawn_no = lsvInFlow.GetCellValue("local_impawn_no", lsvInFlow.SelectedItems[0].Index);
+						}
 						MsgUtil.TransForNormal(m_reqT5035, m_rspT5035);
 
 						if (MsgUtil.CheckRspCode(m_rspT5035))
@@ -1947,8 +1955,8 @@ namespace veldadex.trans.form.stor
 			    // Each line sends the fund account that DBCache resolves for the row's account
 			    // number under the operator's branch, not the raw account number.
 			    detailInfo.Add(DBCache.GetTBranchFundAccount(row.Cells["acct_no"].Value.ToString().Trim(), Global.GReqHead.branch_id));
-                detailInfo.Add(htVariety[row.Cells["variety_id"].Value.ToString()]);
-				detailInfo.Add(row.Cells["std_amt"].Value.ToString());
+                detailInfo.Add(htVariety[Convert.ToString(row.Cells["variety_id"].Value)]);
+				detailInfo.Add(Convert.ToString(row.Cells["std_amt"].Value));
 				returnInfo.Add(detailInfo);
 						
 				// i only advances for rows that are kept. The last-row test therefore compares
