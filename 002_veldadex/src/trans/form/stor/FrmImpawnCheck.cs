@@ -232,8 +232,8 @@ namespace veldadex.trans.form.stor
 
 				alDetail.Add(impawn_no);
 				alDetail.Add(cmbImpawnFlag.SelectedItemValue.Equals("1") ? txtOutCust.Text.ToString() : txtInCust.Text.ToString());
-				alDetail.Add(htVariety[drBase.Cells["variety_id"].Value.ToString()]);
-				alDetail.Add(drBase.Cells["std_amt"].Value.ToString());
+				alDetail.Add(htVariety[Convert.ToString(drBase.Cells["variety_id"].Value)]);
+				alDetail.Add(Convert.ToString(drBase.Cells["std_amt"].Value));
 				alOut.Add(alDetail);
 				k++;
 			}
