@@ -108,6 +108,7 @@ namespace veldadex.trans.form.stor
 		/// <param name="e"></param>
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
+			long lngInputAmt = 0;
 			// The account number must be exactly MaxLength characters after trimming, ten as set
 			// in the designer code.
 			if( txtAcctNo.Text.Trim().Length!=txtAcctNo.MaxLength )
@@ -120,7 +121,12 @@ namespace veldadex.trans.form.stor
 				CommUtil.ShowErrMsg( "【请输入标准重量！】");
 				txtRealAmt.Focus();
 			}
-			else if( Convert.ToInt64(txtRealAmt.Text)==0 )
+			else if( !long.TryParse( txtRealAmt.Text.Trim(), out lngInputAmt ) )
+			{
+				CommUtil.ShowErrMsg( "【请输入标准重量！】");
+				txtRealAmt.Focus();
+			}
+			else if( lngInputAmt==0 )
 			{
 				CommUtil.ShowErrMsg( "【标准重量不能为0！】");
 				txtRealAmt.Focus();
