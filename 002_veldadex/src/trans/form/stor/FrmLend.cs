@@ -717,8 +717,8 @@ namespace veldadex.trans.form.stor
                 alm_Detail.Add(DBCache.GetTBranchFundAccount(row.Cells["acct_no"].Value.ToString().Trim(), Global.GReqHead.branch_id)); //客户账号加交易账号
                 // Turns display names back into codes. A name that is not in the map gives null.
                 alm_Detail.Add(htStor[row.Cells["stor_id"].Value.ToString()]); //将仓库转换为代码
-                alm_Detail.Add(htVariety[row.Cells["variety_id"].Value.ToString()]); //将品种转换为代码
-                alm_Detail.Add(row.Cells["std_amt"].Value.ToString());
+                alm_Detail.Add(htVariety[Convert.ToString(row.Cells["variety_id"].Value)]); //将品种转换为代码
+                alm_Detail.Add(Convert.ToString(row.Cells["std_amt"].Value));
               
                 alm_AllDetail.Add(alm_Detail);
                 g++;
@@ -841,7 +841,7 @@ namespace veldadex.trans.form.stor
                         lvitem.Add(rsp.days);
                         // The rate is stored as a fraction and shown as a percentage. For example,
                         // 0.035 is shown as 3.5. btnOK_Click divides by 100 going the other way.
-                        lvitem.Add(double.Parse(rsp.lend_rate) * 100 + "");
+                        lvitem.Add(rsp.lend_rate.Equals(String.Empty) ? "" : double.Parse(rsp.lend_rate) * 100 + "");
                         lvitem.Add(DBCache.GetCodeDesc("inte_period", rsp.inte_period));
                         lvitem.Add(DBCache.GetCodeDesc("inte_tyte", rsp.inte_type));
                         lvitem.Add(DBCache.GetCodeDesc("isDelay", rsp.is_delay));
@@ -915,7 +915,7 @@ namespace veldadex.trans.form.stor
             {
                 // The checkbox must be ticked, but the lend type is read from the highlighted row.
                 // Both are expected to be the same row.
-                if (lsvInFlow.CheckedItems.Count > 0)
+                if (lsvInFlow.CheckedItems.Count > 0 && lsvInFlow.SelectedItems.Count > 0)
                 {
                     m_iOpFlag = 3;
                     SetControlEnable(m_iOpFlag);
@@ -951,7 +951,7 @@ namespace veldadex.trans.form.stor
             {
                 string sconform = "是否删除？";
                 string msg = "删除成功！";
-                if (lsvInFlow.CheckedItems.Count > 0)
+                if (lsvInFlow.CheckedItems.Count > 0 && lsvInFlow.SelectedItems.Count > 0)
                 {
                     if (DialogResult.Yes == CommUtil.ShowYesNoMsg(sconform))
                     {
@@ -1243,7 +1243,14 @@ namespace veldadex.trans.form.stor
                         // Modify needs the local number of the highlighted list row. Add leaves it
                         // unset so a new one is issued.
                         if (m_iOpFlag == 3)
+                        {
+                            if (lsvInFlow.SelectedItems.Count == 0)
+                            {
+                                CommUtil.ShowInfoMsg("【请选择需要修改的租借流水!】");
+                                return;
+                            }
                             m_reqT5037.local_lend_no = lsvInFlow.GetCellValue("local_lend_no", lsvInFlow.SelectedItems[0].Index);
+                        }
 
                         if (DialogResult.Yes == CommUtil.ShowYesNoMsg(sconform))
                         {
