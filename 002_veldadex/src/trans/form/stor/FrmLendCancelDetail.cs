@@ -1587,7 +1587,12 @@ namespace veldadex.trans.form.stor
 
             //校验租借还金重量
 
-            int ii = Convert.ToInt32(txtCLendAmt.Text.Trim());
+            Int64 ii;
+            if (!Int64.TryParse(txtCLendAmt.Text.Trim(), out ii))
+            {
+                CommUtil.ShowInfoMsg("租借还金重量必须为整数");
+                return false;
+            }
             // A weight of zero or less is refused before the minimum and step rules are applied.
             if (!(ii > 0))
             {
