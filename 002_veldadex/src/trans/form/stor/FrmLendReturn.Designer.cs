@@ -774,7 +774,7 @@ namespace veldadex.trans.form.stor
             if (lsvCanCancelFlow.CheckedItems.Count > 0)
             {
                 FrmLendCancelDetail l_fForm = new FrmLendCancelDetail("A"
-                    , lsvCanCancelFlow.SelectedItems[0]);
+                    , lsvCanCancelFlow.CheckedItems[0]);
                 if (l_fForm.ShowDialog() == DialogResult.OK)
                 {
                     this.btnQuery2_Click(null, null, "", "");
@@ -792,7 +792,7 @@ namespace veldadex.trans.form.stor
             if (lsvCancelFlow.CheckedItems.Count > 0)
             {
                 FrmLendCancelDetail l_fForm = new FrmLendCancelDetail("M"
-                    , lsvCancelFlow.SelectedItems[0]);
+                    , lsvCancelFlow.CheckedItems[0]);
                 if (l_fForm.ShowDialog() == DialogResult.OK)
                 {
                     this.btnQuery2_Click(null, null, "", "");
@@ -818,8 +818,8 @@ namespace veldadex.trans.form.stor
                     this.m_rspT5109 = new veldadex.trans.msg.rsp.RspT5109();
 
                     this.m_reqT5109.oper_flag = m_iOpFlag;
-                    this.m_reqT5109.c_local_lend_no = lsvCancelFlow.GetCellValue("c_local_lend_no", lsvCancelFlow.SelectedItems[0].Index);
-                    this.m_reqT5109.c_lend_no = lsvCancelFlow.GetCellValue("c_lend_no", lsvCancelFlow.SelectedItems[0].Index);
+                    this.m_reqT5109.c_local_lend_no = lsvCancelFlow.GetCellValue("c_local_lend_no", lsvCancelFlow.CheckedItems[0].Index);
+                    this.m_reqT5109.c_lend_no = lsvCancelFlow.GetCellValue("c_lend_no", lsvCancelFlow.CheckedItems[0].Index);
 
                     veldadex.trans.msg.MsgUtil.TransForNormal(m_reqT5109, this.m_rspT5109);
 
@@ -875,9 +875,9 @@ namespace veldadex.trans.form.stor
                 btnRevoke.Enabled = false;
 
                 String l_sStat = lsvCancelFlow.GetCellValue("c_lend_stat_id"
-                    , lsvCancelFlow.SelectedItems[0].Index);
+                    , lsvCancelFlow.CheckedItems[0].Index);
                 String l_sCheckStat = lsvCancelFlow.GetCellValue("check_stat_id"
-                    , lsvCancelFlow.SelectedItems[0].Index);
+                    , lsvCancelFlow.CheckedItems[0].Index);
                 //申报、提交质押注销申请时可删除
                 if (l_sStat == "1" || l_sStat == "2")
                 {
