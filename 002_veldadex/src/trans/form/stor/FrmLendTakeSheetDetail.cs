@@ -134,9 +134,10 @@ namespace veldadex.trans.form.stor
       DateTime dtNewDate = dtExchDate.AddDays(nDistanceDays);
       string sNewDate = dtNewDate.ToString("yyyyMMdd");
       cmbTakeSheetDate.Items.Clear();
-      foreach (string s in almTakeSheetDate)
+      foreach (ArrayListMsg row in GetTakeSheetDate())
       {
-        // Each entry must be an all-digit yyyyMMdd string, or int.Parse throws.
+        // Each row holds one date, an all-digit yyyyMMdd string, or int.Parse throws.
+        string s = Convert.ToString(row[0]);
         if (int.Parse(Global.GExchDate) <= int.Parse(s) && int.Parse(s) <= int.Parse(sNewDate))
         {
           cmbTakeSheetDate.AddItem(s, s);
