@@ -378,7 +378,6 @@ namespace veldadex.trans.form.system
                 cmbAlarmItem.SelectedItemValue = code;
                 cmbCondition.SelectedItemValue = Convert.ToString(dgParaList.CurrentRow.Cells["alarm_condition"].Value);
                 txtAlarmValue.Text = Convert.ToString(dgParaList.CurrentRow.Cells["alarm_value"].Value);
-                cmbCondition.SelectedItemValue = Convert.ToString(dgParaList.CurrentRow.Cells["alarm_mode"].Tag);
                 dtStart.Value = Convert.ToDateTime(dgParaList.CurrentRow.Cells["s_time"].Value);
                 dtEnd.Value = Convert.ToDateTime(dgParaList.CurrentRow.Cells["e_time"].Value);
                 cmbAlarmMode.SelectedItemValue = Convert.ToString(dgParaList.CurrentRow.Cells["alarm_mode"].Tag);
