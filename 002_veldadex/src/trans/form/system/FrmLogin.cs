@@ -1260,7 +1260,7 @@ namespace veldadex.trans.form.system
                 // After a failed login the captcha is cleared and replaced, as for a wrong code.
                 this.Invoke(new ClearTextCodeDelegate(this.ClearTextCode));
                 strCode = CheckCode();
-                CodeImage(strCode);
+                this.Invoke(new MethodInvoker(delegate { CodeImage(strCode); }));
             }
             #endregion
             #endregion
