@@ -210,9 +210,9 @@ namespace veldadex.trans.form.system
 			
 					MsgUtil.TransForNormal(req,rsp);
 
-					if(MsgUtil.CheckRspCode(rsp))
+					if(MsgUtil.CheckRspCode(rsp) && rsp.alm_result_info.Count > 0)
 					{
-						// Row 0 must exist. Column 2 arrives URL-encoded as UTF-8 and is decoded
+						// Only row 0 is used. Column 2 arrives URL-encoded as UTF-8 and is decoded
 						// before display.
 						ArrayListMsg alm = (ArrayListMsg)rsp.alm_result_info[0];
 						frm.InitMessage(
