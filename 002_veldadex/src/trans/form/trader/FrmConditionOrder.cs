@@ -85,8 +85,9 @@ namespace veldadex.trans.form.trader
         private ArrayList alMarketId = new ArrayList();
 
         /// <summary>
-        /// These fields hold the last row whose cell content was clicked. They are the values
-        /// passed to the modify dialogs. Nothing here clears them after a new query or a delete.
+        /// These fields hold the last row whose cell content was clicked or that was selected when
+        /// modify was pressed. They are the values passed to the modify dialogs. Nothing here
+        /// clears them after a new query or a delete.
         /// </summary>
         private string s_exch_code = "";
         private string s_prod_code = "";
@@ -355,10 +356,11 @@ namespace veldadex.trans.form.trader
             // take-profit/stop-loss tab. This follows the order pages are added to tbOrder.
             if (tbOrder.SelectedIndex == 0)
             {
-                // Only checks that a row is selected. The values passed come from the s_ fields
-                // set by the last cell-content click, not read from the selected row here.
+                // Only checks that a row is selected. The s_ fields are then read from the
+                // selected row before the dialog opens.
                 if (dgvResult.SelectedRows.Count > 0)
                 {
+                    dgvResult_CellContentClick(dgvResult, new DataGridViewCellEventArgs(0, dgvResult.SelectedRows[0].Index));
                     FrmOrderTriggerSet orderTriggerSet = new FrmOrderTriggerSet(3, s_seq_no, s_prod_code, s_exch_code, s_trigger_price_type, s_trigger_value, s_entr_amt, s_entr_price_offset, s_entr_price_type, s_entr_price_offset_type, s_due_date, s_operation,s_amt_type);
                     orderTriggerSet.ShowDialog();
                 }
@@ -371,6 +373,7 @@ namespace veldadex.trans.form.trader
             {
                 if (dgvResultL.SelectedRows.Count > 0)
                 {
+                    dgvResultL_CellContentClick(dgvResultL, new DataGridViewCellEventArgs(0, dgvResultL.SelectedRows[0].Index));
                     // Unlike the condition dialog, this one gets s_order_send_type and no trigger
                     // price type or operator.
                     FrmOrderLimitSet orderTriggerSet = new FrmOrderLimitSet(3, s_seq_no, s_prod_code, s_exch_code, s_trigger_value, s_entr_amt, s_entr_price_offset, s_entr_price_type, s_entr_price_offset_type, s_due_date, s_order_send_type,s_amt_type);
