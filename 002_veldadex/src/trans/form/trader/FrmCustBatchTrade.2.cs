@@ -80,13 +80,13 @@ namespace veldadex.trans.form.trader
 				this.cmbExchCode1.Focus();
 				return false;
 			}
-			if(StringUtil.StringToInt(this.txtPrice1.Text) <= 0 && this.txtPrice.isValid())
+			if(StringUtil.StringToInt(this.txtPrice1.Text) <= 0 && this.txtPrice1.isValid())
 			{
 				this.ShowMsgInfo("请输入委托价格");
 				this.txtPrice1.Focus();
 				return false;
 			}
-			if(StringUtil.StringToInt(this.txtAmount1.Text) <= 0 && this.txtAmount.isValid())
+			if(StringUtil.StringToInt(this.txtAmount1.Text) <= 0 && this.txtAmount1.isValid())
 			{
 				this.ShowMsgInfo("请输入委托量");
 				this.txtAmount1.Focus();
