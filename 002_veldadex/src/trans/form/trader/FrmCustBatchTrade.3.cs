@@ -58,8 +58,9 @@ namespace veldadex.trans.form.trader
 
             m_reqP4001.prod_code = v_prodCode.prod_code;
 
-            // When price entry is off, 0 is sent whatever the text holds.
-            if (!txtPrice.Enabled)
+            // Turning price entry off clears that order's price box (cmbExchCode_SelectedIndexChanged,
+            // cmbExchCode1_SelectedIndexChanged), so an empty price sends 0 for either order.
+            if (price.Length == 0)
             {
                 m_reqP4001.entr_price = 0;
             }
