@@ -246,8 +246,14 @@ namespace veldadex.trans.form.trader
                                         long time = ((now - s_UpdateColorTime[i, j]) / 10000);
                                         if (time > Global.GMarketColorOverTime)
                                         {
-                                            s_UpdateColorGrid.Rows[i].Cells[j].Style.ForeColor
-                                                = IniFile.readConifgByColor("market_normal_color");
+                                            DataGridViewGold grid = s_UpdateColorGrid;
+                                            int r = i, c = j;
+                                            grid.BeginInvoke((MethodInvoker)delegate
+                                            {
+                                                if (r < grid.Rows.Count && c < grid.Columns.Count)
+                                                    grid.Rows[r].Cells[c].Style.ForeColor
+                                                        = IniFile.readConifgByColor("market_normal_color");
+                                            });
                                             s_UpdateColorTime[i, j] = 0;
                                         }
                                     }
@@ -625,6 +631,12 @@ namespace veldadex.trans.form.trader
 
         private ArrayListMsg almRightFiled = null;
         private int quoteId = -1;
+
+        private static void SetColorTime(int row, int col)
+        {
+            if (row < s_UpdateColorTime.GetLength(0) && col < s_UpdateColorTime.GetLength(1))
+                s_UpdateColorTime[row, col] = System.DateTime.Now.Ticks;
+        }
         private Hashtable HtQuoteInfo = new Hashtable();
         private int prod_flag = 0;
         /// <summary>
@@ -715,15 +727,13 @@ namespace veldadex.trans.form.trader
                                 {
                                     cell.Style.ForeColor
                                         = IniFile.readConifgByColor("market_up_color");
-                                    s_UpdateColorTime[item.Index, column.Index]
-                                        = System.DateTime.Now.Ticks;
+                                    SetColorTime(item.Index, column.Index);
                                 }
                                 else if (dVaule < dOldValue)
                                 {
                                     cell.Style.ForeColor
                                         = IniFile.readConifgByColor("market_down_color");
-                                    s_UpdateColorTime[item.Index, column.Index]
-                                        = System.DateTime.Now.Ticks;
+                                    SetColorTime(item.Index, column.Index);
                                 }
                             }
                             // Displayed rates carry the "-" prefix added below; this flips the
@@ -739,15 +749,13 @@ namespace veldadex.trans.form.trader
                                     cell.Value = "-" + cell.Value;
                                     cell.Style.ForeColor
                                             = IniFile.readConifgByColor("market_down_color");
-                                    s_UpdateColorTime[item.Index, column.Index]
-                                                = System.DateTime.Now.Ticks;
+                                    SetColorTime(item.Index, column.Index);
                                 }
                                 else
                                 {
                                     cell.Style.ForeColor
                                             = IniFile.readConifgByColor("market_up_color");
-                                    s_UpdateColorTime[item.Index, column.Index]
-                                        = System.DateTime.Now.Ticks;
+                                    SetColorTime(item.Index, column.Index);
                                 }
                             }
                         }
@@ -992,6 +1000,8 @@ namespace veldadex.trans.form.trader
                 }
 
             }
+            if (pinfo == null)
+                return;
             FrmTradeCommit trade = new FrmTradeCommit();
             // A price of "-" or an empty price is sent as 0.
             trade.Set_CurrProd(pinfo.prod_code, DBCache.GetCodeDesc("exch_code", exchType), decimal.Parse(
@@ -1131,8 +1141,15 @@ namespace veldadex.trans.form.trader
                 m_reqP4001.prod_code = pinfo.prod_code;
                 m_reqP4001.entr_price = exchPrice;
                 // The amount is parsed only after the user confirms, so text that is not an
-                // integer throws here rather than in check_Input.
-                m_reqP4001.entr_amount = Int32.Parse(txtAmount.Text);
+                // integer is reported here rather than in check_Input.
+                int amount;
+                if (!Int32.TryParse(txtAmount.Text, out amount))
+                {
+                    CommUtil.ShowInfoMsg("请输入委托数量！");
+                    txtAmount.Focus();
+                    return;
+                }
+                m_reqP4001.entr_amount = amount;
                 MsgUtil.TransForNormal(m_reqP4001, m_rspP4001);
                 // The success message appears only when the response code passes the check.
                 if (MsgUtil.CheckRspCode(m_rspP4001))
