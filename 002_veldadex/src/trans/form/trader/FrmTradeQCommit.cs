@@ -326,7 +326,7 @@ namespace veldadex.trans.form.trader
 			this.LabelQuantity.AutoSize = true;
 			this.LabelQuantity.ControlValue = "交易数量*：";
 			this.LabelQuantity.FlatStyle = FlatStyle.Flat;
-			this.LabelQuantity.Location = new System.Drawing.Point(13, 85);
+			this.LabelQuantity.Location = new System.Drawing.Point(13, 112);
 			this.LabelQuantity.Name = "LabelQuantity";
 			this.LabelQuantity.Size = new System.Drawing.Size(89, 12);
 			this.LabelQuantity.TabIndex = 6;
@@ -338,7 +338,7 @@ namespace veldadex.trans.form.trader
 			this.LabelBuyPrice.AutoSize = true;
 			this.LabelBuyPrice.ControlValue = "交易价格[1]：";
 			this.LabelBuyPrice.FlatStyle = FlatStyle.Flat;
-			this.LabelBuyPrice.Location = new System.Drawing.Point(13, 112);
+			this.LabelBuyPrice.Location = new System.Drawing.Point(13, 85);
 			this.LabelBuyPrice.Name = "LabelBuyPrice";
 			this.LabelBuyPrice.Size = new System.Drawing.Size(89, 12);
 			this.LabelBuyPrice.TabIndex = 8;
