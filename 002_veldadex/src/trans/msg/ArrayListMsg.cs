@@ -149,13 +149,13 @@ namespace veldadex.trans.msg
             if (Count > 0)
             {
                 StringBuilder subSb = new StringBuilder();
-                // The first element decides the kind of the whole list: all strings, or all nested
-                // lists. A mixed list throws an InvalidCastException in the foreach.
+                // A list may hold strings and nested lists side by side; each item is written
+                // according to its own kind.
                 if (this[0].GetType().FullName == "System.String")
                 {
-                    foreach (string str in this)
+                    foreach (object str in this)
                     {
-                        subSb.Append(str);
+                        subSb.Append(str is ArrayListMsg ? ((ArrayListMsg)str).ToString(v_level + 1) : (string)str);
                         // Each item, including the last, is followed by its level's separator, so
                         // the output ends with a separator that Parse drops again.
                         subSb.Append(Constant.SEPARATOR_RECORD[v_level]);
@@ -164,11 +164,11 @@ namespace veldadex.trans.msg
                 }
                 else
                 {
-                    foreach (ArrayListMsg AL in this)
+                    foreach (object AL in this)
                     {
                         // A nested list is joined with the separator one level deeper, which
                         // mirrors Parse.
-                        subSb.Append(AL.ToString(v_level + 1));
+                        subSb.Append(AL is ArrayListMsg ? ((ArrayListMsg)AL).ToString(v_level + 1) : (string)AL);
                         subSb.Append(Constant.SEPARATOR_RECORD[v_level]);
                     }
                     sb.Append(subSb);
