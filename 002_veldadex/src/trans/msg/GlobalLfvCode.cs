@@ -8,6 +8,7 @@ namespace veldadex.trans.msg
     public class GlobalLfvCode
     {
         private static GlobalLfvCode instance = null;
+        private static readonly object instanceLock = new object();
         /// <summary>
         /// Returns the single shared table. The instance is built and filled on the first call, and
         /// every later call returns that same object.
@@ -15,13 +16,16 @@ namespace veldadex.trans.msg
         public static GlobalLfvCode getInstance()
         {
             
-            if (instance == null)
+            lock (instanceLock)
             {
-                // The instance is assigned to the static field before init fills its tables.
-                instance = new GlobalLfvCode();
-                instance.init();
+                if (instance == null)
+                {
+                    // Other callers wait on the lock until init has filled the tables.
+                    instance = new GlobalLfvCode();
+                    instance.init();
+                }
+                return instance;
             }
-            return instance;
         }
 
         /// <summary>
