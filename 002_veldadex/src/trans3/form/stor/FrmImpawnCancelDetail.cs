@@ -947,7 +947,7 @@ namespace veldadex.trans3.form.stor
             String text = ((TextBoxNumber)sender).Name;
             String value = ((TextBoxNumber)sender).Text;
             String muId = ((TextBoxNumber)sender).Name;
-            muId = muId.Substring("txtCImpawnAmt".Length);
+            muId = ((TextBoxNumber)sender).Parent.Name.Substring("gbDetail".Length);
             GroupBox gb = (GroupBox)panel1.Controls["gbDetail" + muId];
             ComboBoxChar cmbVaritytype = gb.Controls["cmbVarityType" + muId] as ComboBoxChar;
             if (cmbVaritytype.SelectedIndex == -1 || cmbVaritytype.SelectedItemValue == "")
@@ -1009,9 +1009,13 @@ namespace veldadex.trans3.form.stor
                 return false;
             }
 
-            // Convert.ToInt32 throws on text such as "12.5" or on values beyond int range. Nothing
-            // in this method catches that.
-            int totalCount = System.Convert.ToInt32(txtCImpawnAmt.Text.Trim());
+            // Text such as "12.5" is not a whole weight and is rejected with a message.
+            long totalCount;
+            if (!long.TryParse(txtCImpawnAmt.Text.Trim(), out totalCount))
+            {
+                CommUtil.ShowInfoMsg("质押注销重量必须为整数");
+                return false;
+            }
             if (totalCount <= 0)
             {
                 CommUtil.ShowInfoMsg("质押注销重量不能小于或等于0");
