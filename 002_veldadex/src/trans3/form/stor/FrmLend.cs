@@ -2062,8 +2062,8 @@ namespace veldadex.trans3.form.stor
                     // Grid cells hold display names; htStor and htVariety map them back to ids. An
                     // unknown name yields null here.
                     alm2.Add(htStor[row.Cells["stor_id"].Value.ToString()]);
-                    alm2.Add(htVariety[row.Cells["variety_id"].Value.ToString()]);
-                    alm2.Add(row.Cells["std_amt"].Value.ToString());
+                    alm2.Add(htVariety[Convert.ToString(row.Cells["variety_id"].Value)]);
+                    alm2.Add(Convert.ToString(row.Cells["std_amt"].Value));
                     alm2.Add(row.Cells["trans_price"].Value.ToString());
                     // Line amount is weight times price in decimal, e.g. 1000 g at 3.5 yuan/g
                     // gives "3500.0". Throws if either cell is empty or not numeric, so callers
@@ -2167,7 +2167,7 @@ namespace veldadex.trans3.form.stor
                         alm2.Add(item.days);                        
                         // The service stores the rate as a fraction; the list shows percent, e.g.
                         // 0.035 becomes 3.5.
-                        alm2.Add(double.Parse(item.lend_rate)*100+"");
+                        alm2.Add(String.IsNullOrEmpty(item.lend_rate) ? "" : double.Parse(item.lend_rate)*100+"");
                         alm2.Add(DBCache.GetCodeDesc("inte_tyte", item.inte_type));
                         alm2.Add(DBCache.GetCodeDesc("check_stat", item.check_stat));
                         alm2.Add(CommUtil.FormatDateTime(item.c_date));
@@ -2213,7 +2213,7 @@ namespace veldadex.trans3.form.stor
         #region 修改租借流水
         private void btnModify_Click(object sender, EventArgs e)
         {
-            if (lsvInFlow.CheckedItems.Count > 0)
+            if (lsvInFlow.CheckedItems.Count > 0 && lsvInFlow.SelectedItems.Count > 0)
             {
                 m_iOpFlag = 3;
                 SetControlEnable(m_iOpFlag);
@@ -2247,7 +2247,7 @@ namespace veldadex.trans3.form.stor
         {
             string sConfirmMsg = "是否删除？";
             string sRightMsg = "删除成功！";
-            if (lsvInFlow.CheckedItems.Count > 0)
+            if (lsvInFlow.CheckedItems.Count > 0 && lsvInFlow.SelectedItems.Count > 0)
             {
                 if (DialogResult.Yes == CommUtil.ShowYesNoMsg(sConfirmMsg))
                 {
@@ -2539,6 +2539,11 @@ namespace veldadex.trans3.form.stor
                         // list row.
                         if (m_iOpFlag == 3)//modify
                         {
+                            if (lsvInFlow.SelectedItems.Count == 0)
+                            {
+                                CommUtil.ShowInfoMsg("【请选择需要修改的租借流水!】");
+                                return;
+                            }
                             m_reqT5037.local_lend_no = lsvInFlow.GetCellValue("local_lend_no", lsvInFlow.SelectedItems[0].Index);
                             m_reqT5037.app_exch_date = lsvInFlow.GetCellValue("app_exch_date", lsvInFlow.SelectedItems[0].Index);
                         }
@@ -2982,12 +2987,13 @@ namespace veldadex.trans3.form.stor
 
         /// <summary>
         /// Index 0 sets the operator's account as the lender and clears the borrower; any other
-        /// index does the reverse. getCustInfo can return null, which throws on the first field
-        /// access. Detail rows except the trailing button row take the new account.
+        /// index does the reverse. getCustInfo can return null, in which case the account fields
+        /// are left empty. Detail rows except the trailing button row take the new account.
         /// </summary>
         private void cmbLendFlag_SelectedIndexChanged(object sender, EventArgs e)
         {
             RspT2012 v_stcinfo = getCustInfo(Global.GReqHead.user_id);
+            if (v_stcinfo == null) v_stcinfo = new RspT2012();
             if (cmbLendFlag.SelectedIndex == 0)
             {
                 txtOutAcctNo.Enabled = true;
@@ -3183,11 +3189,12 @@ namespace veldadex.trans3.form.stor
 
         private void lblPeriod_TextChanged(object sender, EventArgs e)
         {
-            if(lblPeriod.Text!="")
+            int days;
+            if(lblPeriod.Text!="" && int.TryParse(lblPeriod.Text, out days))
             {
-               // Throws on non-integer text because there is no try block; the due-date handler
-               // above writes this text, so both stay in step.
-               DateTime dateTime = dtpODate.Value.AddDays(System.Convert.ToInt32(lblPeriod.Text)); 
+               // Non-integer text is ignored; the due-date handler above writes this text, so
+               // both stay in step.
+               DateTime dateTime = dtpODate.Value.AddDays(days); 
                dtpDueDate.Value = dateTime;
 
             }
