@@ -1218,7 +1218,7 @@ namespace veldadex.trans3.form.stor
             // sdays counts days that fall in leap years and odays counts days in ordinary years.
             // leapDays counts leap-year Februaries the period appears to pass through; only the
             // type "3" formula uses it. Example: start 2023-12-01, due 2024-03-01. Year 2023 adds
-            // Dec 31 − Dec 1 = 30 to odays. Year 2024 adds Mar 1 − Jan 1 = 60 to sdays, and
+            // Jan 1 2024 − Dec 1 = 31 to odays. Year 2024 adds Mar 1 − Jan 1 = 60 to sdays, and
             // leapDays stays 0 because the due month is after February.
             int sdays = 0;
             int odays = 0;
@@ -1227,21 +1227,22 @@ namespace veldadex.trans3.form.stor
             int leapDays = 0;
             for (int i = 0; i <= (endYear - syear); i++)
             {
-                // Multi-year period. The first year runs from the start date to Dec 31, middle
-                // years from Jan 1 to Dec 31, and the last year is handled by the next branch.
+                // Multi-year period. The first year runs from the start date to the next Jan 1,
+                // middle years from Jan 1 to the next Jan 1, and the last year is handled by the
+                // next branch.
                 if ((endYear - syear) >= 1 && (syear + i) != endYear)
                 {
                     if (i != 0)
                     {
                         if (((syear + i) % 4 == 0 && (syear + i) % 100 != 0) || ((syear + i) % 400 == 0))
                         {
-                            sdays += int.Parse(new DateTime((syear + i), 12, 31).Subtract(new DateTime((syear + i), 1, 1)).Days.ToString());
+                            sdays += int.Parse(new DateTime((syear + i) + 1, 1, 1).Subtract(new DateTime((syear + i), 1, 1)).Days.ToString());
 
                             leapDays++;
                         }
                         else
                         {
-                            odays += int.Parse(new DateTime((syear + i), 12, 31).Subtract(new DateTime((syear + i), 1, 1)).Days.ToString());
+                            odays += int.Parse(new DateTime((syear + i) + 1, 1, 1).Subtract(new DateTime((syear + i), 1, 1)).Days.ToString());
                         }
 
                     }
@@ -1249,14 +1250,14 @@ namespace veldadex.trans3.form.stor
                     {
                         if (((syear + i) % 4 == 0 && (syear + i) % 100 != 0) || ((syear + i) % 400 == 0))
                         {
-                            sdays += int.Parse(new DateTime((syear + i), 12, 31).Subtract(dtpStartDate.Value).Days.ToString());
+                            sdays += int.Parse(new DateTime((syear + i) + 1, 1, 1).Subtract(dtpStartDate.Value).Days.ToString());
 
                             if (int.Parse(dtpStartDate.Value.Month.ToString()) <= 2)
                                 leapDays++;
                         }
                         else
                         {
-                            odays += int.Parse(new DateTime((syear + i), 12, 31).Subtract(dtpStartDate.Value).Days.ToString());
+                            odays += int.Parse(new DateTime((syear + i) + 1, 1, 1).Subtract(dtpStartDate.Value).Days.ToString());
                         }
                     }
                 }
@@ -1296,8 +1297,8 @@ namespace veldadex.trans3.form.stor
 
             // inte_type is tested first as a raw code: "1" splits leap and ordinary days (/366 and
             // /365), "2" uses all days /365, "3" drops leap days then /365, and "4" uses /360.
-            // With the example above, type 1 gives 60/366 + 30/365 ≈ 0.246 and type 4 gives 90/360
-            // = 0.25.
+            // With the example above, type 1 gives 60/366 + 31/365 ≈ 0.249 and type 4 gives 91/360
+            // ≈ 0.253.
             if ("1".Equals(inte_type))
             {
                 interdays = sdays / 366d + odays / 365d;
