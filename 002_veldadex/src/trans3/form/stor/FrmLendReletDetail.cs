@@ -226,8 +226,12 @@ namespace veldadex.trans3.form.stor
             }
             // Both seat fields must hold at least four characters after trimming, and only the
             // first four are sent. This runs before CheckInput, so a blank seat (for example after
-            // a failed customer lookup in add mode) raises ArgumentOutOfRangeException here rather
-            // than a validation message.
+            // a failed customer lookup in add mode) is reported here before the other fields.
+            if (txtMember.Text.Trim().Length < 4 || txtOpMember.Text.Trim().Length < 4)
+            {
+                CommUtil.ShowInfoMsg("席位代码不正确！");
+                return;
+            }
             reqTG502.member_no = txtMember.Text.Trim().Substring(0, 4);
             reqTG502.op_member_no = txtOpMember.Text.Trim().Substring(0, 4);
             if (!CheckInput())
@@ -316,8 +320,13 @@ namespace veldadex.trans3.form.stor
             else 
             {
                 // The weight must parse as a whole number. Text with a fraction or a separator
-                // raises FormatException here, even though the box accepts floats.
-                long lCount = Convert.ToInt64(txtStdWeight.Text.Trim());
+                // is rejected here with a message, even though the box accepts floats.
+                long lCount;
+                if (!long.TryParse(txtStdWeight.Text.Trim(), out lCount))
+                {
+                    CommUtil.ShowInfoMsg("续租重量必须为整数！");
+                    return false;
+                }
                 if (lCount<=0)
                 {
                     CommUtil.ShowInfoMsg("续租重量要大于0！");
