@@ -389,7 +389,7 @@ namespace veldadex.trans3.form.stor
         //增加-信息
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            if (lsvCanCancelFlow.CheckedItems.Count > 0)
+            if (lsvCanCancelFlow.SelectedItems.Count > 0)
             {
                 // "A" opens the detail dialog in add mode for the selected leasing record. On OK
                 // only the return list is reloaded; the leasing list is not.
@@ -408,7 +408,7 @@ namespace veldadex.trans3.form.stor
 
         private void btnModify_Click(object sender, EventArgs e)
         {
-            if (lsvCancelFlow.CheckedItems.Count > 0)
+            if (lsvCancelFlow.SelectedItems.Count > 0)
             {
                 // "M" opens the selected return row for editing. Only the return list is reloaded
                 // afterwards.
@@ -427,7 +427,7 @@ namespace veldadex.trans3.form.stor
         }
         private void btnDel_Click(object sender, EventArgs e)
         {
-            if (lsvCancelFlow.CheckedItems.Count > 0)
+            if (lsvCancelFlow.SelectedItems.Count > 0)
             {
                 String strPrompt = "是否删除？";
                 String strPrompt1 = "删除成功！";
@@ -441,7 +441,7 @@ namespace veldadex.trans3.form.stor
                     // application date of the selected return row.
                     m_reqT5109.c_local_lend_no = lsvCancelFlow.GetCellValue("c_local_lend_no", lsvCancelFlow.SelectedItems[0].Index);
                     m_reqT5109.c_lend_no = lsvCancelFlow.GetCellValue("c_lend_no", lsvCancelFlow.SelectedItems[0].Index);
-                    m_reqT5109.app_exch_date = lsvCancelFlow.GetCellValue("app_exch_date", lsvCancelFlow.SelectedItems[0].Index);
+                    m_reqT5109.app_exch_date = lsvCancelFlow.GetCellValue("c_app_exch_date", lsvCancelFlow.SelectedItems[0].Index);
                     MsgUtil.TransForNormal(m_reqT5109, m_rspT5109);
                     if (MsgUtil.CheckRspCode(m_rspT5109))
                     {
@@ -665,7 +665,7 @@ namespace veldadex.trans3.form.stor
                     }
                     // The application date is taken from the hidden column of the selected row and
                     // sent as it was received.
-                    m_reqT5109.app_exch_date = lsvCancelFlow.GetCellValue("app_exch_date", lsvCancelFlow.SelectedItems[0].Index);
+                    m_reqT5109.app_exch_date = lsvCancelFlow.GetCellValue("c_app_exch_date", lsvCancelFlow.SelectedItems[0].Index);
                     MsgUtil.TransForNormal(m_reqT5109, m_rspT5109);
                     if (MsgUtil.CheckRspCode(m_rspT5109))
                     {
@@ -713,7 +713,7 @@ namespace veldadex.trans3.form.stor
                     {
                         m_reqT5109.in_member_id = op_member_id;
                     }
-                    m_reqT5109.app_exch_date = lsvCancelFlow.GetCellValue("app_exch_date", lsvCancelFlow.SelectedItems[0].Index);
+                    m_reqT5109.app_exch_date = lsvCancelFlow.GetCellValue("c_app_exch_date", lsvCancelFlow.SelectedItems[0].Index);
                     MsgUtil.TransForNormal(m_reqT5109, m_rspT5109);
                     if (MsgUtil.CheckRspCode(m_rspT5109))
                     {
