@@ -287,7 +287,7 @@ namespace veldadex.trans3.form.stor
 		//续租申请
 		private void btnAdd_Click(object sender, System.EventArgs e)
 		{
-			if(lsvCanReletFlow.CheckedItems.Count>0) 
+			if(lsvCanReletFlow.SelectedItems.Count>0 && lsvCanReletFlow.SelectedItems[0].Checked) 
 			{
 				// "A" opens the detail form in add mode, seeded from the chosen lease row.
 				FrmLendReletDetail frmLendReletDetail = 
@@ -306,7 +306,7 @@ namespace veldadex.trans3.form.stor
 		//续租修改
 		private void btnModify_Click(object sender, System.EventArgs e)
 		{
-			if(listView.CheckedItems.Count>0) 
+			if(listView.SelectedItems.Count>0 && listView.SelectedItems[0].Checked) 
 			{
 				// "M" opens the detail form in edit mode on the chosen declaration row.
 				FrmLendReletDetail frmLendReletDetail = 
@@ -323,7 +323,7 @@ namespace veldadex.trans3.form.stor
 		//续租删除
 		private void btnDel_Click(object sender, System.EventArgs e)
 		{
-			if(listView.CheckedItems.Count>0) 
+			if(listView.SelectedItems.Count>0 && listView.SelectedItems[0].Checked) 
 			{
 				string tmsg = "是否删除？";
 				string rmsg = "删除成功！";
@@ -376,7 +376,7 @@ namespace veldadex.trans3.form.stor
 		//租借续租明细
 		private void listView_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(listView.CheckedItems.Count>0) 
+			if(listView.SelectedItems.Count>0 && listView.SelectedItems[0].Checked) 
 			{
 				// All four action buttons are switched off first, so a button enabled for the
 				// previous row never stays on for a row in another state.
@@ -412,7 +412,7 @@ namespace veldadex.trans3.form.stor
 		//续租申请
 		private void btnApply_Click(object sender, System.EventArgs e)
 		{
-			if(listView.CheckedItems.Count>0) 
+			if(listView.SelectedItems.Count>0 && listView.SelectedItems[0].Checked) 
 			{
 				String tmsg = "【是否执行续租申请？】";
 				if(DialogResult.Yes == CommUtil.ShowYesNoMsg(tmsg))
@@ -460,7 +460,7 @@ namespace veldadex.trans3.form.stor
 		//续租撤销
 		private void btnRevoke_Click(object sender, System.EventArgs e)
 		{
-			if(listView.CheckedItems.Count>0) 
+			if(listView.SelectedItems.Count>0 && listView.SelectedItems[0].Checked) 
 			{
 				String tmsg = "【是否执行续租撤销申请？】";
 				if(DialogResult.Yes == CommUtil.ShowYesNoMsg(tmsg))
