@@ -240,9 +240,10 @@ namespace veldadex.trans3.form.stor
                 m_reqTG504.local_no = (lvResult.GetCellValue("local_no", index));
                 m_reqTG504.acct_no = (lvResult.GetCellValue("acct_no", index));
                 MsgUtil.TransForNormal(m_reqTG504, m_rspTG504);
-                if (MsgUtil.CheckRspCode(m_rspTG504))
+                bool bDetailLoaded = MsgUtil.CheckRspCode(m_rspTG504);
+                this.lsvLocalDetail.Rows.Clear();
+                if (bDetailLoaded)
                 {
-                    this.lsvLocalDetail.Rows.Clear();
                     // Detail items are read by position: index 2 is the variety id, 3 the
                     // warehouse id and 4 the weight. Each row shows resolved names and keeps the
                     // raw ids in the hidden columns.
@@ -265,7 +266,7 @@ namespace veldadex.trans3.form.stor
                 }
                 // This call enables Submit, so the stat test that follows must come after it.
                 SetControlEnable(1);
-                if (stat.Equals("1"))
+                if (stat.Equals("1") && bDetailLoaded)
                 {
                     btnApp.Enabled = true;
                 }
