@@ -984,7 +984,7 @@ namespace veldadex.trans3.form.trader
 					labCanUseStor.Text = ld_Temp.ToString() + " 千克";
 
 					// 充抵冻结库存
-					ld_Temp = double.Parse(loRspT1020.s_offset_froz) / 1000.0d;
+					ld_Temp = loRspT1020.s_offset_froz.Trim() != string.Empty ? double.Parse(loRspT1020.s_offset_froz) / 1000.0d : 0;
 					labOffsetFroz.Text = ld_Temp.ToString() + "千克";
 				}
 				else
