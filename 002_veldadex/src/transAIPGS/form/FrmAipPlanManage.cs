@@ -316,7 +316,7 @@ namespace veldadex.transAIPGS.form
             if (MsgUtil.CheckRspCode(rsp8200011))
             {
                 // When the response sets protocal_flag to 1 and the static flag is still false,
-                // the notice dialog is shown instead of the plan list. If flag is still false
+                // the notice dialog is shown before the plan list. If flag is still false
                 // after the dialog closes, the form closes without loading any plans. Because flag
                 // is static, once it is set it holds for every later instance of this form.
                 if (rsp8200011.protocal_flag == 1&&!flag)
@@ -326,6 +326,10 @@ namespace veldadex.transAIPGS.form
                     if (!flag)
                     {
                         this.Close();
+                    }
+                    else
+                    {
+                        initAipPlan();
                     }
                 }
                 else
