@@ -986,6 +986,7 @@ namespace veldadex.transAIPGS.form
             this.btnExit.TabIndex = 3;
             this.btnExit.Text = "关闭(&C)";
             this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnCancle
             // 
