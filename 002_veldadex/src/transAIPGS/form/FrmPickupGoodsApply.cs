@@ -675,9 +675,10 @@ namespace veldadex.transAIPGS.form
                         //提取数量
                         Double dAppNum = 0;
                         Double dAddWeight = 0;
-                        // This parse assumes single_weight is non-empty. The click handler and the
-                        // submit path check for an empty string first; this method does not.
-                        if (Convert.ToDouble(lvPickUpProd.CurrentRow.Cells["single_weight"].Value.ToString()) > 0)
+                        // An empty single_weight is skipped, as in the click handler and the
+                        // submit path.
+                        if (lvPickUpProd.CurrentRow.Cells["single_weight"].Value.ToString() != ""
+                            && Convert.ToDouble(lvPickUpProd.CurrentRow.Cells["single_weight"].Value.ToString()) > 0)
                             dAppNum = Convert.ToDouble(lvPickUpProd.CurrentRow.Cells["single_weight"].Value.ToString()) * Convert.ToDouble(txtAppNum.Text.Trim());
                         //应补重量
                         dAddWeight = dAppNum - Convert.ToDouble(this.lvStorage.CurrentRow.Cells["curr_can_use"].Value);
@@ -701,10 +702,9 @@ namespace veldadex.transAIPGS.form
                         req8200261.account_no = cmbAccountNo.SelectedItemValue;
                         req8200261.aip_prod_code = txtAipProdCode.Tag.ToString();
                         req8200261.app_amount = dAppNum;
-                        // This over weight is the raw difference and is not floored. When the
-                        // holding covers the order it goes negative, for example 100 − 120 = −20.
-                        // The price query receives that value as it is.
-                        req8200261.over_weight = dAppNum - Convert.ToDouble(this.lvStorage.CurrentRow.Cells["curr_can_use"].Value);
+                        // This over weight is the shortfall floored at zero. When the holding
+                        // covers the order the price query receives zero.
+                        req8200261.over_weight = dAddWeight;
                         req8200261.protocol_id = txtProtocolId.Text.Trim();
                         req8200261.pickup_prod_code = cmbPickupProdCode.SelectedItemValue;
 
