@@ -212,6 +212,8 @@ namespace veldadex.transAIPGS.form
             // Replaces the grid contents with the holdings for the account now selected.
             ArrayListMsg alm = AipTransUtil.GetCurrStorageInfo(this.cmbQryAccountNo.SelectedItemValue);
             this.lvResult.AddData(almFieldName, alm);
+            CleanForm();
+            this.relate_type.Text = "";
             // Clears the automatic selection of the first row so that the buttons ask for an
             // explicit row click.
             if (this.lvResult.Rows.Count > 0)
