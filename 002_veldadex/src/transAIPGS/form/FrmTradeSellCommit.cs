@@ -283,9 +283,11 @@ namespace veldadex.transAIPGS.form
                         if (veldadex.comm.CommUtil.ShowYesNoMsg("库存卖出最新产品价格是：" + rsp8200034.new_price_margin + ",你是否以最新产品价格继续库存卖出？") == DialogResult.Yes)
                         {
                             lbMatchPrice.Text = veldadex.comm.CommUtil.FormatFund(rsp8200034.new_price_margin.ToString());//更新产品价格
+                            price = lbMatchPrice.Text;
+                            txtSellAmt_Leave(null, EventArgs.Empty);
                             // Recursion re-shows both confirmation prompts and rebuilds the
-                            // request from the labels, so the new price is sent while match_bal
-                            // and lbexch_fare still hold the values computed from the old price.
+                            // request from the labels, so the new price is sent together with
+                            // match_bal and lbexch_fare recomputed above.
                             sellCommit();//最新价格提交
                         }
                         else
@@ -349,8 +351,9 @@ namespace veldadex.transAIPGS.form
                 req8200171.aip_trade_type = "3";
                 req8200171.aip_amount = Convert.ToDouble(txtSellAmt.Text);
                 req8200171.aip_prod_code = this.aip_prod_code.Text;
-                // Only for the "代理金" relation type is the dialog's opening price passed to the fee
-                // query; other types let the server use its own price.
+                // Only for the "代理金" relation type is the dialog's price (the opening one, or the
+                // new one accepted on DT2087) passed to the fee query; other types let the server
+                // use its own price.
                 if (RelateType.Equals("代理金"))
                 {
                     if (price != "")
@@ -373,7 +376,7 @@ namespace veldadex.transAIPGS.form
         {
             this.req8200161 = new veldadex.transAIPGS.msg.req.ReqT8200161();
             this.rsp8200161 = new veldadex.transAIPGS.msg.rsp.RspT8200161();
-            string buy_price = "";//最新价
+            string buy_price = this.lbMatchPrice.Text;//最新价
             string accountNo = this.account_no.Text;
             string aipProdCode = this.aip_prod_code.Text.Trim();
             string protocolId = this.protocol_id.Text.Trim();
@@ -385,8 +388,7 @@ namespace veldadex.transAIPGS.form
             {
                 buy_price = veldadex.comm.CommUtil.FormatFund(rsp8200161.buy_price.ToString());
             }
-            // On a failed query the price label is set to an empty string, not "-", so later
-            // conversions of lbMatchPrice will throw until the price is refreshed again.
+            // On a failed query the price label keeps its previous value.
             this.lbMatchPrice.Text = buy_price;
         }
 
