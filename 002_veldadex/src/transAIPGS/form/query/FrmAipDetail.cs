@@ -29,7 +29,7 @@ namespace veldadex.transAIPGS.form.query
         private const string sColunmWidth = "100,100,80,80";
         private const string sColumnName1 = "accu_buyall_amount,accu_sell_amount,order_take_amount,accu_buy_amount,accu_buy_bal,accu_sell_bal,accu_order_bal";
         private const string sColumnText1 = "累计积存重量,累计卖出重量,产品兑换重量,当前克重,累计积存金额,累计卖出金额,累计产品兑换金额";
-        private const string sColunmWidth1 = "120,120,120,120,120,120";
+        private const string sColunmWidth1 = "120,120,120,120,120,120,120";
 
         ArrayListMsg almFieldName = new ArrayListMsg();
         ArrayListMsg almFiledText = new ArrayListMsg();
