@@ -120,7 +120,13 @@ namespace veldadex.transAIPGS.form.query
 
             if (this.txtAipAmount.Text != "")
             {
-                reqT8200043.aip_amount = Convert.ToDouble(this.txtAipAmount.Text);
+                double dAipAmount;
+                if (!double.TryParse(this.txtAipAmount.Text, out dAipAmount))
+                {
+                    CommUtil.ShowInfoMsg("请输入正确的积存目标克重");
+                    return;
+                }
+                reqT8200043.aip_amount = dAipAmount;
             }
 
             if (this.txtAipLong.Text != "")
