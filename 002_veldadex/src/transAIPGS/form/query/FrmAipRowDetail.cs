@@ -144,6 +144,11 @@ namespace veldadex.transAIPGS.form.query
         /// <param name="e"></param>
         private void btnLast_Click(object sender, EventArgs e)
         {
+            if (dgvQ == null)
+            {
+                return;
+            }
+
             // An empty grid gives -1, which AddDataToList ignores.
             this.RowIndex = dgvQ.Rows.Count - 1;
 
@@ -152,6 +157,11 @@ namespace veldadex.transAIPGS.form.query
 
         private void btnNext_Click(object sender, EventArgs e)
         {
+            if (dgvQ == null)
+            {
+                return;
+            }
+
             // Stops at the last row with a message and leaves the index unchanged.
             if (this.RowIndex >= (dgvQ.Rows.Count - 1))
             {
