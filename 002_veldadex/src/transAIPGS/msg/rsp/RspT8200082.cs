@@ -8,7 +8,7 @@ namespace veldadex.transAIPGS.msg.rsp
 	public class RspT8200082:veldadex.trans.msg.rsp.RspBase
 	{
         public string aip_prod_code = "";
-        public double aip_prod_name = 0;
+        public string aip_prod_name = "";
         public string relate_prod_code = "";
         public string aip_mode = "";
         public string aip_prod_periods = "";
