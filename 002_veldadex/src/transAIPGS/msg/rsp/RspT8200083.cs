@@ -11,7 +11,7 @@ namespace veldadex.transAIPGS.msg.rsp
     public class RspT8200083 : RspBase
     {
         public String aip_prod_code = "";
-        public Double aip_prod_name = 0;
+        public String aip_prod_name = "";
         public String relate_prod_code = "";
         public String aip_mode = "";
         public String aip_prod_periods = "";
