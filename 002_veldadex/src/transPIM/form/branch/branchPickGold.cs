@@ -239,7 +239,8 @@ namespace veldadex.transPIM.form.branch
             {
                 lbBranchId.Text = string.Empty;
                 lbBranchId.Tag = string.Empty;
-                setComboBox(first, getBranchInfo(topBranchID));
+                if (checkBox1.Focused && topBranchID.Equals("11005293"))
+                    setComboBox(first, getBranchInfo(topBranchID));
             }
         }
         /// <summary>
@@ -459,7 +460,7 @@ namespace veldadex.transPIM.form.branch
         {
             
             // Without an account number there is nothing to recommend, so no request is sent.
-            if (account_no.Equals(String.Empty)) return;
+            if (String.IsNullOrEmpty(account_no)) return;
             ReqT8200311 reqT8200311 = new ReqT8200311();
             RspT8200311 rspT8200311 = new RspT8200311();
 
