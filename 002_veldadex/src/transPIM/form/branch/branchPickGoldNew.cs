@@ -244,8 +244,8 @@ namespace veldadex.transPIM.form.branch
         }
 
         /// <summary>
-        /// Unchecking clears the choice and reloads the first combo with the top branch's
-        /// sub-branches.
+        /// Unchecking clears the choice. When the user unchecks it directly, the first combo is
+        /// reloaded with the top branch's sub-branches.
         /// </summary>
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
@@ -259,7 +259,8 @@ namespace veldadex.transPIM.form.branch
                 this.lbBranchId.Text = string.Empty;
                 this.lbBranchId.Tag = string.Empty;
 
-                setComboBox(first, getBranchInfo(topBranchID));
+                if (checkBox1.Focused)
+                    setComboBox(first, getBranchInfo(topBranchID));
             }
         }
 
@@ -442,7 +443,7 @@ namespace veldadex.transPIM.form.branch
         private void getPickGold()
         {
             // Without an account number no query is sent, and the recommended list stays empty.
-            if (account_no.Equals(string.Empty))
+            if (String.IsNullOrEmpty(account_no))
             {
                 return;
             }
