@@ -61,6 +61,7 @@ namespace veldadex.transPIM.form.cust
 
         private bool isModifCheck = true;
         private string accountNo = "";
+        private string sTakeExecInfo = "";
 
 
         public FrmCustNormalInfoPIM()
@@ -178,6 +179,7 @@ namespace veldadex.transPIM.form.cust
                 takeman2_cert_num.Text = m_RspT8008001.takeman2_cert_num;
                 takeman2_name.Text = m_RspT8008001.takeman2_name;
                 takeman2_cert_type.SelectedItemValue = m_RspT8008001.takeman2_cert_type;
+                sTakeExecInfo = getTakeExecInfo();
 
                 // o_date is assumed to begin with an eight-character date; a shorter non-empty
                 // value makes Substring throw.
@@ -296,8 +298,8 @@ namespace veldadex.transPIM.form.cust
 
         /// <summary>
         /// Returns false when anything differs or when no account row is selected, so a selection
-        /// of -1 alone lets a submit go ahead. Only the five contact fields are compared with the
-        /// values saved in init(); pick-up person and operator edits are not compared.
+        /// of -1 alone lets a submit go ahead. The five contact fields and the pick-up person and
+        /// operator fields are compared with the values saved in init().
         /// </summary>
         private bool checkModif()
         {
@@ -320,6 +322,10 @@ namespace veldadex.transPIM.form.cust
                 return false;
             }
             else if (this.address.Text.Trim().ToString() != sAddress)
+            {
+                return false;
+            }
+            else if (getTakeExecInfo() != sTakeExecInfo)
             {
                 return false;
             }
@@ -377,6 +383,14 @@ namespace veldadex.transPIM.form.cust
             {
                 CommUtil.ShowInfoMsg("客户信息没有改变");
             }
+        }
+
+        private string getTakeExecInfo()
+        {
+            return string.Join("|", new string[] {
+                takeman1_name.Text.Trim(), takeman1_cert_type.Text.Trim(), takeman1_cert_num.Text.Trim(),
+                takeman2_name.Text.Trim(), takeman2_cert_type.Text.Trim(), takeman2_cert_num.Text.Trim(),
+                exec_name.Text.Trim(), exec_cert_type.Text.Trim(), exec_cert_num.Text.Trim() });
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
