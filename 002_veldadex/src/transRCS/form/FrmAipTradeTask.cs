@@ -166,8 +166,8 @@ namespace veldadex.transRCS.form
                     fieldValues.Add(taskInfo.exch_direct);
                     int iExchWeight=0;
                     // Direction codes: "4011" is shown as a spot buy and "4012" as a spot sell.
-                    // With any other code nothing is added for the lots, weight or direction, so
-                    // the later values land in earlier columns.
+                    // With any other code empty lots, weight and direction cells are added, so
+                    // the later values keep their columns.
                     if ("4011".Equals(taskInfo.exch_direct))
                     {
                         // Lots are rounded half up: Truncate(x + 0.5) rounds to the nearest whole
@@ -192,6 +192,12 @@ namespace veldadex.transRCS.form
                         fieldValues.Add(QueryFormat.FmtNum(iExchWeight.ToString(), "0"));
                         fieldValues.Add(QueryFormat.FmtNum((iExchWeight * System.Convert.ToDouble(DBCache.GetProdCodeInfo(taskInfo.prod_code).measure_unit)).ToString(), "4"));
                         fieldValues.Add("现货实盘卖出");
+                    }
+                    else
+                    {
+                        fieldValues.Add("");
+                        fieldValues.Add("");
+                        fieldValues.Add("");
                     }
                     fieldValues.Add(QueryFormat.FmtNum(taskInfo.avrg_price.ToString(), "2"));
                     fieldValues.Add("买入 + 卖出");
@@ -228,6 +234,12 @@ namespace veldadex.transRCS.form
                         fieldValues.Add(QueryFormat.FmtNum((iExchWeight * System.Convert.ToDouble(DBCache.GetProdCodeInfo(taskInfo.prod_code).measure_unit)).ToString(), "4"));
                         fieldValues.Add("现货实盘卖出");
                     }
+                    else
+                    {
+                        fieldValues.Add("");
+                        fieldValues.Add("");
+                        fieldValues.Add("");
+                    }
                     fieldValues.Add(QueryFormat.FmtNum(taskInfo.avrg_price_plan.ToString(), "2"));
                     fieldValues.Add("买入 + 卖出");
                     fieldValues.Add(QueryFormat.FmtNum(taskInfo.price_now.ToString(), "2"));
@@ -259,6 +271,12 @@ namespace veldadex.transRCS.form
                         fieldValues.Add(QueryFormat.FmtNum(iExchWeight.ToString(), "0"));
                         fieldValues.Add(QueryFormat.FmtNum((iExchWeight * System.Convert.ToDouble(DBCache.GetProdCodeInfo(taskInfo.prod_code).measure_unit)).ToString(), "4"));
                         fieldValues.Add("现货实盘卖出");
+                    }
+                    else
+                    {
+                        fieldValues.Add("");
+                        fieldValues.Add("");
+                        fieldValues.Add("");
                     }
                     fieldValues.Add(QueryFormat.FmtNum(taskInfo.avrg_price_no_plan.ToString(), "2"));
                     fieldValues.Add("买入 + 卖出");
@@ -477,6 +495,9 @@ namespace veldadex.transRCS.form
                 // ("1") and a modeless one.
                 if (IniFile.IniReadValue("SYSSETUP", "is_model") == "1")
                 {// 模式窗口
+                    // The prefill is posted before the dialog opens, so it runs inside the
+                    // dialog's own message loop.
+                    this.BeginInvoke(new deleInit(InitValue), new object[] { new object[]{frmTradeCommit,sProdCode,sBsFlag,amount,prodType} });
                     frmTradeCommit.ShowDialog();
                 }
                 else
@@ -484,12 +505,12 @@ namespace veldadex.transRCS.form
                     Point pt = Global.GMainForm.Location;
                     CommUtil.GetLocation(Global.GMainForm, ref pt);
                     frmTradeCommit.Show();
+                    // The prefill values are passed as an object array in a fixed order: form, product
+                    // code, buy/sell code, lots, block type. InitValue unpacks them by the same
+                    // positions.
+                    Thread tInitValue = new Thread(new ParameterizedThreadStart(InitValue));
+                    tInitValue.Start(new object[]{frmTradeCommit,sProdCode,sBsFlag,amount,prodType});
                 }
-                // The prefill values are passed as an object array in a fixed order: form, product
-                // code, buy/sell code, lots, block type. InitValue unpacks them by the same
-                // positions.
-                Thread tInitValue = new Thread(new ParameterizedThreadStart(InitValue));
-                tInitValue.Start(new object[]{frmTradeCommit,sProdCode,sBsFlag,amount,prodType});
             }
         }
         /// <summary>
@@ -521,6 +542,8 @@ namespace veldadex.transRCS.form
             // writes a lot count into txtExchAmount, which the assignment to txtExchAmount below
             // then replaces with the row's own value.
             DataGridViewRow row = dvgProduct.CurrentRow;
+            if (row == null)
+                return;
             expoWeight.Text = System.Convert.ToString(row.Cells["expo_weight"].Value);
             cmbProdCode.SelectedItemValue = System.Convert.ToString(row.Cells["prod_code"].Value);
             cmbExchCode.SelectedItemValue = System.Convert.ToString(row.Cells["exch_direct"].Value);
