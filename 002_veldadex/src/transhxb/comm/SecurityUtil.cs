@@ -119,11 +119,18 @@ namespace veldadex.transhxb.comm
                 {
                     if (process.Start())
                     {
+                        System.Text.StringBuilder sb = new System.Text.StringBuilder();
+                        process.OutputDataReceived += delegate(object sender, System.Diagnostics.DataReceivedEventArgs e)
+                        {
+                            if (e.Data != null)
+                                lock (sb) sb.AppendLine(e.Data);
+                        };
+                        process.BeginOutputReadLine();
                         if (milliseconds == 0)
                             process.WaitForExit();//这里无限等待进程结束
-                        else
-                            process.WaitForExit(milliseconds);
-                        output = process.StandardOutput.ReadToEnd();
+                        else if (process.WaitForExit(milliseconds))
+                            process.WaitForExit();
+                        lock (sb) output = sb.ToString();
                     }
                 }
                 catch (Exception)
