@@ -497,11 +497,11 @@ namespace veldadex.trans.form.query
 
                 if (MsgUtil.CheckRspCode(m_rspT6006))
                 {
+                    //添加报表实例文件
+                    SaveReportRdlcFile(v_sReportName, HttpUtility.UrlDecode(m_rspT6006.rdlc_file, Encoding.UTF8));
                     //添加报表版本文件
                     AddReportRdlcVer(v_sReportName, m_rspT6005.s_rdlc_ver);
                     SaveReportRdlcVer();
-                    //添加报表实例文件
-                    SaveReportRdlcFile(v_sReportName, HttpUtility.UrlDecode(m_rspT6006.rdlc_file, Encoding.UTF8));
                     return true;
                 }
 
@@ -654,6 +654,7 @@ namespace veldadex.trans.form.query
             catch (Exception e)
             {
                 CommUtil.WriteLog(CommUtil.GetExceptionMsg(e));
+                throw;
             }
             finally
             {
