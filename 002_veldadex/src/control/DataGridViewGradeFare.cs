@@ -468,7 +468,7 @@ namespace veldadex.control
                 {
                     continue;
                 }
-                DataGridViewCell dgvCell = drow.Cells[v_sProdCode];
+                DataGridViewCell dgvCell = ColumnExists(v_sProdCode) ? drow.Cells[v_sProdCode] : null;
                 if (dgvCell == null)
                 {
                     continue;
@@ -691,9 +691,8 @@ namespace veldadex.control
                 foreach (DataGridViewColumn dgvcTmp in this.Columns)
                 {
                     if (dgvcTmp.Name == FARE_TYPE_ID || dgvcTmp.Name == FARE_TYPE_NAME) continue;
-                    // use_prod_code is matched as a substring of its comma list, not as a whole
-                    // item.
-                    if (ftTmp.use_prod_code.IndexOf(dgvcTmp.Name) != -1) continue;
+                    // use_prod_code is matched by whole items of its comma list.
+                    if (("," + ftTmp.use_prod_code + ",").IndexOf("," + dgvcTmp.Name + ",") != -1) continue;
                     drowTmp.Cells[dgvcTmp.Name].Value = UNVALID_FARE_TEXT;
                 }
             }
@@ -756,7 +755,7 @@ namespace veldadex.control
                 foreach (DataGridViewColumn dgvcTmp in this.Columns)
                 {
                     if (dgvcTmp.Name == FARE_TYPE_ID || dgvcTmp.Name == FARE_TYPE_NAME) continue;
-                    if (ftTmp.use_prod_code.IndexOf(dgvcTmp.Name) != -1) continue;
+                    if (("," + ftTmp.use_prod_code + ",").IndexOf("," + dgvcTmp.Name + ",") != -1) continue;
                     drow.Cells[dgvcTmp.Name].Value = UNVALID_FARE_TEXT;
                 }
             }
@@ -803,7 +802,7 @@ namespace veldadex.control
             for (int i = 0; i < ftFareTypes.Length; i++)
             {
                 f = ftFareTypes[i];
-                if (f.use_prod_code.IndexOf(v_sProdCode) == -1) continue;
+                if (("," + f.use_prod_code + ",").IndexOf("," + v_sProdCode + ",") == -1) continue;
                 // Only fare types whose fare_kind is "2" are offered for a product.
                 if (!f.fare_kind.Equals("2")) continue;
                 carFareTypeId.Add(f.fare_type_id);
