@@ -112,7 +112,10 @@ namespace veldadex.ixnoVio.form
             DBCache.SetAipCmbAccountNo(outAccountNum, Global.GReqHead.user_id);
             // Setting SelectedIndex to 0 requires the cache to have added at least one account; on
             // an empty list ComboBox throws ArgumentOutOfRangeException.
-            accountNumQry.SelectedIndex = 0;
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
         }
 
         ///  <summary>
@@ -134,8 +137,9 @@ namespace veldadex.ixnoVio.form
             //查询
             if (MsgUtil.CheckRspCode(rspt8100026))
             {
-                // When the response has no products, the grid is left as it was, so rows from an
-                // earlier query stay visible and outAccountNum is not changed.
+                // When the response has no products, the grid is emptied and outAccountNum is not
+                // changed.
+                dgvStockInfo.Rows.Clear();
                 if (rspt8100026.product_list.Count > 0)
                 {
                     Object[] ary = rspt8100026.product_list.ToObjects(rspt8100026.GetType());
