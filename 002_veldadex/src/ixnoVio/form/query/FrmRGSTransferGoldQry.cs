@@ -414,9 +414,10 @@ namespace veldadex.ixnoVio.form.query {
             this.dgvTransferProduct.Columns["product_id"].Visible = false;
 
             DBCache.SetAipCmbAccountNo(this.accountNumQry, Global.GReqHead.user_id);
-            // This assumes the account list has at least one entry. With an empty list, setting
-            // index 0 fails.
-            this.accountNumQry.SelectedIndex = 0;
+            // The first account is selected only when the account list has at least one entry.
+            if (this.accountNumQry.Items.Count > 0) {
+                this.accountNumQry.SelectedIndex = 0;
+            }
             // Global.RGSExchDate must be in exact yyyyMMdd form, or ParseExact throws. Both
             // pickers start on that one day, so the first query covers a single day.
             this.startDateQry.Value = DateTime.ParseExact(Global.RGSExchDate, "yyyyMMdd", DateTimeFormatInfo.InvariantInfo);
