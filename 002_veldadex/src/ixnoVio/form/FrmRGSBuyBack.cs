@@ -103,9 +103,11 @@ namespace veldadex.ixnoVio.form
             dgvBuyBackProduct.Columns["coffer_id"].Visible = false;
             DBCache.SetAipCmbAccountNo(accountNumQry,Global.GReqHead.user_id);
 
-            // Assumes the account list loaded at least one item. An empty list makes index 0
-            // invalid.
-            accountNumQry.SelectedIndex = 0;
+            // The first account is selected only when the account list loaded at least one item.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
         }
 
         /// <summary>
@@ -156,6 +158,10 @@ namespace veldadex.ixnoVio.form
                 {
                     // The account is remembered only after a successful query. The buyback is sent
                     // for this account, not for whatever the combo box shows later.
+                    if (!accountNo.Equals(accountNumQry.SelectedItemValue))
+                    {
+                        dgvBuyBackProduct.Rows.Clear();
+                    }
                     accountNo = accountNumQry.SelectedItemValue;
                     alm.Clear();
                     foreach (RspT8100030 dr in rsp.product_list.ToObjects(rsp.GetType()))
