@@ -387,9 +387,11 @@ namespace veldadex.ixnoVio.form
                 this.faverFrmControl1.Image = Resources.grayheart;
             }
             DBCache.SetAipCmbAccountNo(this.accountNumQry, Global.GReqHead.user_id);
-            // Assumes SetAipCmbAccountNo added at least one account. With an empty list, setting
-            // index 0 throws.
-            this.accountNumQry.SelectedIndex = 0;
+            // The first account is selected only when SetAipCmbAccountNo added at least one.
+            if (this.accountNumQry.Items.Count > 0)
+            {
+                this.accountNumQry.SelectedIndex = 0;
+            }
             this.almFieldName1 = new ArrayListMsg(this.ConvertStringToMsg(this.sColumnName1));
             ArrayListMsg columnTexts = new ArrayListMsg(this.ConvertStringToMsg(this.sColumnText1));
             ArrayListMsg almTab = new ArrayListMsg(this.ConvertStringToMsg(this.sColumnWidth1));
