@@ -92,9 +92,11 @@ namespace veldadex.ixnoVio.form.query
             DBCache.SetCodeTable(custTypeQry, "acct_type", false);
             custTypeQry.SelectedItemValue = Global.AccountType;
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // The account list must have at least one entry, because ComboBox throws on index 0
-            // when it is empty.
-            accountNumQry.SelectedIndex = 0;
+            // The first account is selected only when the account list has at least one entry.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
         }
 
         private void btnQry_Click(object sender, EventArgs e)
