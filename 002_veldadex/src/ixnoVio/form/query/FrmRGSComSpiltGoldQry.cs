@@ -124,7 +124,10 @@ namespace veldadex.ixnoVio.form.query
             DBCache.SetCodeTable(custTypeQry, "acct_type", false);
             custTypeQry.SelectedItemValue = Global.AccountType;
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            accountNumQry.SelectedIndex = 0;
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
             // ParseExact throws unless RGSExchDate is exactly eight digits in yyyyMMdd form. Both
             // pickers start on that exchange date, so the first query covers a single day.
             startDateQry.Value = DateTime.ParseExact(Global.RGSExchDate, "yyyyMMdd", DateTimeFormatInfo.InvariantInfo);
