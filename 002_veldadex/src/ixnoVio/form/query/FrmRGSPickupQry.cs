@@ -111,9 +111,11 @@ namespace veldadex.ixnoVio.form.query
             dgvgProductInfo.Columns["product_id"].Visible = false;
 
             veldadex.dbcache.DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // This expects the account list to hold at least one entry. On an empty list, setting
-            // index 0 throws.
-            accountNumQry.SelectedIndex = 0;
+            // The first account is selected only when the account list holds at least one entry.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
 
             DBCache.SetCodeTable(state, "order_agency_state", true);
             
