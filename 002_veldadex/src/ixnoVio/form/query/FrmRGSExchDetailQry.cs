@@ -120,9 +120,11 @@ namespace veldadex.ixnoVio.form.query
             custTypeQry.SelectedItemValue = Global.AccountType;
             ///账户下拉列表
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // Index 0 is selected at once; a user with no accounts in the list would make this
-            // line throw.
-            accountNumQry.SelectedIndex = 0;
+            // Index 0 is selected only when the user has accounts in the list.
+            if (accountNumQry.Items.Count > 0)
+            {
+                accountNumQry.SelectedIndex = 0;
+            }
             // Both pickers start on the same day, Global.RGSExchDate, which passes the date check;
             // ParseExact throws if that value is not exactly eight digits in yyyyMMdd form.
             startDateQry.Value = DateTime.ParseExact(Global.RGSExchDate, "yyyyMMdd", System.Globalization.DateTimeFormatInfo.InvariantInfo);//开始日期
