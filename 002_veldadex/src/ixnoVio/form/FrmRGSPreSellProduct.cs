@@ -118,8 +118,11 @@ namespace veldadex.ixnoVio.form
             setCodeEnable(INIT_FLAG);
             //显示生效银行和储蓄账户  
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // Selecting index 0 assumes the cache put at least one account into the combo.
-            this.accountNumQry.SelectedIndex = 0;         
+            // Index 0 is selected only when the cache put at least one account into the combo.
+            if (this.accountNumQry.Items.Count > 0)
+            {
+                this.accountNumQry.SelectedIndex = 0;
+            }
         }
         /// <summary>
         /// 获取预购批次
