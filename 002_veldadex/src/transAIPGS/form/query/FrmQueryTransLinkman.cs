@@ -57,8 +57,11 @@ namespace veldadex.transAIPGS.form.query
             // Customer number columns stay in the grid and in the data but are hidden from view.
             lstResult.SetColumnsDisplay(new ArrayListMsg(ConvertStringToMsg("customer_id,contact_customer_id")), false);
             DBCache.SetAipCmbAccountNo(cmbAccountNo, Global.GReqHead.user_id);
-            // Assumes the account list is not empty; setting index 0 on an empty combo box throws.
-            cmbAccountNo.SelectedIndex = 0;
+            // Index 0 is selected only when the account list is not empty.
+            if (cmbAccountNo.Items.Count > 0)
+            {
+                cmbAccountNo.SelectedIndex = 0;
+            }
 
             bindDate();
         }
