@@ -125,12 +125,18 @@ namespace veldadex.ixnoVio.form
             this.dvgProduct.Columns["sell_type"].Visible = false; //销售类型1、现售2、预售
             this.dvgProduct.Columns["is_delivery"].Visible = false; //是否支持配送
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
-            // Selects the first account before updateTips reads SelectedItemText to fetch the cart
-            // summary.
-            this.accountNumQry.SelectedIndex = 0;
+            // Selects the first account, when there is one, before updateTips reads
+            // SelectedItemText to fetch the cart summary.
+            if (this.accountNumQry.Items.Count > 0)
+            {
+                this.accountNumQry.SelectedIndex = 0;
+            }
             updateTips();
             comboSupplierInit();
-            this.accountNumQry.SelectedIndex = 0;
+            if (this.accountNumQry.Items.Count > 0)
+            {
+                this.accountNumQry.SelectedIndex = 0;
+            }
             this.btnAddToShopCar.Enabled = false;
             this.btnImShop.Enabled = false;
             this.accountNum.Enabled = false;
