@@ -67,7 +67,12 @@ namespace veldadex.prinoro.form.other
                 // for the calculation.
                 if (txtPrice.Text.Trim().Length > 0)
                 {
-                    tmpPrice = Convert.ToDouble(txtPrice.Text.Trim());
+                    if (!double.TryParse(txtPrice.Text.Trim(), out tmpPrice))
+                    {
+                        CommUtil.ShowInfoMsg("请输入正确的委托价格！");
+                        txtPrice.Focus();
+                        return;
+                    }
                 }
                 reqT9540.acct_no = labAcctNo.Text.Trim();
                 reqT9540.prod_code = cmbProdCode.SelectedItemValue.ToString();
