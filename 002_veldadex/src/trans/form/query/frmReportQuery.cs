@@ -350,8 +350,14 @@ namespace veldadex.trans.form.query
         private void btnQuery_Click(object sender, EventArgs e)
         {
             FrmProcess frmProcess = FrmProcess.StartNew();
-            this.QueryReport();
-            frmProcess.CloseForm();
+            try
+            {
+                this.QueryReport();
+            }
+            finally
+            {
+                frmProcess.CloseForm();
+            }
         }
 
         /// <summary>
