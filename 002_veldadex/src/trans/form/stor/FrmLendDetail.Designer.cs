@@ -259,7 +259,15 @@ namespace veldadex.trans.form.stor
 				return;
 			}
 
-			if(Convert.ToInt64(txtRealAmt.Text) == 0)
+			Int64 iInputAmt = 0;
+			if(!Int64.TryParse(txtRealAmt.Text.Trim(), out iInputAmt))
+			{
+				veldadex.comm.CommUtil.ShowErrMsg("【请输入标准重量！】");
+				txtRealAmt.Focus();
+				return;
+			}
+
+			if(iInputAmt == 0)
 			{
 				veldadex.comm.CommUtil.ShowErrMsg("【标准重量不能为0！】");
 				txtRealAmt.Focus();
