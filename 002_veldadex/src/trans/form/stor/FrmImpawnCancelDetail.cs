@@ -1503,10 +1503,13 @@ namespace veldadex.trans.form.stor
 				CommUtil.ShowErrMsg("请选择交割品种编号！");
 				return false;
 			}
-			// Convert.ToInt32 sits outside any try block, so a non-integer entry such as "12.5" or
-			// a value beyond Int32 range throws out of the whole check. The range test further
-			// down reads the same text as Int64.
-			int vol=System.Convert.ToInt32(txtCImpawnAmt.Text.Trim());
+			// Text such as "12.5" is not a whole weight and is rejected with a message. The range
+			// test further down reads the same text as Int64.
+			long vol;
+			if(!long.TryParse(txtCImpawnAmt.Text.Trim(), out vol)){
+				CommUtil.ShowInfoMsg("质押注销重量必须为整数");
+				return false;
+			}
 			if(vol<=0) {				
 				CommUtil.ShowInfoMsg("质押注销重量不能小于或等于0");
 				return false;
