@@ -183,8 +183,8 @@ namespace veldadex.trans.form.stor
                 // null and the combo shows nothing.
                 cbc1.Value = getVarietyValue(variety_id).name;
             }
-            // A weight of zero or less leaves the cell empty. GetAllDetailInfo later calls
-            // ToString on that cell, which throws on null.
+            // A weight of zero or less leaves the cell empty, which GetAllDetailInfo sends as an
+            // empty weight.
             if (std_amt > 0)
             {
                 row.Cells["std_amt"].Value = std_amt + "";
@@ -246,8 +246,8 @@ namespace veldadex.trans.form.stor
                 cacheList.Add(stor_id);
                 // The variety name is mapped back to its id through htVariety. An unknown name
                 // adds null to the message.
-                cacheList.Add(htVariety[drr.Cells["variety_id"].Value.ToString()]);
-                cacheList.Add(drr.Cells["std_amt"].Value.ToString());
+                cacheList.Add(htVariety[Convert.ToString(drr.Cells["variety_id"].Value)]);
+                cacheList.Add(Convert.ToString(drr.Cells["std_amt"].Value));
                 alm.Add(cacheList);
 
             }
