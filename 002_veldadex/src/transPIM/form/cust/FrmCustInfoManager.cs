@@ -116,6 +116,7 @@ namespace veldadex.transPIM.form.cust
         private string sAddress = "";
         private bool isModifCheck = true;
         private string accountNo = "";
+        private string sTakeExecInfo = "";
         private TextBoxNumber takeman2_phone;
         private System.Windows.Forms.Label label_takeman2_phone;
         private TextBoxNumber takeman1_phone;
@@ -233,6 +234,7 @@ namespace veldadex.transPIM.form.cust
                 takeman2_name.Text = m_RspT8008001.takeman2_name;
                 takeman2_cert_type.SelectedItemValue = m_RspT8008001.takeman2_cert_type;
                 takeman2_phone.Text = m_RspT8008001.takeman2_phone;
+                sTakeExecInfo = getTakeExecInfo();
 
                 //开户日期
                 if (!o_date.Text.Equals(""))
@@ -509,9 +511,10 @@ namespace veldadex.transPIM.form.cust
         }
 
         /// <summary>
-        /// Returns true only when every contact field equals its loaded baseline and an account row
-        /// is selected. A false result means "changed" to btnModify_Click, so with no account row
-        /// selected an update is sent even if nothing was edited.
+        /// Returns true only when every contact, pick-up person and operator field equals its loaded
+        /// baseline and an account row is selected. A false result means "changed" to
+        /// btnModify_Click, so with no account row selected an update is sent even if nothing was
+        /// edited.
         /// </summary>
         private bool checkModif()
         {
@@ -535,12 +538,24 @@ namespace veldadex.transPIM.form.cust
             {
                 return false;
             }
+            else if (getTakeExecInfo() != sTakeExecInfo)
+            {
+                return false;
+            }
         if(dgvAccount.SelectedIndex <0)
             {
                 return false;
             }
 
             return true;
+        }
+
+        private string getTakeExecInfo()
+        {
+            return string.Join("|", new string[] {
+                takeman1_name.Text.Trim(), takeman1_cert_type.Text.Trim(), takeman1_cert_num.Text.Trim(), takeman1_phone.Text.Trim(),
+                takeman2_name.Text.Trim(), takeman2_cert_type.Text.Trim(), takeman2_cert_num.Text.Trim(), takeman2_phone.Text.Trim(),
+                exec_name.Text.Trim(), exec_cert_type.Text.Trim(), exec_cert_num.Text.Trim() });
         }
 
         private void btnReset_Click(object sender, EventArgs e)
