@@ -288,7 +288,7 @@ namespace veldadex.transAIPGS.form
             req8200161 = new ReqT8200161();
             rsp8200161 = new RspT8200161();
 
-            String buyPrice = "";
+            String buyPrice = match_price.Text;
 
             string account_no = this.account_no.Text;
 
@@ -304,8 +304,7 @@ namespace veldadex.transAIPGS.form
             {
                 buyPrice = CommUtil.FormatFund(rsp8200161.sell_price.ToString());
             }
-            // A failed price query leaves buyPrice empty, so the shown price is cleared rather
-            // than kept.
+            // On a failed price query the shown price keeps its previous value.
             match_price.Text = buyPrice;
         }
 
