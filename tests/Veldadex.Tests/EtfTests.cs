@@ -56,6 +56,12 @@ namespace Veldadex.Tests
             fund.SelectedItemValue = "518880";
             Assert.Equal("A123456789", Boxes.Field<Label>(buy, "lbStockNo").Text);
             Assert.True(Boxes.Field<Control>(buy, "btnBuyCommit").Enabled);
+            // Typed key by key (WM_CHAR): the box has no length limit (MaxLength 0) and keeps the decimals.
+            Control grams = Boxes.Field<Control>(buy, "txtInst1");
+            Assert.NotEqual(IntPtr.Zero, grams.Handle);
+            foreach (char c in "100.5")
+                Boxes.Call(grams, "WndProc", Message.Create(grams.Handle, 0x0102, (IntPtr)c, IntPtr.Zero));
+            Assert.Equal("100.5", grams.Text);
             Boxes.Field<Control>(buy, "txtInst1").Text = "100";
             Assert.Contains(Boxes.Run(() => Boxes.Click(buy, "btnCommit_Click")), t => t.StartsWith("已申购"));
             Assert.Equal(before - 100, Session.UsableStock("Au99.99"));
