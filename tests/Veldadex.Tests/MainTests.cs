@@ -76,8 +76,8 @@ namespace Veldadex.Tests
             Boxes.Set(frm, "UserIdType", "1");
             // The stand-in offers its update list's newer version (1.3); 继续登录 goes on without it.
             Boxes.Modal["FrmUpdateDialog"] = f => { s_updateOffers++; Boxes.Click(f, "btnLogin_Click"); };
-            // A process logs in once (log off restarts it) and DBCache.UpdateData adds each menu
-            // set to htMenuTableCache without a check, so an earlier login's sets are dropped.
+            // A process logs in once (log off restarts it), so an earlier login's menu sets are
+            // dropped.
             veldadex.dbcache.DBCache.htMenuTableCache.Clear();
             Boxes.Call(frm, "UserLogin");
         }
