@@ -294,6 +294,29 @@ namespace Veldadex.Tests
             q.Close();
         }
 
+        /// <summary>12.6: a piece put in the basket from one account is dropped when another
+        /// account is queried, so it is not transferred out of that account.</summary>
+        [Fact]
+        public void TransferGold_BasketDroppedForAnotherAccount()
+        {
+            Start();
+            var tg = new FrmRGSTransferGold();
+            tg.ShowForm("");
+            SelectAcct(tg);
+            Boxes.Click(tg, "btnQry_Click");
+            PickStock(tg, "P0003");
+            SetText(tg, "product_num", "1");
+            SetText(tg, "inAccountNum", "6222020000000002");
+            SetText(tg, "inCustName", "李四");
+            Boxes.Click(tg, "btnAdd_Click");
+            var basket = Boxes.Field<DataGridView>(tg, "dgvBuyBackProduct");
+            Assert.Single(Rows(basket));
+            SelectAcct(tg, "6222020000000001");
+            Boxes.Click(tg, "btnQry_Click");
+            Assert.Empty(Rows(basket));
+            tg.Close();
+        }
+
         /// <summary>12.6 fee trial: two 5 g pieces cost 10 at the seed's rate of 1 a gram; a
         /// missing payee account is asked for first.</summary>
         [Fact]
