@@ -293,6 +293,22 @@ namespace Veldadex.Tests
             held.Close();
         }
 
+        // A buy of more than 32767 shares goes to the securities system (which refuses it here
+        // for want of cash: 40000 x 5.5 is more than the 100000 usable).
+        [Fact]
+        public void EtfBuyOrderOfMoreThan32767SharesIsSent()
+        {
+            var order = new veldadex.prinoro.form.rootnet.FrmStockOrder();
+            order.ShowForm("");
+            Boxes.Field<ComboBoxChar>(order, "cmbEtfInfo").SelectedItemValue = "518880";
+            Boxes.Field<RadioButton>(order, "rbBuy").Checked = true;
+            Boxes.Field<Control>(order, "tbnOrderPrice").Text = "5.5";
+            Boxes.Field<Control>(order, "tbcQty").Text = "40000";
+            Boxes.Field<Control>(order, "tbkbPassword").Text = "888888";
+            Assert.Contains("根网资金账户可用资金不足！", Boxes.Run(() => Boxes.Click(order, "btnOrder_Click")));
+            order.Close();
+        }
+
         [Fact]
         public void EtfRedemptionFreezesTheSharesAndNeedsEnoughOfThem()
         {
