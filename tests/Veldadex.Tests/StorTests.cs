@@ -328,6 +328,18 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
+        // The lease pickup of an account of type 3 (20000001) offers the pickup days (T5041) of its window.
+        [Fact]
+        public void LeasePickupOfAnAccountOfType3OffersThePickupDays()
+        {
+            Assert.Equal("00000000", Session.Login("20000001", "135790").rsp_code);
+            FrmLendTakeSheetDetail frm = new FrmLendTakeSheetDetail("DZJSEED0001", "Au99.99", "1000");
+            Assert.DoesNotContain("您好，当前不是提货日，不能提货！", Boxes.Run(() => Boxes.Call(frm, "FrmLendTakeSheetDetail_Load")));
+            Assert.NotEmpty(Boxes.Field<ComboBoxChar>(frm, "cmbTakeSheetDate").Items);
+            Assert.True(Boxes.Field<Control>(frm, "txtAppAmount").Enabled);
+            frm.Dispose();
+        }
+
         [Fact]
         public void PledgeCannotBeReviewedByTheTellerWhoEnteredItNorAppliedUnreviewed()
         {
