@@ -153,6 +153,36 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
+        // A return line's weight box takes decimals: a weight with a fraction is refused with a message.
+        [Fact]
+        public void LeaseReturnWithAWeightThatIsNoWholeNumberIsRefused()
+        {
+            ReqT5037 lend = new ReqT5037 { oper_flag = 2, lend_type = "1", lend_flag = "CC", out_cust_id = Global.CUST_ID, in_cust_id = "20000001",
+                contact_no = "ZJHT003", due_date = DateTime.Now.AddMonths(1).ToString("yyyyMMdd"), lend_rate = "0.02", days = "30",
+                lend_std_amt = 100, count = 1, stor_id = "S001", variety_id = "Au99.99",
+                alm_lend_flow_detail = Line("", Global.ACCT_NO, "S001", "Au99.99", "100") };
+            RspT5037 made = new RspT5037();
+            MsgUtil.TransForNormal(lend, made);
+            Assert.Equal("00000000", AsReviewer(new ReqT5037 { oper_flag = 8, local_lend_no = made.local_lend_no }, new RspT5037()));
+            MsgUtil.TransForNormal(new ReqT5037 { oper_flag = 5, local_lend_no = made.local_lend_no }, new RspT5037());
+
+            FrmLendReturn frm = new FrmLendReturn();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            ListViewGold leases = Boxes.Field<ListViewGold>(frm, "lsvCanCancelFlow");
+            int i = Enumerable.Range(0, leases.Items.Count).Single(n => leases.GetCellValue("local_lend_no", n) == made.local_lend_no);
+            FrmLendCancelDetail dlg = new FrmLendCancelDetail("A", leases.Items[i]);
+            Boxes.Call(dlg, "FrmLendCancelDetail_Load");
+            Control line = Boxes.Field<Panel>(dlg, "panel1").Controls["gbDetail0"];
+            line.Controls["txtCImpawnAcctNo0"].Text = Global.ACCT_NO;
+            ((ComboBoxChar)line.Controls["cmbStorId0"]).SelectedItemValue = "S001";
+            ((ComboBoxChar)line.Controls["cmbVarityType0"]).SelectedItemValue = "Au99.99";
+            line.Controls["txtCLendAmt0"].Text = "60.5";
+            Assert.Contains("租借还金重量必须为整数", Boxes.Run(() => Boxes.Click(dlg, "btnOK_Click")));
+            dlg.Dispose();
+            frm.Close();
+        }
+
         // 10.2 (trans3): a release line carries its store; no screen reviews a release: the back
         // office passes it (the console's review sends T5106 6), then the screen applies it.
         [Fact]
