@@ -486,6 +486,41 @@ namespace Veldadex.Tests
             list.Close();
         }
 
+        // 3.5: 修改 changes the row selected in the list (here by keyboard, with no cell clicked),
+        // not the row whose cell was clicked before.
+        [Fact]
+        public void ModifyChangesTheSelectedRow()
+        {
+            Start();
+            FrmConditionOrder list = new FrmConditionOrder();
+            list.ShowForm("");
+            Global.GFrmConditionOrder = null;   // an earlier test's list, closed, may hold it
+            Boxes.Call(list, "FrmConditionOrder_Load", null, EventArgs.Empty);
+            foreach (string value in new[] { "531", "532" })
+                MsgUtil.TransForNormal(new ReqT4075 { oper_flag = 2, acct_no = Trader, order_send_type = "5", prod_code = "Au(T+D)",
+                    exch_code = "4043", trigger_price_type = "last", operation = "<=", trigger_value = value, entr_price_type = "last",
+                    entr_price_offset_type = "1", entr_price_offset = "0", entr_amt = 1, due_date = Global.GExchDate, amt_type = "1" }, new RspT4075());
+            Boxes.Click(list, "btnQuery_Click");
+            DataGridView grid = Boxes.Field<DataGridView>(list, "dgvResult");
+            DataGridViewRow first = grid.Rows.Cast<DataGridViewRow>().Last(r => Convert.ToString(r.Cells[11].Value) == "531");
+            DataGridViewRow second = grid.Rows.Cast<DataGridViewRow>().Last(r => Convert.ToString(r.Cells[11].Value) == "532");
+            string firstSeq = Convert.ToString(first.Cells[2].Value), secondSeq = Convert.ToString(second.Cells[2].Value);
+            Boxes.Call(list, "dgvResult_CellContentClick", grid, new DataGridViewCellEventArgs(8, first.Index));
+            grid.ClearSelection();
+            second.Selected = true;
+            Assert.Contains("保存成功", Boxes.Run(() => Boxes.Click(list, "btnModify_Click"), f =>
+            {
+                Boxes.Field<TextBox>(f, "txtTriggerValue").Text = "533";
+                Boxes.Click(f, "btnSav_Click");
+                f.Close();
+            }));
+            Func<string, string> triggerOf = seq => Convert.ToString(grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[2].Value) == seq).Cells[11].Value);
+            Assert.Equal("533", triggerOf(secondSeq));
+            Assert.Equal("531", triggerOf(firstSeq));
+            list.Close();
+            Global.GFrmConditionOrder = null;   // the next list registers itself on Load
+        }
+
         // 3.9: the calculator's close trial for one deferred long lot shows one lot fewer, the
         // close fee of that lot (560 x 1000 g x 0.0008) and the usable funds after it (the lot's
         // margin and profit in, the fee out); 计算 for opening 2 lots at 560 shows their value,
