@@ -449,6 +449,31 @@ namespace Veldadex.Tests
             finally { msg.Dispose(); }
         }
 
+        /// <summary>8.1: 查看 on a pushed bulletin that the server no longer has (removed before it
+        /// is viewed) opens the empty bulletin box and closes the notice.</summary>
+        [Fact]
+        public void Viewing_a_removed_bulletin_closes_its_notice()
+        {
+            LoggedIn();
+            s_main.dealBcRecvMsg("#ApiName=onNewMemberBulletin#bulletin_id=B20261299#title=已撤下的公告#");
+            FrmMessage msg = Application.OpenForms.OfType<FrmMessage>().Last();
+            // 查看 acts only while the main window shows; its start-up and exit are not run here.
+            typeof(Form).GetEvent("Load").RemoveEventHandler(s_main, Delegate.CreateDelegate(typeof(EventHandler), s_main, "MainForLoad"));
+            typeof(Form).GetEvent("Shown").RemoveEventHandler(s_main, Delegate.CreateDelegate(typeof(EventHandler), s_main, "MainForm_Shown"));
+            typeof(Form).GetEvent("FormClosed").RemoveEventHandler(s_main, Delegate.CreateDelegate(typeof(FormClosedEventHandler), s_main, "MainForm_FormClosed"));
+            try
+            {
+                s_main.Visible = true;
+                Boxes.Run(() => Boxes.Click(msg, "btnView_Click"), f => f.Close());
+                Assert.True(msg.IsDisposed);
+            }
+            finally
+            {
+                s_main.Visible = false;
+                msg.Dispose();
+            }
+        }
+
         /// <summary>1.8: a trading-day change (onSysInit with the new day, then onSysStatChange of
         /// 代理金) shows the new day in the status bar.</summary>
         [Fact]
