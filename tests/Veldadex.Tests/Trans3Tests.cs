@@ -91,6 +91,8 @@ namespace Veldadex.Tests
             Pick(renewals, i);
             Assert.True(Boxes.Field<Button>(frm, "btnModify").Enabled);
             Assert.False(Boxes.Field<Button>(frm, "btnApply").Enabled);
+            // A click on another row first leaves nothing selected while this row stays ticked.
+            renewals.Items[i].Selected = false;
             Assert.Equal("00000000", Session.Login("40000001", Session.Password).rsp_code);
             Assert.Equal("00000000", SendTG502("oper_flag", "7", "local_no", no).rsp_code);
             Session.Login();
