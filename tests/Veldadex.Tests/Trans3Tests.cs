@@ -146,6 +146,31 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
+        // The return dialog's interest estimate (利息试算) runs from the lease's start (2025-11-01)
+        // to today and counts every day, also across the turn of the year.
+        [Fact]
+        public void ReturnInterestOfTheLeaseCountsEveryDaySinceItsStart()
+        {
+            var frm = new veldadex.trans3.form.stor.FrmLendReturn();
+            frm.ShowForm("");
+            FromEarly(frm, "dtQryStart");
+            Boxes.Click(frm, "btnQry_Click");
+            ListViewGold leases = List(frm, "lsvCanCancelFlow");
+            var ret = new veldadex.trans3.form.stor.FrmLendCancelDetail("A", leases.Items[Row(leases, "lend_check_no", Lease)]);
+            Boxes.Call(ret, "FrmLendCancelDetail_Load");
+            Control line = Boxes.Field<Panel>(ret, "panel1").Controls["gbDetail0"];
+            ((ComboBoxChar)line.Controls["cmbStorId0"]).SelectedItemValue = "S001";
+            ((ComboBoxChar)line.Controls["cmbVarityType0"]).SelectedItemValue = "Au99.99";
+            line.Controls["txtCLendAmt0"].Text = "1000";
+            line.Controls["txtTransPrice0"].Text = "365";
+            Assert.Empty(Boxes.Run(() => Boxes.Click(ret, "btnInterest_Click")));
+            // 1000 g at 365 and the lease's 3 % a year: 30.00 a day.
+            int days = (Boxes.Field<DateTimePicker>(ret, "dtpDueDate").Value - new DateTime(2025, 11, 1)).Days;
+            Assert.Equal(30m * days, decimal.Parse(Boxes.Field<Control>(ret, "txtInterest").Text));
+            ret.Dispose();
+            frm.Close();
+        }
+
         [Fact]
         public void StockTransferEnteredAndSubmittedOnTheScreenHandsTheStockOver()
         {
