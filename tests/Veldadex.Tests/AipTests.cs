@@ -243,6 +243,27 @@ namespace Veldadex.Tests
             Assert.True(veldadex.transAIPGS.form.FrmAipPlanManage.flag);
         }
 
+        // 13.2 first open of the session: the terms are shown, and once they are accepted the
+        // customer's plans are listed.
+        [Fact]
+        public void PlansAreListedOnceTheTermsAreAccepted()
+        {
+            var req = new ReqT8200013 { account_no = Acct, aip_prod_code = "AIP002", aip_mode = "1", aip_periods = "3", aip_amount = 800, customer_type = "2" };
+            var rsp = new RspT8200013();
+            MsgUtil.TransForNormal(req, rsp);
+            Assert.Equal("00000000", rsp.rsp_code);
+            veldadex.transAIPGS.form.FrmAipPlanManage.flag = false;
+            var f = Open(new veldadex.transAIPGS.form.FrmAipPlanManage());
+            Boxes.Run(() => f.ShowForm(""), terms =>
+            {
+                Boxes.Field<CheckBox>(terms, "cbAccept").Checked = true;
+                Boxes.Click(terms, "btnYes_Click");
+            });
+            Assert.False(f.IsDisposed);
+            var plans = Boxes.Field<DataGridView>(f, "lvPlan");
+            Assert.Contains(Enumerable.Range(0, plans.Rows.Count), r => Cell(plans, "protocol_id", r) == rsp.protocol_id);
+        }
+
         // 13.3 产品转换: grams move from AIP001 to AIP002 under the same protocol.
         [Fact]
         public void ConversionMovesGramsBetweenProducts()
