@@ -119,6 +119,27 @@ namespace Veldadex.Tests
             Assert.Equal(values, shown);
         }
 
+        // 6.1: a change of the pickup person alone on FrmCustNormalInfoPIM is sent and shown when
+        // the screen is opened again.
+        [Fact]
+        public void PickupPersonChangedAloneIsSent()
+        {
+            LoginAs(Session.User, Session.Password);
+            var frm = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
+            Quiet(() => frm.ShowForm(""));
+            string name = Boxes.Field<Control>(frm, "takeman1_name").Text == "钱七" ? "孙八" : "钱七";
+            Boxes.Field<ListViewGold>(frm, "dgvAccount").Items[0].Selected = true;
+            Boxes.Field<Control>(frm, "takeman1_name").Text = name;
+            var texts = Boxes.Run(() => Boxes.Click(frm, "btnModify_Click"));
+            frm.Close();
+            Assert.Contains("个人客户信息修改成功！", texts);
+
+            var again = new veldadex.transPIM.form.cust.FrmCustNormalInfoPIM();
+            Quiet(() => again.ShowForm(""));
+            Assert.Equal(name, Boxes.Field<Control>(again, "takeman1_name").Text);
+            again.Close();
+        }
+
         // 6.2: an unchanged screen is not sent.
         [Fact]
         public void UnchangedContactDetailsAreNotSent()
