@@ -1446,8 +1446,12 @@ namespace veldadex.trans.form.trader
             // A blank price is sent as 0. The on-screen note tells the user that no price means
             // the latest price.
             double price = 0;
-            if (txtPrice.Text.Trim().Length > 0)
-                price = Convert.ToDouble(txtPrice.Text.Trim());
+            if (txtPrice.Text.Trim().Length > 0 && !double.TryParse(txtPrice.Text.Trim(), out price))
+            {
+                CommUtil.ShowInfoMsg("请输入正确的委托价格！");
+                txtPrice.Focus();
+                return;
+            }
             reqT9540.acct_no = labAcctNo.Text.Trim();
             reqT9540.prod_code = cmbProdCode.SelectedItemValue.ToString();
             reqT9540.exch_type = cmbExchCode.SelectedItemValue.ToString();
