@@ -404,7 +404,7 @@ namespace veldadex.trans.form.trader
 			// they are null again.
 			if (Global.ALM_B_FARE == null || Global.ALM_M_FARE == null)
 			{
-				Do2040();
+				GetCustFareModel();
 			}
 			TBFieldPrice.Focus();
 			// The balance labels stay hidden until RefreshTradeQty finds a product, trade type and
@@ -603,13 +603,13 @@ namespace veldadex.trans.form.trader
 				{
 					double b1, b2, b3, b4, margin;
 					FareInfo fee1 = GetFeeInfo(pProdCodeId, "F00");
-					b1 = Do0988(pProdCodeId, MeasureUnit, Price, fee1);
+					b1 = CalculateFare(pProdCodeId, MeasureUnit, Price, fee1);
 					FareInfo margin1 = GetMarginInfo(pProdCodeId, "B00");
-					b2 = Do0988(pProdCodeId, MeasureUnit, Price, margin1);
+					b2 = CalculateFare(pProdCodeId, MeasureUnit, Price, margin1);
 					FareInfo fee2 = GetFeeInfo(pProdCodeId, exchType == "OPLG" ? "F01" : "F02");
-					b3 = Do0988(pProdCodeId, MeasureUnit, Price, fee2);
+					b3 = CalculateFare(pProdCodeId, MeasureUnit, Price, fee2);
 					FareInfo margin2 = GetMarginInfo(pProdCodeId, exchType == "OPLG" ? "B01" : "B02");
-					b4 = Do0988(pProdCodeId, MeasureUnit, Price, margin2);
+					b4 = CalculateFare(pProdCodeId, MeasureUnit, Price, margin2);
 					// The per-lot cost adds four parts: the common fee F00 and margin B00 plus the
 					// direction-specific fee and margin (F01/B01 for long, F02/B02 for short). A
 					// missing setting counts as 0.
@@ -668,7 +668,7 @@ namespace veldadex.trans.form.trader
 		/// <param name="in_price"></param>
 		/// <param name="fareInfo"></param>
 		/// <returns></returns>
-		private double Do0988(string prod_code, double measure_unit, double in_price, FareInfo fareInfo)
+		private double CalculateFare(string prod_code, double measure_unit, double in_price, FareInfo fareInfo)
 		{
 			double t_value;
 			try
@@ -806,7 +806,7 @@ namespace veldadex.trans.form.trader
 		/// <summary>
 		/// 调用2040方法，获取按商品的保证金率和费用。
 		/// </summary>
-		private void Do2040()
+		private void GetCustFareModel()
 		{
 			ReqT2040 reqBase = new ReqT2040();
 			RspT2040 rspBase = new RspT2040();
