@@ -97,7 +97,7 @@ namespace veldadex.trans.form.trader
             }
         }
 
-        private void FrmCustProxyStatuManager_Shown(object sender, EventArgs e)
+        private void FrmCustBatchTrade_Shown(object sender, EventArgs e)
         {
             tbAcctNo.Focus();
             this.BackColor = Global.GBackColor;

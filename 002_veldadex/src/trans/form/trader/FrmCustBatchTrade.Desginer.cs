@@ -580,7 +580,7 @@ namespace veldadex.trans.form.trader
             Name = "FrmCustBatchTrade";
             Text = "客户批量交易";
             Load += FrmCustBatchTrade_Load;
-            Shown += FrmCustProxyStatuManager_Shown;
+            Shown += FrmCustBatchTrade_Shown;
             groupBoxGold1.ResumeLayout(false);
             groupBoxGold1.PerformLayout();
             group_cash_info.ResumeLayout(false);
