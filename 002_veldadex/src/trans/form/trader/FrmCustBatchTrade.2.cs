@@ -143,7 +143,7 @@ namespace veldadex.trans.form.trader
 			{
 				return;
 			}
-			searchCustInfo((string)this.tbAcctNo.Text);
+			searchCustInfo(this.tbAcctNo.Text);
 			
 		}
 
@@ -162,21 +162,21 @@ namespace veldadex.trans.form.trader
 			sParam = "";
 			strResult = new String[17];
 			strResult[0] = "请确认以下委托:\n第一笔 账户:";
-			strResult[1] = (String)this.lblAcctNoInfo.Text;
+			strResult[1] = this.lblAcctNoInfo.Text;
 			strResult[2] = "\n代码:";
-			strResult[3] = (String)this.cmbProdCode.Text;
+			strResult[3] = this.cmbProdCode.Text;
 			strResult[4] = "\n交易所:";
-			strResult[5] = (String)this.cmbExchCode.Text;
+			strResult[5] = this.cmbExchCode.Text;
 			strResult[6] = "\n数量:";
-			strResult[7] = (String)this.txtAmount.Text;
+			strResult[7] = this.txtAmount.Text;
 			strResult[8] = "\n\n第二笔 账户:";
-			strResult[9] = (String)this.lblAcctNoInfo.Text;
+			strResult[9] = this.lblAcctNoInfo.Text;
 			strResult[10]= "\n代码:";
-			strResult[11]= (String)this.cmbProdCode1.Text;
+			strResult[11]= this.cmbProdCode1.Text;
 			strResult[12]= "\n交易所:";
-			strResult[13]= (String)this.cmbExchCode1.Text;
+			strResult[13]= this.cmbExchCode1.Text;
 			strResult[14]= "\n数量:";
-			strResult[15]= (String)this.txtAmount1.Text;
+			strResult[15]= this.txtAmount1.Text;
 			strResult[16]= "\n\n是否提交?";
 			sParam = String.Concat(strResult);
 
@@ -186,25 +186,25 @@ namespace veldadex.trans.form.trader
 			{
 				strResult = new String[21];
 				strResult[0] = "请确认以下委托:\n第一笔 账户:";
-				strResult[1] = (String)this.lblAcctNoInfo.Text;
+				strResult[1] = this.lblAcctNoInfo.Text;
 				strResult[2] = "\n代码:";
-				strResult[3] = (String)this.cmbProdCode.Text;
+				strResult[3] = this.cmbProdCode.Text;
 				strResult[4] = "\n交易所:";
-				strResult[5] = (String)this.cmbExchCode.Text;
+				strResult[5] = this.cmbExchCode.Text;
 				strResult[6] = "\n价格:";
-				strResult[7] = (String)this.txtPrice.Text;
+				strResult[7] = this.txtPrice.Text;
 				strResult[8] = "\n数量:";
-				strResult[9] = (String)this.txtAmount.Text;
+				strResult[9] = this.txtAmount.Text;
 				strResult[10]= "\n\n第二笔 账户:";
-				strResult[11]= (String)this.lblAcctNoInfo.Text;
+				strResult[11]= this.lblAcctNoInfo.Text;
 				strResult[12]= "\n代码:";
-				strResult[13]= (String)this.cmbProdCode1.Text;
+				strResult[13]= this.cmbProdCode1.Text;
 				strResult[14]= "\n交易所:";
-				strResult[15]= (String)this.cmbExchCode1.Text;
+				strResult[15]= this.cmbExchCode1.Text;
 				strResult[16]= "\n价格:";
-				strResult[17]= (String)this.txtPrice1.Text;
+				strResult[17]= this.txtPrice1.Text;
 				strResult[18]= "\n数量:";
-				strResult[19]= (String)this.txtAmount1.Text;
+				strResult[19]= this.txtAmount1.Text;
 				strResult[20]= "\n\n是否提交?";
 				sParam = String.Concat(strResult);
 			}
@@ -225,16 +225,16 @@ namespace veldadex.trans.form.trader
 			// first result, so the second is always sent once confirmed.
 			this.TraderOrder("1050",(String)cmbProdCode.SelectedValue,
 				(String)cmbExchCode.SelectedValue ,
-				(String)txtPrice.Text,
-				(String)txtAmount.Text );
+				txtPrice.Text,
+				txtAmount.Text );
 			this.TraderOrder("1050",(String)cmbProdCode1.SelectedValue,
 				(String)cmbExchCode1.SelectedValue ,
-				(String)txtPrice1.Text,
-				(String)txtAmount1.Text );
+				txtPrice1.Text,
+				txtAmount1.Text );
 			this.ShowMsgInfo(this.sMsgInfo);
 			// Reloads the account shown in lblAcctNoInfo so balances and status reflect the orders
 			// just sent.
-			this.searchCustInfo((String)this.lblAcctNoInfo.Text);
+			this.searchCustInfo(this.lblAcctNoInfo.Text);
 		}
 	}
 }

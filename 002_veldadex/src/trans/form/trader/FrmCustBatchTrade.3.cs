@@ -77,13 +77,11 @@ namespace veldadex.trans.form.trader
             // two orders' results build one message.
             if (m_rspP4001.rsp_code == "0")
             {
-                string str = sMsgInfo;
-                sMsgInfo = str + "ϵļ, ˵Ϊ" + num + ", ɹ, а˺ ";
+                sMsgInfo += "ϵļ, ˵Ϊ" + num + ", ɹ, а˺ ";
             }
             else
             {
-                string str = sMsgInfo;
-                sMsgInfo = str + "ϵļ, ˵Ϊ" + num + ", ʧ, ԭ "+ m_rspP4001.rsp_msg+" \n";
+                sMsgInfo += "ϵļ, ˵Ϊ" + num + ", ʧ, ԭ "+ m_rspP4001.rsp_msg+" \n";
             }
         }
 
