@@ -980,7 +980,7 @@ namespace veldadex.trans.form.trader
                 // The value arriving here has already been through QueryFormat.FmtMoney, so that
                 // formatted text must still parse as a decimal or this throws. Zero counts as a
                 // gain and is shown in red; only negatives turn green.
-                if (decimal.Parse(value) >= (decimal)0)
+                if (decimal.Parse(value) >= 0)
                 {
                     row.Cells[1].Style.ForeColor = System.Drawing.Color.Red;
                 }

@@ -2595,7 +2595,7 @@ namespace veldadex.trans.form.trader
 						// CompareTo returns 1 only for fees above zero, so zero or NaN fees end up
 						// here. The form is closed because orders without a configured fare are
 						// refused.
-						if (!(fees.CompareTo((double)0) == 1))
+						if (!(fees.CompareTo(0.0) == 1))
                         {
                             veldadex.comm.CommUtil.ShowErrMsg("该产品未设置手续费，不允许进行交易！");
                             this.Close();
@@ -2771,7 +2771,7 @@ namespace veldadex.trans.form.trader
                 // A missing fare row or empty value means no charge. Callers treat a 0 result as
                 // "no fee" and not as an error.
                 if (fi == null || fi.fare_value.Trim() == string.Empty)
-                    return (double)0;
+                    return 0;
                 
                 double fare = double.Parse(fi.fare_value);
 
@@ -2783,31 +2783,31 @@ namespace veldadex.trans.form.trader
                     // 1000 gives 3.2.
                     if (prod_code == "Ag99.9" || prod_code == "Ag(T+D)")
                     {
-                        return (double)fare * price * unite / 1000;
+                        return fare * price * unite / 1000;
                     }
                     
-                    return (double)fare * price * unite;
+                    return fare * price * unite;
                 }
                 //按克
                 else if (fi.fare_mode_id.Trim() == "2")
                 {
                     // Mode 2 scales with the measure unit only and ignores price. For example, 0.5
                     // * 1000 gives 500.
-                    return (double)fare * unite;
+                    return fare * unite;
                 }
                 //按手
                 else if (fi.fare_mode_id.Trim() == "3")
                 {
                     // Mode 3 is a flat amount per lot.
-                    return (double)fare;
+                    return fare;
                 }
                 
                 // Any other mode id, and any parse error caught below, is charged as 0.
-                return (double)0;
+                return 0;
             }
             catch
             {
-                return (double)0;
+                return 0;
             }
         }
         

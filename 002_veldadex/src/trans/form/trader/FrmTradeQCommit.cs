@@ -371,7 +371,7 @@ namespace veldadex.trans.form.trader
 			RspT1020 rsp1020 = Global.GRSP1020;
 			if (rsp1020 != null && MsgUtil.CheckRspCode(rsp1020))
 			{
-				alCode = (ArrayList)rsp1020.htm_td_info.ToArrayList(rsp1020.GetType());
+				alCode = rsp1020.htm_td_info.ToArrayList(rsp1020.GetType());
 			}
 			// The injected values are only applied when products are loaded. If the injected
 			// product is not in the list, nothing is selected and the dialog closes.
