@@ -107,7 +107,7 @@ namespace veldadex.transAIPGS.form
             // close the form if loading fails.
             initAipPlan(true);
             // This starts in query mode: the inputs are locked and only Add is available.
-            this.setButtonEnable(1);
+            this.setButtonEnable(QUERY_FLAG);
 
         }
 

@@ -308,7 +308,7 @@ namespace veldadex.talmera.form.other
             m_reqT5101 = new ReqT5101();
             m_rspT5101 = new RspT5101();
 
-            m_reqT5101.oper_flag = 1;
+            m_reqT5101.oper_flag = INI_FLAG;
             m_reqT5101.local_sheet_no = txtQrySheetNo.Text.Trim();
             m_reqT5101.cust_id = Global.GReqHead.user_id;
             m_reqT5101.start_date = dtpQryStartdate.Value.ToString("yyyyMMdd");
@@ -369,7 +369,7 @@ namespace veldadex.talmera.form.other
         {
             m_reqT5101 = new ReqT5101();
             m_rspT5101 = new RspT5101(); ;
-            m_reqT5101.oper_flag = 2;
+            m_reqT5101.oper_flag = APP_FLAG;
             m_reqT5101.app_record = Global.GReqHead.user_id;
             m_reqT5101.acct_no = Global.GReqHead.user_id;
             m_reqT5101.cust_id = m_reqT5101.acct_no;
@@ -427,7 +427,7 @@ namespace veldadex.talmera.form.other
                 m_rspT5101 = new RspT5101();
                 m_reqT5101.local_sheet_no = Convert.ToString(dgvInFlow.CurrentRow.Cells["local_sheet_no"].Value);
                 m_reqT5101.acct_no = Convert.ToString(dgvInFlow.CurrentRow.Cells["acct_no"].Value);
-                m_reqT5101.oper_flag = 3;
+                m_reqT5101.oper_flag = DEL_FLAG;
                 m_reqT5101.take_man = Convert.ToString(dgvInFlow.CurrentRow.Cells["take_man"].Value);
 
                 MsgUtil.TransForNormal(m_reqT5101, m_rspT5101);

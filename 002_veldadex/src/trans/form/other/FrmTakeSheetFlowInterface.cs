@@ -314,7 +314,7 @@ namespace veldadex.trans.form.other
             m_reqT5101 = new ReqT5101();
             m_rspT5101 = new RspT5101();
 
-            m_reqT5101.oper_flag = 1;
+            m_reqT5101.oper_flag = INI_FLAG;
             m_reqT5101.local_sheet_no = txtQrySheetNo.Text.Trim();
             m_reqT5101.cust_id = Global.GReqHead.user_id;
             // Both bounds are sent as eight-digit year, month, day strings.
@@ -383,7 +383,7 @@ namespace veldadex.trans.form.other
                     m_reqT5101 = new ReqT5101();
                     m_rspT5101 = new RspT5101();
 
-                    m_reqT5101.oper_flag = 2;
+                    m_reqT5101.oper_flag = APP_FLAG;
                     // The gbDetail inputs carry Tags equal to request field names (city_code,
                     // stor_id, variety_id, app_amount, take_man, cert_type_id, cert_num, app_pwd),
                     // and the whole box is handed to BindControlToMsg.
@@ -431,7 +431,7 @@ namespace veldadex.trans.form.other
                     // stay in the grid.
                     m_reqT5101.local_sheet_no = Convert.ToString(dgvInFlow.CurrentRow.Cells["local_sheet_no"].Value);
                     m_reqT5101.acct_no = Convert.ToString(dgvInFlow.CurrentRow.Cells["acct_no"].Value);
-                    m_reqT5101.oper_flag = 3;
+                    m_reqT5101.oper_flag = DEL_FLAG;
                     m_reqT5101.take_man = Convert.ToString(dgvInFlow.CurrentRow.Cells["take_man"].Value);
                     MsgUtil.TransForNormal(m_reqT5101, m_rspT5101);
                     if (MsgUtil.CheckRspCode(m_rspT5101))

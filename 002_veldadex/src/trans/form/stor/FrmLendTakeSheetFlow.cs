@@ -361,7 +361,7 @@ namespace veldadex.trans.form.stor
             m_reqT5101 = new ReqT5101();
             m_rspT5101 = new RspT5101();
 
-            m_reqT5101.oper_flag = 1;
+            m_reqT5101.oper_flag = INI_FLAG;
             // The pickup list is always queried for the logged-in user id.
             m_reqT5101.acct_no = Global.GReqHead.user_id;
             // "any" is sent as the lease filter when no lease is chosen. A specific lend_check_no
@@ -472,7 +472,7 @@ namespace veldadex.trans.form.stor
                     
                     // oper_flag 3 on T5101 is the withdraw request, and 1 is the list query in
                     // qryTakeSheetFlow. This pairs with DEL_FLAG = 3 and INI_FLAG = 1.
-                    m_reqT5101.oper_flag = 3;
+                    m_reqT5101.oper_flag = DEL_FLAG;
                     m_reqT5101.take_man=Convert.ToString(dgvInFlow.CurrentRow.Cells["take_man"].Value);
                     MsgUtil.TransForNormal(m_reqT5101, m_rspT5101);
                     if (MsgUtil.CheckRspCode(m_rspT5101))
