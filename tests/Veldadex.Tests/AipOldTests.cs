@@ -10,9 +10,9 @@ using Xunit;
 namespace Veldadex.Tests
 {
     /// <summary>
-    /// The older regular-investment (定投) screens of aipgold (JOBS 13.1/13.2) with the
+    /// The older regular-investment (定投) screens of aipgold with the
     /// accumulation customer 30000001 (savings account 6222020000000003, 10 g of 积存金 AIP001 at
-    /// the published price 560.00), and the physical-gold custom products (JOBS 12.3) with
+    /// the published price 560.00), and the physical-gold custom products with
     /// 10000001 (account 6222020000000011, trading password 123456), driven through the screens'
     /// own handlers against the stand-in. Boxes answers the message boxes Yes/OK.
     /// </summary>

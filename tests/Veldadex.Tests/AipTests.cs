@@ -13,7 +13,7 @@ using Xunit;
 namespace Veldadex.Tests
 {
     /// <summary>
-    /// Accumulation gold (积存金, JOBS 13): the transAIPGS screens and the transRCS hedge task,
+    /// Accumulation gold (积存金): the transAIPGS screens and the transRCS hedge task,
     /// driven through their own handlers against the stand-in. Message boxes the screens raise are
     /// answered by the shared answerer (Boxes) and their texts recorded.
     /// </summary>
@@ -100,7 +100,7 @@ namespace Veldadex.Tests
             return rsp;
         }
 
-        // 13.1 主动积存 then 库存卖出 through the commit dialogs; both show in FrmAipDetail.
+        // 主动积存 then 库存卖出 through the commit dialogs; both show in FrmAipDetail.
         [Fact]
         public void BuyAndSellChangeTheHoldingsFrmAipDetailShows()
         {
@@ -134,7 +134,7 @@ namespace Veldadex.Tests
             Assert.Equal(detailBefore + bought - 3, DetailGrams(), 4);
         }
 
-        // 13.1 the screen's own checks: nothing is sent for a zero amount or a zero sell weight.
+        // The screen's own checks: nothing is sent for a zero amount or a zero sell weight.
         [Fact]
         public void ZeroBuyAndZeroSellAreRefusedByTheScreen()
         {
@@ -159,7 +159,7 @@ namespace Veldadex.Tests
             Assert.Equal(before, Holding(trade), 4);
         }
 
-        // 13.1 the stand-in's rule the buy dialog relies on: a stale price is answered DT2086
+        // The stand-in's rule the buy dialog relies on: a stale price is answered DT2086
         // with the new price, and nothing is bought.
         [Fact]
         public void BuyAtAStalePriceGetsTheNewPrice()
@@ -172,7 +172,7 @@ namespace Veldadex.Tests
             Assert.Equal(p.sell_price, rsp.new_price_margin, 2);
         }
 
-        // 13.2 积存计划: add, list, end through FrmAipPlanManage (terms already accepted).
+        // 积存计划: add, list, end through FrmAipPlanManage (terms already accepted).
         [Fact]
         public void PlanIsCreatedListedAndEnded()
         {
@@ -203,7 +203,7 @@ namespace Veldadex.Tests
             Assert.DoesNotContain(Enumerable.Range(0, plans.Rows.Count), r => Cell(plans, "protocol_id", r) == protocol);
         }
 
-        // 13.2 按重量积存: AIP001 (aip_mode 3) takes a plan by weight in the weight box the screen
+        // 按重量积存: AIP001 (aip_mode 3) takes a plan by weight in the weight box the screen
         // shows; an empty weight is asked for first.
         [Fact]
         public void PlanByWeightIsAdded()
@@ -230,7 +230,7 @@ namespace Veldadex.Tests
             Assert.Equal(2.5, Convert.ToDouble(Cell(plans, "aip_amount", row)));
         }
 
-        // 13.2 the terms window FrmAipPlanManage opens: accepting sets its flag.
+        // The terms window FrmAipPlanManage opens: accepting sets its flag.
         [Fact]
         public void AcceptingTheTermsLetsThePlansShow()
         {
@@ -243,7 +243,7 @@ namespace Veldadex.Tests
             Assert.True(veldadex.transAIPGS.form.FrmAipPlanManage.flag);
         }
 
-        // 13.2 first open of the session: the terms are shown, and once they are accepted the
+        // First open of the session: the terms are shown, and once they are accepted the
         // customer's plans are listed.
         [Fact]
         public void PlansAreListedOnceTheTermsAreAccepted()
@@ -264,7 +264,7 @@ namespace Veldadex.Tests
             Assert.Contains(Enumerable.Range(0, plans.Rows.Count), r => Cell(plans, "protocol_id", r) == rsp.protocol_id);
         }
 
-        // 13.3 产品转换: grams move from AIP001 to AIP002 under the same protocol.
+        // 产品转换: grams move from AIP001 to AIP002 under the same protocol.
         [Fact]
         public void ConversionMovesGramsBetweenProducts()
         {
@@ -294,8 +294,8 @@ namespace Veldadex.Tests
             Assert.Equal(out0 - 2, grams("AIP001"), 4);
             Assert.Equal(in0 + 2, grams("AIP002"), 4);
         }
-        // 13.4 预约兑换 takes the pieces' weight from the holding; 撤销 (FrmPickupGoodsCancle) gives it back.
-        // 13.5 FrmAipDetail's history keeps the seed day's cost, and the cancel leaves the cost as it was.
+        // 预约兑换 takes the pieces' weight from the holding; 撤销 (FrmPickupGoodsCancle) gives it back.
+        // FrmAipDetail's history keeps the seed day's cost, and the cancel leaves the cost as it was.
         [Fact]
         public void RedemptionTakesGramsAndCancelReturnsThem()
         {
@@ -339,7 +339,7 @@ namespace Veldadex.Tests
             Assert.Equal(costs.Last().Split(' ')[1], DetailCosts().Last().Split(' ')[1]);
         }
 
-        // 13.5 积存试算: target weight at the reference price spread over the instalments.
+        // 积存试算: target weight at the reference price spread over the instalments.
         [Fact]
         public void TrialCalculationSpreadsTheTargetOverTheInstalments()
         {
@@ -357,7 +357,7 @@ namespace Veldadex.Tests
             Assert.Equal(DateTime.Now.Date.AddMonths(3).ToString("yyyyMMdd"), Cell(g, "start_date", 3));
         }
 
-        // 13.6 积存金交易任务: a buy of the day raises the unplanned exposure the dealer must cover.
+        // 积存金交易任务: a buy of the day raises the unplanned exposure the dealer must cover.
         [Fact]
         public void HedgeTaskShowsTheDaysAccumulationExposure()
         {

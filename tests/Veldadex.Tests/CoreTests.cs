@@ -35,7 +35,7 @@ namespace Veldadex.Tests
             Global.GMainForm = s_main;
         }
 
-        // Issue B: the text a message sends (ToString) read back by Parse, field by field by type.
+        // The text a message sends (ToString) read back by Parse, field by field by type.
         [Fact]
         public void Message_text_parses_back_into_strings_numbers_lists_and_tables()
         {
@@ -62,7 +62,7 @@ namespace Veldadex.Tests
             Assert.Equal("W2", got.htm_lend_flow_detail_cancel[1]["flow_no"]);
         }
 
-        // Issue C: menu rows as the login reply carries them (a folder and a screen under it) make
+        // Menu rows as the login reply carries them (a folder and a screen under it) make
         // the tree; a click on the screen's row opens the form the row names with its parameter.
         [Fact]
         public void Menu_rows_build_the_tree_and_a_click_opens_the_named_screen()
@@ -99,7 +99,7 @@ namespace Veldadex.Tests
             Assert.Equal("s", box.SelectedItemValue);
         }
 
-        // Issue D: a login reply's text read back by the reply's own Parse.
+        // A login reply's text read back by the reply's own Parse.
         [Fact]
         public void Login_reply_text_parses_into_its_menu_list_and_server_table()
         {
@@ -119,7 +119,7 @@ namespace Veldadex.Tests
             Assert.Equal("local", rsp.htm_server_info[0]["server_name"]);
         }
 
-        // Issue D: an order return of a kind the stand-in does not push (exchange-for-physical
+        // An order return of a kind the stand-in does not push (exchange-for-physical
         // application) goes through the handler BusiClassMap names into the order grid.
         [Fact]
         public void Order_return_push_lands_in_the_order_grid()
@@ -136,7 +136,7 @@ namespace Veldadex.Tests
             Assert.Equal("3", Convert.ToString(row.Cells["remain_amount"].Value));
         }
 
-        // Issue E: settings files through the kernel32 stand-in.
+        // Settings files through the kernel32 stand-in.
         [Fact]
         public void Ini_values_are_written_and_read_back_and_Config_ini_is_read()
         {
@@ -160,7 +160,7 @@ namespace Veldadex.Tests
             finally { File.WriteAllBytes(cfg, saved); }
         }
 
-        // Issue E: (ExcelUtil's export is read back with NPOI in QueryTests.) The report form
+        // (ExcelUtil's export is read back with NPOI in QueryTests.) The report form
         // shows the data table it is given.
         [Fact]
         public void Report_form_shows_the_rows_of_its_data_source()
@@ -193,7 +193,7 @@ namespace Veldadex.Tests
             }
         }
 
-        // Issue G: the stand-in offers ErrorCode.ini 1.0.1 (update.config has 1.0.0); the update
+        // The stand-in offers ErrorCode.ini 1.0.1 (update.config has 1.0.0); the update
         // server list is as FrmLogin.GetUpdateServerList makes it, pointing at the stand-in.
         // AutoUpdater works in Global.LOCAL_APP_PATH, the test's program folder.
         [Fact]

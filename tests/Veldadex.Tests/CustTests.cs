@@ -33,7 +33,7 @@ namespace Veldadex.Tests
             Assert.Equal("00000000", Session.Login(user, pwd).rsp_code);
         }
 
-        // 1.9: the login password changed on FrmPwdModifyPIM is the one the next login checks;
+        // The login password changed on FrmPwdModifyPIM is the one the next login checks;
         // the push link, which still carries the hash the login took, registers again (连接).
         [Fact]
         public void PasswordChangeTakesEffectAtNextLogin()
@@ -69,7 +69,7 @@ namespace Veldadex.Tests
             }
         }
 
-        // 6.2 and 6.1: contact details saved on the agency screen are shown changed when the
+        // Contact details saved on the agency screen are shown changed when the
         // screen is opened again, and on the PIM customer screen.
         [Fact]
         public void ContactDetailsSavedShowOnReopenAndOnPimScreen()
@@ -95,7 +95,7 @@ namespace Veldadex.Tests
             pim.Close();
         }
 
-        // 6.1: the phone number and pickup person changed on 客户信息 (FrmCustInfoManager, T8000004)
+        // The phone number and pickup person changed on 客户信息 (FrmCustInfoManager, T8000004)
         // are shown when it is opened again.
         [Fact]
         public void CustInfoKeepsChangedPhoneAndPickupPerson()
@@ -119,7 +119,7 @@ namespace Veldadex.Tests
             Assert.Equal(values, shown);
         }
 
-        // 6.1: a change of the pickup person alone on FrmCustNormalInfoPIM is sent and shown when
+        // A change of the pickup person alone on FrmCustNormalInfoPIM is sent and shown when
         // the screen is opened again.
         [Fact]
         public void PickupPersonChangedAloneIsSent()
@@ -140,7 +140,7 @@ namespace Veldadex.Tests
             again.Close();
         }
 
-        // 6.2: an unchanged screen is not sent.
+        // An unchanged screen is not sent.
         [Fact]
         public void UnchangedContactDetailsAreNotSent()
         {
@@ -152,7 +152,7 @@ namespace Veldadex.Tests
             Assert.Equal(new[] { "客户信息没有改变" }, texts);
         }
 
-        // 6.2: a pickup person added in FrmGoldTakerModify (opened from the corporate screen) and
+        // A pickup person added in FrmGoldTakerModify (opened from the corporate screen) and
         // saved there with 修改 is shown when the screen is opened again.
         [Fact]
         public void PickupPersonIsAddedAndKept()
@@ -179,7 +179,7 @@ namespace Veldadex.Tests
             again.Close();
         }
 
-        // 6.2: 修改提金人 opens with the persons ticked on the corporate screen; one added there
+        // 修改提金人 opens with the persons ticked on the corporate screen; one added there
         // (a 本国护照) is then changed, keeps its type, and the others stay.
         [Fact]
         public void PickupPersonsOnFileAreChangedAndKept()
@@ -214,7 +214,7 @@ namespace Veldadex.Tests
             corp.Close();
         }
 
-        // 6.4: 查询 on the fee-rate detail screen lists the account's fee rows (T2001).
+        // 查询 on the fee-rate detail screen lists the account's fee rows (T2001).
         [Fact]
         public void FeeRateDetailListsTheRows()
         {
@@ -233,7 +233,7 @@ namespace Veldadex.Tests
             return Boxes.Field<DataGridView>(frm, "dgvPercent");
         }
 
-        // 6.3: shares that do not total 100% are refused by the screen; a list that does is saved
+        // Shares that do not total 100% are refused by the screen; a list that does is saved
         // and read back.
         [Fact]
         public void ManagerSharesMustTotal100()
@@ -264,7 +264,7 @@ namespace Veldadex.Tests
             again.Close();
         }
 
-        // 6.3 (PIM): the manager of an account's line of business is changed and read back.
+        // PIM: the manager of an account's line of business is changed and read back.
         [Fact]
         public void PimManagerChangeIsReadBack()
         {
@@ -298,7 +298,7 @@ namespace Veldadex.Tests
             if (!dlg.IsDisposed) dlg.Close();
         }
 
-        // 6.1: an account suspended on the customer screen is listed suspended; a wrong password
+        // An account suspended on the customer screen is listed suspended; a wrong password
         // or a second suspension changes nothing. (The dialog's 恢复账户 box is hidden, disabled
         // and not wired in its designer, so the restore is sent here as the dialog would send it.)
         [Fact]
@@ -337,7 +337,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 6.2: the corporate data screen (M510500) shows the opening day without its time.
+        // The corporate data screen (M510500) shows the opening day without its time.
         [Fact]
         public void CorporationInfoShowsTheOpeningDay()
         {
@@ -348,7 +348,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 14.1: a contest is joined, listed, left, and cannot be joined again.
+        // A contest is joined, listed, left, and cannot be joined again.
         [Fact]
         public void ContestIsJoinedListedAndLeft()
         {
@@ -397,7 +397,7 @@ namespace Veldadex.Tests
             join.Close();
         }
 
-        // 7.3: the long P&L total is (last - open average) * lots * grams per lot; silver, priced
+        // The long P&L total is (last - open average) * lots * grams per lot; silver, priced
         // per kilogram, divided by 1000.
         [Fact]
         public void PositionProfitUsesLastPrice()
@@ -417,7 +417,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 7.4: the deferred-compensation rates of the dates given come back (not the 3rd's), the
+        // The deferred-compensation rates of the dates given come back (not the 3rd's), the
         // all-contract code shown as such.
         [Fact]
         public void DeferredFeeRatesAreListed()
@@ -434,7 +434,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 7.5: an OTC deal is added, listed, then delivered once.
+        // An OTC deal is added, listed, then delivered once.
         [Fact]
         public void OtcDealIsAddedAndDelivered()
         {

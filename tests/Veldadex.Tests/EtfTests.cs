@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Veldadex.Tests
 {
-    /// <summary>Gold ETF screens (11.1) against the stand-in (Trans.Etf.cs, seed.etf.txt): fund
+    /// <summary>Gold ETF screens against the stand-in (Trans.Etf.cs, seed.etf.txt): fund
     /// 518880 trades (申购 / 赎回), 159934 is in its subscription period (认购).</summary>
     public class EtfTests
     {

@@ -74,7 +74,7 @@ namespace Veldadex.Tests
             Boxes.Set(frm, "TellerName", "");
             Boxes.Set(frm, "PassWord", pwd);
             Boxes.Set(frm, "UserIdType", "1");
-            // The stand-in offers its update list's newer version (1.3); 继续登录 goes on without it.
+            // The stand-in offers its update list's newer version; 继续登录 goes on without it.
             Boxes.Modal["FrmUpdateDialog"] = f => { s_updateOffers++; Boxes.Click(f, "btnLogin_Click"); };
             // A process logs in once (log off restarts it), so an earlier login's menu sets are
             // dropped.
@@ -100,7 +100,7 @@ namespace Veldadex.Tests
             Assert.NotNull(s_main.goldTreeView.GetTreeNode("M010000"));
             // The push link is registered with what the login kept.
             Assert.Equal(Global.GPassWord, Global.GBcMsgReqLink.user_pwd);
-            // 1.3: update.config's 1.0.0 is below the list's 1.0.1, so the update was offered; a
+            // update.config's 1.0.0 is below the list's 1.0.1, so the update was offered; a
             // client that has 1.0.1 is offered nothing.
             Assert.Equal(1, s_updateOffers);
             string cfg = Path.Combine(Global.LOCAL_APP_PATH, "update.config"), saved = File.ReadAllText(cfg);
@@ -168,7 +168,7 @@ namespace Veldadex.Tests
             Assert.Contains("B20261201", UnreadIds());
         }
 
-        /// <summary>7.2: the daily-statement reminder's 查看 (MainForm.TriggerOpenForm) while the
+        /// <summary>The daily-statement reminder's 查看 (MainForm.TriggerOpenForm) while the
         /// physical-gold tree is shown: the tree switches to the agency menu that holds the
         /// statement's row, and the statement opens.</summary>
         [Fact]
@@ -210,9 +210,9 @@ namespace Veldadex.Tests
         /// <summary>A stand-in that pushes quotes (the session's one is quiet): BroadcastServer
         /// links to its market port, registers, and the quote it receives reaches the quote
         /// handler through MainForm.dealBcRecvMsg, which keeps it in GHtInstQuotation; so do the
-        /// contracts' states sent at link time and the delivery quotes (2.1), a falling quote's
+        /// contracts' states sent at link time and the delivery quotes, a falling quote's
         /// rate comes unsigned (the board adds the "-"), and the status bar shows the link up
-        /// and, when that server goes, down (1.8).</summary>
+        /// and, when that server goes, down.</summary>
         [Fact]
         public void Quote_push_arrives_through_BroadcastServer_and_reaches_its_handler()
         {
@@ -286,7 +286,7 @@ namespace Veldadex.Tests
             return s_main.goldTreeView.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
         }
 
-        /// <summary>1.4: 实物金/代理金 rebuild the tree from their cached menu set; a set the
+        /// <summary>实物金/代理金 rebuild the tree from their cached menu set; a set the
         /// customer does not have leaves the tree empty and says so.</summary>
         [Fact]
         public void Business_buttons_rebuild_the_tree_and_an_absent_set_is_refused()
@@ -312,7 +312,7 @@ namespace Veldadex.Tests
             finally { veldadex.dbcache.DBCache.htTableCache["AipMenuInfo"] = aip; }
         }
 
-        /// <summary>1.5: the heart of a screen adds its menu row to the favourites, saves the
+        /// <summary>The heart of a screen adds its menu row to the favourites, saves the
         /// user's ConfigFaver.ini and, in 常用交易 mode, the tree shows it.</summary>
         [Fact]
         public void Heart_adds_a_favourite_saved_to_the_users_file_and_shown_by_the_common_view()
@@ -345,7 +345,7 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>1.6: the lock hides the main window and the modeless forms behind the lock
+        /// <summary>The lock hides the main window and the modeless forms behind the lock
         /// form SBusiClassMap names; a wrong password is refused, the right one shows them again.</summary>
         [Fact]
         public void Lock_refuses_a_wrong_password_and_the_right_one_shows_the_window_again()
@@ -388,7 +388,7 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>1.7 exit: 退出 closes the main window, and its closing asks first. What the
+        /// <summary>Exit: 退出 closes the main window, and its closing asks first. What the
         /// close then runs (MainForm_FormClosed: T8004002, then Application.Exit) is not run
         /// here: Application.Exit would close every form of the test host and end its loop.</summary>
         [Fact]
@@ -403,7 +403,7 @@ namespace Veldadex.Tests
             s_main.open = false;
         }
 
-        /// <summary>1.7 forced logout: the push onForceLogout reaches BcTransonForceLogout, which
+        /// <summary>Forced logout: the push onForceLogout reaches BcTransonForceLogout, which
         /// shows the server's text and closes the main window without asking and without the
         /// logout request. A main window without a handle (never shown) closes by disposing, so
         /// its FormClosed (Application.Exit) does not run; it is also unhooked to be sure.</summary>
@@ -432,7 +432,7 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>8.1 + N: a pushed member bulletin reaches BcTransonNewMemberBulletin, whose
+        /// <summary>A pushed member bulletin reaches BcTransonNewMemberBulletin, whose
         /// notice (FrmMessage.ScrollShow) slides in to its full height under Mono.</summary>
         [Fact]
         public void Pushed_bulletin_slides_in_its_notice()
@@ -449,7 +449,7 @@ namespace Veldadex.Tests
             finally { msg.Dispose(); }
         }
 
-        /// <summary>8.1: 查看 on a pushed bulletin that the server no longer has (removed before it
+        /// <summary>查看 on a pushed bulletin that the server no longer has (removed before it
         /// is viewed) opens the empty bulletin box and closes the notice.</summary>
         [Fact]
         public void Viewing_a_removed_bulletin_closes_its_notice()
@@ -474,7 +474,7 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>1.8: a trading-day change (onSysInit with the new day, then onSysStatChange of
+        /// <summary>A trading-day change (onSysInit with the new day, then onSysStatChange of
         /// 代理金) shows the new day in the status bar.</summary>
         [Fact]
         public void Trading_day_change_push_shows_the_new_day_in_the_status_bar()
@@ -494,7 +494,7 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>1.12: 数据 opens FrmDBCacheRush; refreshing the checked tables (all of them)
+        /// <summary>数据 opens FrmDBCacheRush; refreshing the checked tables (all of them)
         /// reads them again from the server (DBCache.RefushData: branches T9010, brokers T9017,
         /// tellers T8010, ...).</summary>
         [Fact]
@@ -516,7 +516,7 @@ namespace Veldadex.Tests
             Assert.Contains(veldadex.dbcache.DBCache.GetTellerInfo(false), t => t.teller_id == "40000001" && t.branch_name == "北京营业部");
         }
 
-        /// <summary>1.11: 选项 saves a setting to the ini section SYSSETUP and shows it again
+        /// <summary>选项 saves a setting to the ini section SYSSETUP and shows it again
         /// when opened next (Config.ini is put back after).</summary>
         [Fact]
         public void Options_save_a_setting_and_read_it_back()
@@ -555,7 +555,7 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>1.6/1.11: 选项 shows the stored "0" as 不自动锁屏/不自动退出; idle lock turned on
+        /// <summary>选项 shows the stored "0" as 不自动锁屏/不自动退出; idle lock turned on
         /// there is on again when the next start reads the ini (GetLockAndExitPara).</summary>
         [Fact]
         public void Idle_lock_set_in_options_is_on_after_a_restart()
@@ -592,7 +592,7 @@ namespace Veldadex.Tests
             }
         }
 
-        /// <summary>1.4/2.1: with promotion on, 行情 shows the quote board again and hides the
+        /// <summary>With promotion on, 行情 shows the quote board again and hides the
         /// promotion over it.</summary>
         [Fact]
         public void Quote_button_shows_the_board_and_hides_the_promotion()

@@ -19,8 +19,8 @@ using Xunit;
 namespace Veldadex.Tests
 {
     /// <summary>Screens whose transactions live in Trans.More.cs (seed.more.txt): lease interest
-    /// settlement (10.8), pickups (9.1), message reports (7.2), pre-set
-    /// orders (3.4) and deferred delivery orders.</summary>
+    /// settlement, pickups, message reports, pre-set
+    /// orders and deferred delivery orders.</summary>
     public class MoreTests
     {
         public MoreTests()
@@ -70,7 +70,7 @@ namespace Veldadex.Tests
             list.Items[i].Selected = true;
         }
 
-        // 10.8: the seeded lease (daily interest of 1000 g at 560 and 3.65 %: 56.00 a day).
+        // The seeded lease (daily interest of 1000 g at 560 and 3.65 %: 56.00 a day).
         [Fact]
         public void LeaseInterestOfTodayIsChangedAndWithdrawnWhileEarlierDaysAreSettled()
         {
@@ -113,7 +113,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 9.1: FrmAppPopup shows the deposit (T805101) and applies (T5101) with a pickup password,
+        // FrmAppPopup shows the deposit (T805101) and applies (T5101) with a pickup password,
         // which the cancel on the talmera pickup screen asks for.
         [Fact]
         public void PickupPopupShowsTheDepositAndApplies()
@@ -151,7 +151,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 9.1: the older FrmTakeSheetFlow applies (T5011) a sheet that 提货申请 shows with the
+        // The older FrmTakeSheetFlow applies (T5011) a sheet that 提货申请 shows with the
         // exchange number its print asks for, lists (T5010) and cancels.
         [Fact]
         public void OldPickupScreenAppliesListsAndCancels()
@@ -186,7 +186,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 7.2: a message report (T6025 definition, T6026 layout, T6027 data) for a date range.
+        // A message report (T6025 definition, T6026 layout, T6027 data) for a date range.
         [Fact]
         public void MessageReportShowsTheRowsOfTheDates()
         {
@@ -205,7 +205,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 3.4: a pre-set order to be sent tomorrow; its tips dialog is confirmed and the server
+        // A pre-set order to be sent tomorrow; its tips dialog is confirmed and the server
         // holds it with its margin and fee frozen.
         [Fact]
         public void PresetOrderIsConfirmedInItsTipsAndHeldWithItsMarginFrozen()

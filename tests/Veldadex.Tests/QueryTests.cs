@@ -207,7 +207,7 @@ namespace Veldadex.Tests
             frm.Dispose();
         }
 
-        // 8.1: 公告 finds a bulletin by date and title; 查看 opens it in FrmNotifyDetail, and the
+        // 公告 finds a bulletin by date and title; 查看 opens it in FrmNotifyDetail, and the
         // next login no longer lists it unread (as another user, so the session user's unread
         // bulletins stay as MainTests expects them).
         [Fact]

@@ -89,7 +89,7 @@ namespace Veldadex.Tests
             Boxes.Field<veldadex.control.ComboBoxChar>(form, "accountNumQry").SelectedItemValue = acct;
         }
 
-        /// <summary>12.2 + 12.7 + 12.8: a product put in the cart in the shop and paid with the trading
+        /// <summary>A product put in the cart in the shop and paid with the trading
         /// password shows in the holdings query; it is booked for pickup (the holding moves to 待提)
         /// and the same-day cancel, refused with a wrong pickup password, gives it back.</summary>
         [Fact]
@@ -172,7 +172,7 @@ namespace Veldadex.Tests
             Assert.Equal("0", h["dt_Num"]);
         }
 
-        /// <summary>12.2: paying with a wrong trading password is refused and nothing is bought.</summary>
+        /// <summary>Paying with a wrong trading password is refused and nothing is bought.</summary>
         [Fact]
         public void Payoff_WrongTradingPassword_Refused()
         {
@@ -195,7 +195,7 @@ namespace Veldadex.Tests
             Assert.Equal(before["stocknum"], Holding("P0003")["stocknum"]);
         }
 
-        /// <summary>12.1: 李四 (account type 3, the only type 添加 is enabled for) opens the service
+        /// <summary>李四 (account type 3, the only type 添加 is enabled for) opens the service
         /// on an account of his; a second opening of the same account is refused.</summary>
         [Fact]
         public void OpenService()
@@ -230,7 +230,7 @@ namespace Veldadex.Tests
             Boxes.Call(form, "dgvStockInfo_CellMouseClick", null, MouseAt(2, r.Index));
         }
 
-        /// <summary>12.4: one piece is bought back; the holding loses it.</summary>
+        /// <summary>One piece is bought back; the holding loses it.</summary>
         [Fact]
         public void BuyBack()
         {
@@ -250,7 +250,7 @@ namespace Veldadex.Tests
             Assert.Equal(before - 1, Kept("P0002"));
         }
 
-        /// <summary>12.6: two 5 g pieces go to 李四's account (a wrong payee name is refused first);
+        /// <summary>Two 5 g pieces go to 李四's account (a wrong payee name is refused first);
         /// the transfer query shows their 10 g.</summary>
         [Fact]
         public void TransferGold()
@@ -294,7 +294,7 @@ namespace Veldadex.Tests
             q.Close();
         }
 
-        /// <summary>12.6: a piece put in the basket from one account is dropped when another
+        /// <summary>A piece put in the basket from one account is dropped when another
         /// account is queried, so it is not transferred out of that account.</summary>
         [Fact]
         public void TransferGold_BasketDroppedForAnotherAccount()
@@ -317,7 +317,7 @@ namespace Veldadex.Tests
             tg.Close();
         }
 
-        /// <summary>12.6 fee trial: two 5 g pieces cost 10 at the seed's rate of 1 a gram; a
+        /// <summary>Fee trial: two 5 g pieces cost 10 at the seed's rate of 1 a gram; a
         /// missing payee account is asked for first.</summary>
         [Fact]
         public void TransferFeeTrial()
@@ -337,7 +337,7 @@ namespace Veldadex.Tests
             f.Close();
         }
 
-        /// <summary>12.8: the trade-flow query lists what the account did (a buy-back here) and
+        /// <summary>The trade-flow query lists what the account did (a buy-back here) and
         /// its products.</summary>
         [Fact]
         public void ExchDetailQuery()
@@ -358,7 +358,7 @@ namespace Veldadex.Tests
             Assert.Contains(Rows(Boxes.Field<DataGridView>(q, "dgvProductInfo")), r => r.Values.Contains("P0002") || r.Values.Contains("如意金条50克"));
             q.Close();
         }
-        /// <summary>12.8: the delivery-state query lists the customer's delivery orders of the dates.</summary>
+        /// <summary>The delivery-state query lists the customer's delivery orders of the dates.</summary>
         [Fact]
         public void DeliveryStateQuery()
         {
@@ -373,7 +373,7 @@ namespace Veldadex.Tests
             q.Close();
         }
 
-        /// <summary>12.3: a pre-order (not yet arrived: 未到货 in the holdings) is cancelled the same
+        /// <summary>A pre-order (not yet arrived: 未到货 in the holdings) is cancelled the same
         /// day from the cancel screen; the holding is empty again.</summary>
         [Fact]
         public void PreOrder_CancelledSameDay()
@@ -410,7 +410,7 @@ namespace Veldadex.Tests
             pc.Close();
             Assert.Null(Holding("P0005"));
         }
-        /// <summary>12.5: one 50 g bar is split into ten 5 g bars; the query shows the bar before
+        /// <summary>One 50 g bar is split into ten 5 g bars; the query shows the bar before
         /// and the ten after.</summary>
         [Fact]
         public void CombineSplit()

@@ -55,7 +55,7 @@ namespace Veldadex.Tests
             return rsp.rsp_code;
         }
 
-        // 10.1: entered by the customer's teller, reviewed and submitted (提交) by another on FrmImpawnCheck.
+        // Entered by the customer's teller, reviewed and submitted (提交) by another on FrmImpawnCheck.
         [Fact]
         public void PledgeReviewedByAnotherTellerIsSubmittedOnTheReviewScreenAndFreezesTheStock()
         {
@@ -131,7 +131,7 @@ namespace Veldadex.Tests
             MsgUtil.TransForNormal(new ReqT5109 { oper_flag = 2, lend_check_no = checkNo, c_lend_amt = 60, count = 1,
                 alm_lend_flow_detail_cancel = Line("", Global.ACCT_NO, "S001", "Au99.99", "60") }, ret);
             Assert.Equal("00000000", ret.rsp_code);
-            // 10.4: no screen reviews a return: the back office passes it (the console's review
+            // No screen reviews a return: the back office passes it (the console's review
             // sends T5109 6), then the screen applies it.
             Assert.Equal("00000000", AsReviewer(new ReqT5109 { oper_flag = 6, c_local_lend_no = ret.c_local_lend_no }, new RspT5109()));
             Boxes.Click(frm, "btnQry_Click");
@@ -183,7 +183,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 10.2 (trans3): a release line carries its store; no screen reviews a release: the back
+        // trans3: a release line carries its store; no screen reviews a release: the back
         // office passes it (the console's review sends T5106 6), then the screen applies it.
         [Fact]
         public void PledgeReleaseOfTheTrans3ScreenIsAppliedAfterTheBackOfficePassesIt()
@@ -245,7 +245,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        /// <summary>Lease entry on the screen (10.3): 增加, a warehouse picked in each line's combo,
+        /// <summary>Lease entry on the screen: 增加, a warehouse picked in each line's combo,
         /// 添 加 for the second line, 确定.</summary>
         [Fact]
         public void LeaseEnteredOnTheScreenWithTwoLinesIsSaved()
@@ -296,7 +296,7 @@ namespace Veldadex.Tests
             return lines;
         }
 
-        /// <summary>trans3 lease entry on the screen (10.3): 增加, a warehouse picked in each line's
+        /// <summary>trans3 lease entry on the screen: 增加, a warehouse picked in each line's
         /// combo, 添 加 for the second line, 确定.</summary>
         [Fact]
         public void Trans3LeaseEnteredOnTheScreenWithTwoLinesIsSaved()
@@ -322,7 +322,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        /// <summary>Pledge entry on the screen (10.1): 增加, a line, 添 加 clicked with the mouse for
+        /// <summary>Pledge entry on the screen: 增加, a line, 添 加 clicked with the mouse for
         /// the second line, 确定.</summary>
         [Fact]
         public void PledgeEnteredOnTheScreenWithALineAddedByMouseIsSaved()

@@ -170,7 +170,7 @@ namespace Veldadex.Tests
             return s_board;
         }
 
-        // 2.1 + 3.2 (quote board) + 3.7 + 3.8: the quote shows on the board, the one-click buy at
+        // The quote shows on the board, the one-click buy at
         // the ask is sent as ReqT4011, shows in the order grid by push, fills, and the account
         // overview shows less money and more stock.
         [Fact]
@@ -206,7 +206,7 @@ namespace Veldadex.Tests
             Assert.Equal(4000, double.Parse(stor.s_curr_amt), 1);
         }
 
-        // 3.2 (FrmTradeCommit) + 3.6 + 3.7: a buy below the ask rests in the order grid (funds
+        // FrmTradeCommit: a buy below the ask rests in the order grid (funds
         // frozen), a timed cancel set through FrmAutoCancel takes it out and frees the funds.
         [Fact]
         public void CommitOrderRestsThenTimedCancelRemovesIt()
@@ -237,7 +237,7 @@ namespace Veldadex.Tests
             Assert.Equal(0, double.Parse(Acct().f_exch_froz_bal), 1);
         }
 
-        // 3.2 + 3.7: the trading centre's 撤单 cancels the two orders checked in the order grid
+        // The trading centre's 撤单 cancels the two orders checked in the order grid
         // (T4061); the cancel pushes take them out of the grid and the funds are freed.
         [Fact]
         public void TradeRequestCancelsTheCheckedOrders()
@@ -297,7 +297,7 @@ namespace Veldadex.Tests
             Assert.Contains("委托数量必须大于0！", Boxes.Texts);
             Assert.DoesNotContain("报单已发送！", Boxes.Texts.Skip(Boxes.Texts.LastIndexOf("委托数量必须大于0！")));
         }
-            // 3.2 + 3.8 + 4.1: a deferred open long from FrmTradeCommit at the ask fills; FrmAcctInfo then
+            // A deferred open long from FrmTradeCommit at the ask fills; FrmAcctInfo then
         // shows the margin taken on open and the larger long position once its contract is picked, and
         // the 风险度 button the risk degree pushed after the fill, the one T3099 answers.
         [Fact]
@@ -330,7 +330,7 @@ namespace Veldadex.Tests
             Assert.Equal(double.Parse(before.f_posi_margin) + margin, double.Parse(FundCell(acct, "持仓保证金").Replace(",", "")), 1);
         }
 
-        // 3.7: with 成交统计 on, each fill entering the fill grid recounts the summary: two Au99.95
+        // With 成交统计 on, each fill entering the fill grid recounts the summary: two Au99.95
         // buy fills show as 2 lots at their average price.
         [Fact]
         public void FillSummaryCountsTwoFills()
@@ -347,7 +347,7 @@ namespace Veldadex.Tests
             Assert.Equal("560.05", Convert.ToString(rows.First(r => Convert.ToString(r.Cells["sum_type"].Value) != "总量(手)").Cells["4011"].Value));
         }
 
-        // 4.3: FrmFlatManage lists the account's forced-liquidation orders of the date range.
+        // FrmFlatManage lists the account's forced-liquidation orders of the date range.
         [Fact]
         public void FlatOrdersAreListed()
         {
@@ -369,7 +369,7 @@ namespace Veldadex.Tests
             frm.Close();
         }
 
-        // 2.2: an alert saved through FrmAlarmParaCfg (bid above 600, sound only) is left alone by
+        // An alert saved through FrmAlarmParaCfg (bid above 600, sound only) is left alone by
         // MainForm.QuoAlarm on a quote below it and fires on one above it (its last-fired stamp
         // replaces "begin").
         [Fact]
@@ -399,7 +399,7 @@ namespace Veldadex.Tests
             Assert.NotEqual("begin", Convert.ToString(((veldadex.trans.msg.ArrayListMsg)Global.GHtAlarmCfg["Au99.95"])[6]));
         }
 
-        // 3.5: a condition order added through FrmOrderTriggerSet shows in FrmConditionOrder's
+        // A condition order added through FrmOrderTriggerSet shows in FrmConditionOrder's
         // list as waiting; 修改 there changes its trigger; cancelling it turns it to cancelled.
         [Fact]
         public void ConditionOrderIsListedAndCancelled()
@@ -449,7 +449,7 @@ namespace Veldadex.Tests
             list.Close();
         }
 
-        // 3.5: 修改 then 保存 without retyping keeps a condition order's 比率 offset (-0.5 %) and a
+        // 修改 then 保存 without retyping keeps a condition order's 比率 offset (-0.5 %) and a
         // stop-loss order's trigger and 比率 offset (5 %, -0.5 %) as stored.
         [Fact]
         public void ModifyWithoutRetypingKeepsTheRatios()
@@ -486,7 +486,7 @@ namespace Veldadex.Tests
             list.Close();
         }
 
-        // 3.5: 修改 changes the row selected in the list (here by keyboard, with no cell clicked),
+        // 修改 changes the row selected in the list (here by keyboard, with no cell clicked),
         // not the row whose cell was clicked before.
         [Fact]
         public void ModifyChangesTheSelectedRow()
@@ -521,7 +521,7 @@ namespace Veldadex.Tests
             Global.GFrmConditionOrder = null;   // the next list registers itself on Load
         }
 
-        // 3.9: the calculator's close trial for one deferred long lot shows one lot fewer, the
+        // The calculator's close trial for one deferred long lot shows one lot fewer, the
         // close fee of that lot (560 x 1000 g x 0.0008) and the usable funds after it (the lot's
         // margin and profit in, the fee out); 计算 for opening 2 lots at 560 shows their value,
         // fee and margin (0.07).
@@ -558,7 +558,7 @@ namespace Veldadex.Tests
             calc.Close();
         }
 
-        // 4.2: FrmRiskNotifyQuery lists the trader's risk notice of the time window and none
+        // FrmRiskNotifyQuery lists the trader's risk notice of the time window and none
         // outside it; with no account given, only the logged-in user's.
         [Fact]
         public void RiskNoticesAreListedByTime()

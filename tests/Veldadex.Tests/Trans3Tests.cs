@@ -225,7 +225,7 @@ namespace Veldadex.Tests
             Assert.NotEqual("00000000", other.rsp_code);
         }
 
-        // 9.1: a new pickup sheet gets its exchange number when accepted, and 打印 (here on this
+        // A new pickup sheet gets its exchange number when accepted, and 打印 (here on this
         // thread, not its print thread) gets the member and warehouse cells it reads from T5103.
         [Fact]
         public void NewPickupSheetIsNumberedAndPrinted()
