@@ -110,8 +110,7 @@ namespace veldadex.ixnoVio.form
 
             DBCache.SetAipCmbAccountNo(accountNumQry, Global.GReqHead.user_id);
             DBCache.SetAipCmbAccountNo(outAccountNum, Global.GReqHead.user_id);
-            // Setting SelectedIndex to 0 requires the cache to have added at least one account; on
-            // an empty list ComboBox throws ArgumentOutOfRangeException.
+            // Index 0 is selected only when the cache added at least one account.
             if (accountNumQry.Items.Count > 0)
             {
                 accountNumQry.SelectedIndex = 0;
