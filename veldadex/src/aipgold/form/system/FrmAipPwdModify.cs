@@ -227,6 +227,21 @@ namespace veldadex.aipgold.form.system
                     CloseButtonGold_Click(null, null);
 				}
 			}
+			else//修改资金密码
+			{
+				veldadex.trans.msg.req.ReqT2022 reqT2022 = new veldadex.trans.msg.req.ReqT2022();
+				veldadex.trans.msg.rsp.RspT2022 rspT2022 = new veldadex.trans.msg.rsp.RspT2022();
+				reqT2022.oper_flag = 1;
+				reqT2022.acct_no = Global.GReqHead.user_id;
+				reqT2022.old_fund_pwd = veldadex.security.CSecurity.CreateSecurityInstance().Encrypt(OldPwdBoxChar.Text);
+				reqT2022.fund_pwd = veldadex.security.CSecurity.CreateSecurityInstance().Encrypt(NewPwdBoxChar.Text);
+				veldadex.trans.msg.MsgUtil.TransForNormal(reqT2022, rspT2022);
+				if (veldadex.trans.msg.MsgUtil.CheckRspCode(rspT2022))
+				{
+					MessageBox.Show("修改密码成功！");
+					CloseButtonGold_Click(null, null);
+				}
+			}
 		}
         /// <summary>
         /// 密码强度判断
