@@ -17,9 +17,8 @@ namespace veldadex.broadcast.bctrans
 			BcMsgRiskAlarmNotify oBcMsgRiskAlarmNotify = new BcMsgRiskAlarmNotify();
 			oBcMsgRiskAlarmNotify.Parse(sBcMsg);
 
-			// The raw message is searched for the user id as text, so any alarm whose body
-			// contains it, even inside another value, is shown.
-			if (oBcMsgRiskAlarmNotify.alarm_result.Count>0 && oBcMsgRiskAlarmNotify.ToString().Contains(Global.GReqHead.user_id)) {
+			// Only an alarm whose first row names the logged-in user (column 1) is shown.
+			if (oBcMsgRiskAlarmNotify.alarm_result.Count>0 && Convert.ToString(((ArrayListMsg)oBcMsgRiskAlarmNotify.alarm_result[0])[1]) == Global.GReqHead.user_id) {
 				ArrayListMsg alTemp = (ArrayListMsg)oBcMsgRiskAlarmNotify.alarm_result[0];
 				// The first column of the first row picks the alarm kind; any value other than "0"
 				// or "1" is ignored.

@@ -13,8 +13,8 @@ namespace veldadex.broadcast.bctrans
             BcMsgRiskAlarmNotify bcMsg = new BcMsgRiskAlarmNotify();
             bcMsg.Parse(sBcMsg);
 
-            // As with onRiskAlarmNotify, only an alarm whose text carries the logged-in user id is shown.
-            if (bcMsg.alarm_result.Count > 0 && bcMsg.ToString().Contains(Global.GReqHead.user_id))
+            // As with onRiskAlarmNotify, only an alarm whose first row names the logged-in user is shown.
+            if (bcMsg.alarm_result.Count > 0 && System.Convert.ToString(((ArrayListMsg)bcMsg.alarm_result[0])[1]) == Global.GReqHead.user_id)
             {
                 ArrayListMsg alTemp = (ArrayListMsg)bcMsg.alarm_result[0];
                 Global.GMainForm.SysBalAlarm(alTemp);
