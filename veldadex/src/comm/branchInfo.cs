@@ -106,6 +106,7 @@ namespace veldadex.comm
                     branchName = rsp.branch_name;
                     isInbranch = rsp.is_inbranch;
                     isBranchFlag = rsp.is_branch_flag;
+                    branchType = rsp.branch_type;
                     backUp = rsp.backup;
                 }
                 else
@@ -113,6 +114,7 @@ namespace veldadex.comm
                     branchName = "";
                     isInbranch = "";
                     isBranchFlag = "";
+                    branchType = "";
                     backUp = "";
                 }
             }
