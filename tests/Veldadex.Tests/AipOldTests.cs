@@ -232,5 +232,24 @@ namespace Veldadex.Tests
             Assert.Equal("交易密码错误！", texts.Last());
             Assert.Equal("", Boxes.Field<Control>(f, "exchPwd").Text);
         }
+
+        /// <summary>The fund password form sends the change: the old password no longer
+        /// passes after it, the new one does (and puts the old one back).</summary>
+        [Fact]
+        public void FundPasswordChangeIsSentAndShown()
+        {
+            LoginAip();
+            Func<string, string, System.Collections.Generic.List<string>> change = (oldPwd, newPwd) =>
+            {
+                var f = Open(new veldadex.aipgold.form.system.FrmAipPwdModify("fund"));
+                Boxes.Field<Control>(f, "OldPwdBoxChar").Text = oldPwd;
+                Boxes.Field<Control>(f, "NewPwdBoxChar").Text = newPwd;
+                Boxes.Field<Control>(f, "ConfirmPwdBoxChar").Text = newPwd;
+                return Boxes.Run(() => Boxes.Click(f, "ConfirmButtonGold_Click"));
+            };
+            Assert.Equal(new[] { "修改密码成功！" }, change(AipPwd, "192837"));
+            Assert.Equal(new[] { "原资金密码错误！" }, change(AipPwd, "192837"));
+            Assert.Equal(new[] { "修改密码成功！" }, change("192837", AipPwd));
+        }
     }
 }
