@@ -623,5 +623,34 @@ namespace Veldadex.Tests
                 Global.POPULARIZE_FORM = false;
             }
         }
+
+        /// <summary>A usable-funds alarm pushed for another user, whose current value holds this
+        /// user's id as digits, shows no notice here; the same alarm for this user does.</summary>
+        [Fact]
+        public void Risk_alarm_of_another_user_shows_no_notice()
+        {
+            Start();
+            Assert.Equal("00000000", Session.Login().rsp_code);
+            Func<string, string> push = user =>
+            {
+                ArrayListMsg row = new ArrayListMsg();
+                foreach (string c in new[] { "1", user, "", "20000000", "1", "10:45:00", "<", "10000001.50" }) row.Add(c);
+                ArrayListMsg rows = new ArrayListMsg();
+                rows.Add(row);
+                return "#ApiName=onRiskAlarmNotify#oper_flag=1#alarm_result=" + rows + "#";
+            };
+            int before = Application.OpenForms.OfType<FrmMessage>().Count();
+            try
+            {
+                s_main.dealBcRecvMsg(push("20000001"));
+                Assert.Equal(before, Application.OpenForms.OfType<FrmMessage>().Count());
+                s_main.dealBcRecvMsg(push(Session.User));
+                Assert.Equal("可用资金预警", Boxes.Field<Label>(Application.OpenForms.OfType<FrmMessage>().Last(), "lbTitle").Text);
+            }
+            finally
+            {
+                foreach (FrmMessage f in Application.OpenForms.OfType<FrmMessage>().ToList()) f.Dispose();
+            }
+        }
     }
 }
