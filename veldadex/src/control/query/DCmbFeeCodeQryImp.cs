@@ -50,9 +50,13 @@ namespace veldadex.control.query
                     {
                         string ls_code = arr[0] as string;
                         string ls_name = arr[1] as string;
-                        // This is a plain prefix match. With fee code "01", sub-codes "0101" and
-                        // "0102" are kept and "0201" is dropped.
-                        if (ls_code.StartsWith(this.ControlValue))
+                        // This is a plain prefix match on each checked fee code. With fee code "01",
+                        // sub-codes "0101" and "0102" are kept and "0201" is dropped; with none
+                        // checked, every sub-code is kept.
+                        bool lb_match = this.CheckedItemValue.Count == 0;
+                        foreach (string ls_fee in this.CheckedItemValue)
+                            lb_match = lb_match || ls_code.StartsWith(ls_fee);
+                        if (lb_match)
                         {
                             cmb.AddItem(ls_code, ls_name);
                         }
