@@ -169,10 +169,11 @@ namespace veldadex.control
             set
             {
                 // Only -1 has an effect, and it clears the selection; any other value is ignored.
+                // The value is cleared first, so SelectedIndexChanged (raised by the text) sees -1.
                 if (value == -1)
                 {
-                    this.Text = "";
                     this.Value = "";
+                    this.Text = "";
                 }
             }
         }

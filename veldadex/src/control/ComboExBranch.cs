@@ -167,12 +167,12 @@ namespace veldadex.control
             }
             set
             {
-                // Only -1 has an effect. It clears text and value, and clearing non-empty text
-                // raises SelectedIndexChanged. Any other index is ignored.
+                // Only -1 has an effect. It clears value and text, and clearing non-empty text
+                // raises SelectedIndexChanged, which then sees -1. Any other index is ignored.
                 if (value == -1)
                 {
-                    this.Text = "";
                     this.Value = "";
+                    this.Text = "";
                 }
             }
         }
