@@ -445,5 +445,25 @@ namespace Veldadex.Tests
             Assert.Equal("10", d.Single(r => r["product_id"] == "P0003")["trade_weight_new"]);
             q.Close();
         }
+
+        /// <summary>Backspace in the pickup branch box clears the chosen branch; a handler of
+        /// its change already sees it gone (index -1, no value).</summary>
+        [Fact]
+        public void PickupBranchBackspace()
+        {
+            Start();
+            var pk = new FrmRGSPickup();
+            pk.ShowForm("");
+            var branch = Boxes.Field<veldadex.control.CmbPickUpGoldBranchNew>(pk, "branchGoldPick1");
+            branch.Value = "11005302";
+            branch.Text = "[11005302]北京王府井支行";
+            int index = 0;
+            string value = null;
+            branch.SelectedIndexChanged += (s, e) => { index = branch.SelectedIndex; value = branch.Value; };
+            Boxes.Call(branch, "txtOrder_KeyPress", null, new KeyPressEventArgs((char)8));
+            Assert.Equal(-1, index);
+            Assert.Equal("", value);
+            pk.Close();
+        }
     }
 }
