@@ -284,11 +284,11 @@ namespace veldadex.ixnoVio.form
                         ReqT8100011 req11 = new ReqT8100011();
                         RspT8100011 rsp11 = new RspT8100011();
                         req11.customer_type = Global.AccountType;
-                        req11.account_no = account_no;
-                        // seqNo and account_no come from the row last clicked in the record grid,
-                        // not from the checked rows in ml. ml only decides whether the
-                        // cancellation may go ahead.
-                        req11.seq_no = seqNo;
+                        // The record is the ticked row in ml (MultiSelect is off, so there is one),
+                        // not the row last clicked to show its products.
+                        DataGridViewRow dr = dgvgProductSerialNo.Rows[System.Convert.ToInt32(ml[0])];
+                        req11.account_no = Convert.ToString(dr.Cells["account_no"].Value);
+                        req11.seq_no = Convert.ToString(dr.Cells["seq_no"].Value);
                         req11.is_checkpwd = "0";
                         //提货密码
                         req11.pickup_pd = veldadex.security.CSecurity.CreateSecurityInstance().Encrypt(txtAppPwd.Text.Trim(), "0");
