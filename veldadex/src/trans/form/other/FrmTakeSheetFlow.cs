@@ -23,11 +23,11 @@ namespace veldadex.trans.form.other
         /// These three lists are matched by position and must keep the same count, 21 entries each.
         /// btnQry_Click adds row values in this same order.
         /// </summary>
-        private const string sColumnText = "本地提货单编号,仓库名称,提货类型,交割品种代码,自提重量,交提重量,标准提货总重,提货单状态,是否允许更改,复核状态,复核日期,申请日期,申请交易日期,申请提货日期,申请录入人,撤单日期,撤单时间,撤销交易日期,撤单录入人,本地提货单编号,是否允许更改标识";
-        private const string sColumnName = "local_sheet_no,stor_id,draw_type,variety_id,self_draw,trade_draw,app_amount,stat,edit_flag,check_stat,c_date,app_date,app_exch_date,app_start_date,app_record,cancel_date,cancel_time,cancel_exch_date,cancel_record,local_sheet_no,edit_flag_id";
+        private const string sColumnText = "本地提货单编号,仓库名称,提货类型,交割品种代码,自提重量,交提重量,标准提货总重,提货单状态,是否允许更改,复核状态,复核日期,申请日期,申请交易日期,申请提货日期,申请录入人,撤单日期,撤单时间,撤销交易日期,撤单录入人,提货单编号,是否允许更改标识";
+        private const string sColumnName = "local_sheet_no,stor_id,draw_type,variety_id,self_draw,trade_draw,app_amount,stat,edit_flag,check_stat,c_date,app_date,app_exch_date,app_start_date,app_record,cancel_date,cancel_time,cancel_exch_date,cancel_record,sheet_no,edit_flag_id";
         /// <summary>
         /// The last two columns have width 0, so they stay hidden while still holding
-        /// local_sheet_no and edit_flag_id for each row.
+        /// sheet_no and edit_flag_id for each row.
         /// </summary>
         private const string sColumnWidth = "100,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,0,0";
         private const string sTextAlignColumns = "self_draw,trade_draw,app_amount";
@@ -422,7 +422,7 @@ namespace veldadex.trans.form.other
                     arrayListMsg.Add(CommUtil.FormatDateTime(rsp.cancel_exch_date));
                     arrayListMsg.Add(rsp.cancel_record);
                     //备用字段
-                    arrayListMsg.Add(rsp.local_sheet_no);
+                    arrayListMsg.Add(rsp.sheet_no);
                     arrayListMsg.Add(rsp.edit_flag);
 
 
