@@ -74,14 +74,14 @@ namespace veldadex.trans.form.other
 
         /// <summary>
         /// Returns the variety's min_pickup divided by 1000 with a KG suffix, e.g. 25000 gives
-        /// "25KG". An unmatched name gives an empty string.
+        /// "25KG". An unmatched variety code gives an empty string.
         /// </summary>
         private string GetVarietyMinPickUpByName(string sVarietyName)
         {
             Variety[] vVariety = DBCache.GetVariety(false);
             foreach (Variety v in vVariety)
             {
-                if (v.name == sVarietyName)
+                if (v.variety_id == sVarietyName)
                 {
                     return Convert.ToString(v.min_pickup / 1000d) +"KG";
                 }
