@@ -465,5 +465,60 @@ namespace Veldadex.Tests
             Assert.Equal("", value);
             pk.Close();
         }
+
+        /// <summary>Of two pickups booked today (one piece each), the same-day cancel
+        /// takes the ticked one, though the other was the last clicked (its products shown).</summary>
+        [Fact]
+        public void PickupCancel_TakesTheTickedBooking()
+        {
+            Start();
+            Boxes.Modal["FrmYuYueTiJin"] = f =>
+            {
+                SetText(f, "exchPwd", Pwd);
+                SetText(f, "txtAppPwd", "888888");
+                SetText(f, "txtAppPwdReWrite", "888888");
+                Boxes.Click(f, "btnCommit_Click");
+            };
+            foreach (string product in new[] { "P0002", "P0003" })
+            {
+                var pk = new FrmRGSPickup();
+                pk.ShowForm("");
+                SelectAcct(pk);
+                Boxes.Click(pk, "btnQry_Click");
+                var st = Boxes.Field<DataGridView>(pk, "dgvStockInfo");
+                var sr = RowOf(st, "product_id", product);
+                sr.Cells["chkColumn"].Value = true;
+                st.CurrentCell = sr.Cells["product_name"];
+                Boxes.Call(pk, "dgvStockInfo_CellContentClick", null, new DataGridViewCellEventArgs(0, sr.Index));
+                Boxes.Field<DataGridView>(pk, "dgvgPreProduct").Rows[0].Cells["product_num"].Value = "1";
+                var branch = Boxes.Field<veldadex.control.CmbPickUpGoldBranchNew>(pk, "branchGoldPick1");
+                branch.Value = "11005302";
+                branch.Text = "[11005302]北京王府井支行";
+                Boxes.Field<veldadex.control.ComboBoxChar>(pk, "tjms").SelectedItemValue = "01";
+                Boxes.Field<DateTimePicker>(pk, "dtpPickupdate").Value = DateTime.ParseExact(Global.RGSExchDate, "yyyyMMdd", null).AddDays(1);
+                Boxes.Click(pk, "btnApply_Click");
+                pk.Close();
+            }
+
+            var pc = new FrmRGSPickupCancel();
+            pc.ShowForm("");
+            SelectAcct(pc);
+            Boxes.Click(pc, "btnQry_Click");
+            var bg = Boxes.Field<DataGridView>(pc, "dgvgProductSerialNo");
+            Assert.Equal(2, Rows(bg).Count);
+            string clicked = Convert.ToString(bg.Rows[0].Cells["seq_no"].Value);
+            bg.Rows[1].Cells["chkColumn"].Value = true;
+            Boxes.Call(pc, "dgvgProductSerialNo_CellMouseClick", null, MouseAt(1, 0));
+            SetText(pc, "txtAppPwd", "888888");
+            Boxes.Click(pc, "btnDel_Click");
+            Assert.Contains("撤销成功！", Boxes.Texts);
+            Assert.Equal(clicked, Rows(bg).Single()["seq_no"]);
+            // The other one is cancelled too, so the pieces are kept again.
+            bg.Rows[0].Cells["chkColumn"].Value = true;
+            SetText(pc, "txtAppPwd", "888888");
+            Boxes.Click(pc, "btnDel_Click");
+            Assert.Empty(Rows(bg));
+            pc.Close();
+        }
     }
 }
