@@ -184,12 +184,14 @@ namespace TradeServer
         /// <summary>T5011 提货单: oper_flag 1 applies for the one detail row [user, variety, self
         /// draw, trade draw] (the sum is taken from the account's drawable stock; the sheet is
         /// accepted with its sheet_no as in T5101); 3 cancels
-        /// local_sheet_no as T5101 does.</summary>
+        /// local_sheet_no as T5101 does, when sheet_no is that sheet's.</summary>
         public void T5011(Request req, Reply rsp)
         {
             if (req["oper_flag"] == "3")
             {
                 Row u = UserOf(req);
+                Row c = Store["take_sheet"].First("local_sheet_no", req["local_sheet_no"]);
+                if (c != null && c["sheet_no"] != req["sheet_no"]) { rsp.Fail("提货单编号不符：" + req["sheet_no"]); return; }
                 T5101(MoReq(req, "oper_flag", "3", "acct_no", u == null ? "" : u["user_id"], "local_sheet_no", req["local_sheet_no"]), rsp);
                 return;
             }
