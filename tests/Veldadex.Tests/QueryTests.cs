@@ -317,5 +317,31 @@ namespace Veldadex.Tests
             Assert.Equal("张三", Convert.ToString(row.Cells["take_man"].Value));
             frm.Close();
         }
+
+        // The warehouse release prints the minimum pickup weight of the row's variety (Au99.99: 1000 g).
+        [Fact]
+        public void WarehouseReleasePrintsTheMinimumPickupWeight()
+        {
+            RspT5101 made = new RspT5101();
+            MsgUtil.TransForNormal(new ReqT5101 { oper_flag = 2, acct_no = Global.GReqHead.user_id, cust_id = Global.GReqHead.user_id,
+                variety_id = "Au99.99", app_amount = "100", city_code = "110000", stor_id = "S001", take_man = "张三",
+                cert_type_id = "s", cert_num = "110101198001010011", app_pwd = "123456", app_record = Global.GReqHead.user_id }, made);
+            Assert.Equal("00000000", made.rsp_code);
+
+            FrmTakeSheetPrint frm = new FrmTakeSheetPrint();
+            frm.ShowForm("");
+            Boxes.Field<Control>(frm, "txtQrySheetNo").Text = made.local_sheet_no;
+            Boxes.Click(frm, "btnQry_Click");
+            DataGridView grid = Boxes.Field<DataGridViewGold>(frm, "dgvInFlow");
+            grid.CurrentCell = grid.Rows[0].Cells["sheet_no"];
+            grid.Rows[0].Selected = true;
+            Boxes.Click(frm, "btnStorOutPrint_Click");
+            frmReportView view = Application.OpenForms.OfType<frmReportView>().Last();
+            var dt = (System.Data.DataTable)Boxes.Field<Microsoft.Reporting.WinForms.ReportViewer>(view, "reportViewer1")
+                .LocalReport.DataSources.Single(d => d.Name == "dsStorOutPrint").Value;
+            Assert.Equal("1KG", Convert.ToString(dt.Rows[0]["variety_min_pickup"]));
+            view.Close();
+            frm.Close();
+        }
     }
 }
