@@ -161,7 +161,7 @@ namespace veldadex.trans.form.system
                                 // percent: rate "0.85" becomes 85. A value above NumericUpDown's
                                 // default maximum of 100 throws, gets logged, and leaves 100
                                 // showing.
-                                NumRate.Value = (int)(Convert.ToDouble(rsp1.rate) * 100);
+                                NumRate.Value = (int)(Convert.ToDecimal(rsp1.rate) * 100);
                             }
                             catch (Exception exc)
                             {
