@@ -207,6 +207,25 @@ namespace Veldadex.Tests
             frm.Dispose();
         }
 
+        // 0.29 * 100 in double is just below 29: the page still reads back the 29 percent saved.
+        [Fact]
+        public void SafeFundRatioOfTwentyNinePercentReadsBackWhole()
+        {
+            veldadex.trans.form.system.FrmSystemPara frm = new veldadex.trans.form.system.FrmSystemPara();
+            NumericUpDown rate = Boxes.Field<NumericUpDown>(frm, "NumRate");
+            MethodInfo load = frm.GetType().GetMethod("LoadSetup", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo save = frm.GetType().GetMethod("SaveSetup", BindingFlags.NonPublic | BindingFlags.Instance);
+            load.Invoke(frm, new object[] { "PSafeFund" });
+            decimal before = rate.Value;
+            rate.Value = 29;
+            save.Invoke(frm, new object[] { "PSafeFund" });
+            load.Invoke(frm, new object[] { "PSafeFund" });
+            Assert.Equal(29, rate.Value);
+            rate.Value = before;
+            save.Invoke(frm, new object[] { "PSafeFund" });
+            frm.Dispose();
+        }
+
         // 公告 finds a bulletin by date and title; 查看 opens it in FrmNotifyDetail, and the
         // next login no longer lists it unread (as another user, so the session user's unread
         // bulletins stay as MainTests expects them).
