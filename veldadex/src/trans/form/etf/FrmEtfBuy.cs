@@ -247,6 +247,9 @@ namespace veldadex.trans.form.etf
             if (this.cmbEtfIdBuy.SelectedIndex != -1)
             {
                 string curBuyEtf = this.cmbEtfIdBuy.SelectedItemValue.ToString();
+                // Every box is emptied and hidden while the previous fund is still current, so no
+                // weight stays behind for a contract the new fund lacks.
+                this.instEnableFalse();
                 // If no fund matches, etfProdInfo keeps the previously selected fund.
                 EtfProductInfo[] etfInfos = veldadex.dbcache.DBCache.GetETFProduct(false);
                 foreach (EtfProductInfo epInfo in etfInfos)
@@ -277,7 +280,7 @@ namespace veldadex.trans.form.etf
                     this.req4551.prod_code4 = this.etfProdInfo.prod_code4;
                     this.req4551.prod_code5 = this.etfProdInfo.prod_code5;
                 }
-                // An empty contract code hides its label and box, but does not clear the box text.
+                // A contract code shows its label and an empty box; an empty code leaves them hidden.
                 if (this.etfProdInfo.prod_code1 != "")
                 {
                     this.lblInst1.Text = this.etfProdInfo.prod_code1;
