@@ -122,5 +122,27 @@ namespace Veldadex.Tests
                 prod_code1 = "Au99.99", weight1 = "100" }, rsp);
             Assert.NotEqual("00000000", rsp.rsp_code);
         }
+
+        [Fact]
+        public void WeightOfAContractTheNextFundLacksIsDropped()
+        {
+            // 518880 holds Au99.99 and Au99.95, 518800 Au99.99 only (neither is bound here).
+            FrmEtfBuy buy = new FrmEtfBuy();
+            buy.Show();
+            Boxes.Click(buy, "rdBuy_Click");
+            ComboBoxChar fund = Boxes.Field<ComboBoxChar>(buy, "cmbEtfIdBuy");
+            Boxes.Run(() => fund.SelectedItemValue = "518880");
+            Boxes.Field<Control>(buy, "txtInst1").Text = "100";
+            Boxes.Field<Control>(buy, "txtInst2").Text = "50";
+            Boxes.Run(() => fund.SelectedItemValue = "518800");
+            Assert.False(Boxes.Field<Control>(buy, "txtInst2").Visible);
+            Assert.Equal("", Boxes.Field<Control>(buy, "txtInst2").Text);
+            Boxes.Field<Control>(buy, "txtInst1").Text = "30";
+            ReqT4551 req = Boxes.Field<ReqT4551>(buy, "req4551");
+            Assert.Equal("30", req.total_weight);
+            Assert.Equal("Au99.99", req.prod_code1);
+            Assert.Equal("", req.prod_code2);
+            buy.Close();
+        }
     }
 }
