@@ -378,8 +378,18 @@ namespace veldadex.trans.form.etf
 
         private void volumeCalculate()
         {
-            // An empty box counts as 0. Any other text goes through double.Parse and throws on
-            // non-numeric input.
+            // An empty box counts as 0. Text that is no number (pasted; typing lets only digits and
+            // a point through) is refused: the box is emptied, which calculates again without it.
+            double parsed;
+            foreach (TextBox box in new TextBox[] { this.txtInst1, this.txtInst2, this.txtInst3, this.txtInst4, this.txtInst5 })
+            {
+                if (!box.Text.Trim().Equals("") && !double.TryParse(box.Text.Trim(), out parsed))
+                {
+                    CommUtil.ShowInfoMsg("请输入正确的重量！");
+                    box.Text = "";
+                    return;
+                }
+            }
             double weight =
                     (this.txtInst1.Text.Trim().Equals("") ? 0 : double.Parse(this.txtInst1.Text.Trim())) +
                     (this.txtInst2.Text.Trim().Equals("") ? 0 : double.Parse(this.txtInst2.Text.Trim())) +
@@ -670,6 +680,14 @@ namespace veldadex.trans.form.etf
 
         private void txtRedemVol_TextChanged(object sender, EventArgs e)
         {
+            // Text that is no number is refused and the box emptied, which calculates again.
+            double parsed;
+            if (this.txtRedemVol.Text != "" && !double.TryParse(this.txtRedemVol.Text.Trim(), out parsed))
+            {
+                CommUtil.ShowInfoMsg("请输入正确的赎回份额！");
+                this.txtRedemVol.Text = "";
+                return;
+            }
             // Estimated grams are shares times the weight per share, rounded to 2 places. For
             // example, 100 shares at "10" gives 1000.
             double weight = Math.Round(((this.txtRedemVol.Text == "" ? 0 : double.Parse(this.txtRedemVol.Text.Trim())) *
