@@ -144,5 +144,28 @@ namespace Veldadex.Tests
             Assert.Equal("", req.prod_code2);
             buy.Close();
         }
+
+        [Fact]
+        public void PastedTextThatIsNoNumberIsRefused()
+        {
+            FrmEtfBuy buy = new FrmEtfBuy();
+            buy.Show();
+            Boxes.Click(buy, "rdBuy_Click");
+            Boxes.Run(() => Boxes.Field<ComboBoxChar>(buy, "cmbEtfIdBuy").SelectedItemValue = "518880");
+            Boxes.Field<Control>(buy, "txtInst1").Text = "100";
+            TextBox grams = Boxes.Field<TextBox>(buy, "txtInst2");
+            Assert.Contains("请输入正确的重量！", Boxes.Run(() => grams.Paste("50g")));
+            Assert.Equal("", grams.Text);
+            ReqT4551 req = Boxes.Field<ReqT4551>(buy, "req4551");
+            Assert.Equal("100", req.total_weight);
+            Assert.Equal("", req.prod_code2);
+
+            Boxes.Click(buy, "rdRed_Click");
+            Boxes.Run(() => Boxes.Field<ComboBoxChar>(buy, "cbcRedemEtfId").SelectedItemValue = "518880");
+            TextBox shares = Boxes.Field<TextBox>(buy, "txtRedemVol");
+            Assert.Contains("请输入正确的赎回份额！", Boxes.Run(() => shares.Paste("10份")));
+            Assert.Equal("", shares.Text);
+            buy.Close();
+        }
     }
 }
