@@ -1826,7 +1826,7 @@ namespace veldadex.trans.form.trader
                 labSurplus.Text = QueryFormat.FmtMoney(v_RspT1020.r_surplus);
                 labSurplusFund.Text = QueryFormat.FmtMoney(Convert.ToString(dSafeFund));
                 labCanUseFund.Text = QueryFormat.FmtMoney(v_RspT1020.f_can_use_bal);
-                lbSafeRate.Text = (int)(Convert.ToDouble(Global.SAFE_RATE) * 100) + "%";
+                lbSafeRate.Text = (int)(Convert.ToDecimal(Global.SAFE_RATE) * 100) + "%";
                 lbSafeFund.Text = QueryFormat.FmtMoney(dFund.ToString());
                 
                 // DispCustInfoByProdCode resets the direction list through SetExchCodeByMarketID.
