@@ -207,7 +207,8 @@ namespace Veldadex.Tests
             frm.Dispose();
         }
 
-        // 0.29 * 100 in double is just below 29: the page still reads back the 29 percent saved.
+        // 0.29 * 100 in double is just below 29: the page still reads back the 29 percent saved,
+        // and the order screen shows it.
         [Fact]
         public void SafeFundRatioOfTwentyNinePercentReadsBackWhole()
         {
@@ -221,6 +222,10 @@ namespace Veldadex.Tests
             save.Invoke(frm, new object[] { "PSafeFund" });
             load.Invoke(frm, new object[] { "PSafeFund" });
             Assert.Equal(29, rate.Value);
+            FrmTradeCommit commit = new FrmTradeCommit();
+            commit.SetCustInfoByNormal(new RspT1020 { r_surplus = "0", f_can_use_bal = "1000", f_exch_froz_bal = "0", f_posi_margin = "0", f_take_margin = "0", f_curr_bal = "1000" });
+            Assert.Equal("29%", Boxes.Field<Control>(commit, "lbSafeRate").Text);
+            commit.Dispose();
             rate.Value = before;
             save.Invoke(frm, new object[] { "PSafeFund" });
             frm.Dispose();
