@@ -946,8 +946,8 @@ namespace veldadex.trans.form.other
                     string stor_id = Convert.ToString(o[14]);//仓库代码
 
                     string variety_id = Convert.ToString(o[8]);//品种
-                    // The lookup compares against Variety.name, so this cell must hold the name;
-                    // no match gives an empty string.
+                    // The lookup compares against Variety.variety_id, so this cell must hold the
+                    // variety code; no match gives an empty string.
                     string good_difference = GetVarietyMinPickUpByName(Convert.ToString(o[8]));
 
                     string app_amount_kg = Convert.ToString(o[9]);
@@ -1134,7 +1134,7 @@ namespace veldadex.trans.form.other
             return dtPrint;
         }
         /// <summary>
-        /// 根据名称查最小提货重量
+        /// 根据品种代码查最小提货重量
         /// </summary>
         /// <param name="sVarietyName"></param>
         /// <returns></returns>
@@ -1143,7 +1143,7 @@ namespace veldadex.trans.form.other
             Variety[] vets = DBCache.GetVariety(false);
             foreach (Variety v in vets)
             {
-                if (v.name == sVarietyName)
+                if (v.variety_id == sVarietyName)
                 {
                     // Converts the minimum from grams to kilograms and adds a unit suffix: 1000
                     // becomes "1KG" and 500 becomes "0.5KG".
