@@ -367,5 +367,31 @@ namespace Veldadex.Tests
             view.Close();
             frm.Close();
         }
+
+        // 提货申请's warehouse release (here on this thread, not its print thread) prints the
+        // minimum pickup weight of the sheet's variety (Au99.99: 1000 g).
+        [Fact]
+        public void PickupScreenWarehouseReleasePrintsTheMinimumPickupWeight()
+        {
+            RspT5101 made = new RspT5101();
+            MsgUtil.TransForNormal(new ReqT5101 { oper_flag = 2, acct_no = Global.GReqHead.user_id, cust_id = Global.GReqHead.user_id,
+                variety_id = "Au99.99", app_amount = "100", city_code = "110000", stor_id = "S001", take_man = "张三",
+                cert_type_id = "s", cert_num = "110101198001010011", app_pwd = "123456", app_record = Global.GReqHead.user_id }, made);
+            Assert.Equal("00000000", made.rsp_code);
+
+            FrmTakeSheetFlowInterface frm = new FrmTakeSheetFlowInterface();
+            frm.ShowForm("");
+            Boxes.Click(frm, "btnQry_Click");
+            DataGridView grid = Boxes.Field<DataGridViewGold>(frm, "dgvInFlow");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == made.local_sheet_no);
+            grid.CurrentCell = row.Cells["sheet_no"];
+            Boxes.Call(frm, "PrintOutStor");
+            frmReportView view = Application.OpenForms.OfType<frmReportView>().Last();
+            var dt = (System.Data.DataTable)Boxes.Field<Microsoft.Reporting.WinForms.ReportViewer>(view, "reportViewer1")
+                .LocalReport.DataSources.Single(d => d.Name == "dsStorOutPrint").Value;
+            Assert.Equal("1KG", Convert.ToString(dt.Rows[0]["variety_min_pickup"]));
+            view.Close();
+            frm.Close();
+        }
     }
 }
