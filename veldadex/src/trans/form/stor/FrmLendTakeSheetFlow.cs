@@ -769,8 +769,8 @@ namespace veldadex.trans.form.stor
                     string stor_name = Convert.ToString(alm[15]);
                     string stor_id = Convert.ToString(alm[14]);
                     string variety_id = Convert.ToString(alm[8]);
-                    // alm[8] is looked up against variety.name, not variety_id. If no name
-                    // matches, the report shows an empty minimum.
+                    // alm[8] is looked up against variety_id. If no variety code matches, the
+                    // report shows an empty minimum.
                     string variety_min_pickup = GetVarietyMinPickUpByName(Convert.ToString(alm[8]));
                     string app_amount = Convert.ToString(alm[9]);
                     try
@@ -955,7 +955,7 @@ namespace veldadex.trans.form.stor
             veldadex.dbcache.Variety[] almVariety = DBCache.GetVariety(false);
             foreach (veldadex.dbcache.Variety variety in almVariety)
             {
-                if (variety.name == sVarietyName)
+                if (variety.variety_id == sVarietyName)
                 {
                     // min_pickup is in grams and is shown in kilograms with a "KG" suffix, for
                     // example 1000 becomes "1KG" and 500 becomes "0.5KG". Unlike CheckTakeWeight,
@@ -963,7 +963,7 @@ namespace veldadex.trans.form.stor
                     return Convert.ToString(variety.min_pickup / 1000.0) + "KG";
                 }
             }
-            // An unknown name gives an empty string rather than a zero weight.
+            // An unknown variety code gives an empty string rather than a zero weight.
             return "";
         }
         #endregion
