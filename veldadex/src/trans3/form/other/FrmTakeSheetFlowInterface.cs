@@ -1043,7 +1043,7 @@ namespace veldadex.trans3.form.other
                     string storId = Convert.ToString(m_alm_take_sheet_detail[19]);
                     string varietyName = Convert.ToString(m_alm_take_sheet_detail[8]);
                     // The value comes from GetVarietyMinPickUpByName, which matches position 8
-                    // against variety names, not ids. It is "" when no name matches.
+                    // against variety ids. It is "" when no id matches.
                     string amount = GetVarietyMinPickUpByName(Convert.ToString(m_alm_take_sheet_detail[8]));
 
                     string minPickAmount = Convert.ToString(m_alm_take_sheet_detail[9]);
@@ -1213,7 +1213,7 @@ namespace veldadex.trans3.form.other
         }
 
         /// <summary>
-        /// 根据品种名称获取最小提货重量
+        /// 根据品种代码获取最小提货重量
         /// </summary>
         /// <param name="sVarietyName"></param>
         /// <returns></returns>
@@ -1222,7 +1222,7 @@ namespace veldadex.trans3.form.other
             Variety[] almVariety = DBCache.GetVariety(false);
             foreach (Variety v in almVariety)
             {
-                if (v.name == sVarietyName)
+                if (v.variety_id == sVarietyName)
                 {
                     // Dividing by 1000d keeps fractions: 500 gives "0.5KG".
                     return Convert.ToString(v.min_pickup / 1000d) + "KG";
