@@ -874,8 +874,8 @@ namespace veldadex.trans3.form.stor
                     string stor_name = Convert.ToString(alm_row[15]); //仓库名称
                     string stor_id = Convert.ToString(alm_row[14]); //仓库编码
                     string variety_id = Convert.ToString(alm_row[8]); //品种
-                    // The variety is matched by display name, because the response carries the
-                    // name at index 8.
+                    // The variety is matched by variety_id, because the response carries the
+                    // variety code at index 8.
                     string variety_min_pickup = GetVarietyMinPickUpByName(Convert.ToString(alm_row[8]));  //出库分割单位
                     string app_amount0 = Convert.ToString(alm_row[9]); //出库重量
                     string app_amount;//出库申请单位：件
@@ -1044,14 +1044,14 @@ namespace veldadex.trans3.form.stor
 
         }
         /// <summary>
-        /// 根据品种名称获取品种最小提货单位
+        /// 根据品种代码获取品种最小提货单位
         /// </summary>
         private string GetVarietyMinPickUpByName(string sVarietyName)
         {
             veldadex.dbcache.Variety[] varieites = veldadex.dbcache.DBCache.GetVariety(false);
             foreach (veldadex.dbcache.Variety item in varieites)
             {
-                if (item.name == sVarietyName)
+                if (item.variety_id == sVarietyName)
                 {
                     return Convert.ToString(item.min_pickup / 1000.0) + "KG";
                 }
