@@ -993,7 +993,7 @@ namespace veldadex.talmera.form.other
             Variety[] almVariety = DBCache.GetVariety(false);
             foreach (Variety variety in almVariety)
             {
-                if (variety.name == sVarietyName)
+                if (variety.variety_id == sVarietyName)
                 {
                     return Convert.ToString( variety.min_pickup / 1000d) + "KG";
                 }
