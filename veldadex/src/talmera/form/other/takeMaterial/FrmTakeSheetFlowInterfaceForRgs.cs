@@ -977,7 +977,7 @@ namespace veldadex.talmera.form.other.takeMaterial
             Variety[] arrVariety = DBCache.GetVariety(false);
             foreach (Variety tVariety in arrVariety)
             {
-                if (tVariety.name == sVarietyName)
+                if (tVariety.variety_id == sVarietyName)
                 {
                     return Convert.ToString((tVariety.min_pickup) / 1000d) + "KG";
                 }
