@@ -152,7 +152,8 @@ namespace Veldadex.Tests
         }
 
         // The older FrmTakeSheetFlow applies (T5011) a sheet that 提货申请 shows with the
-        // exchange number its print asks for, lists (T5010) and cancels.
+        // exchange number its print asks for, lists (T5010) with that number and cancels
+        // by it.
         [Fact]
         public void OldPickupScreenAppliesListsAndCancels()
         {
@@ -173,6 +174,7 @@ namespace Veldadex.Tests
             int i = list.Items.Count - 1;
             Assert.Equal("申请成功", list.GetCellValue("stat", i));
             string no = list.GetCellValue("local_sheet_no", i);
+            Assert.StartsWith("THD", list.GetCellValue("sheet_no", i));
             FrmTakeSheetFlowInterface flow = new FrmTakeSheetFlowInterface();
             flow.ShowForm("");
             Boxes.Click(flow, "btnQry_Click");
@@ -264,26 +266,6 @@ namespace Veldadex.Tests
             RspP4001 tooMany = new RspP4001();
             MsgUtil.TransForNormal(new ReqT4045 { acct_no = Global.ACCT_NO, cust_id = Global.CUST_ID, prod_code = "Ag(T+D)", entr_amount = lots }, tooMany);
             Assert.NotEqual("00000000", tooMany.rsp_code);
-        }
-
-        // The older pickup screen lists a sheet's exchange number and its cancel carries it.
-        [Fact]
-        public void OldPickupScreenCancelCarriesTheExchangeSheetNumber()
-        {
-            FrmTakeSheetFlow frm = new FrmTakeSheetFlow();
-            frm.ShowForm("");
-            Boxes.Field<DateTimePicker>(frm, "dtpQryStartdate").Value = DateTime.Today;
-            Boxes.Field<DateTimePicker>(frm, "dtpQryEndDate").Value = DateTime.Today;
-            Boxes.Field<ComboBoxChar>(frm, "cmbVarietyID").SelectedItemValue = "Au99.99";
-            Boxes.Field<ComboBoxChar>(frm, "cmbDrawType").SelectedIndex = 0;
-            Boxes.Field<Control>(frm, "txtTradeDraw").Text = "1000";
-            Assert.Contains("提货单已提交", Boxes.Run(() => Boxes.Click(frm, "btnAdd_Click")));
-            ListViewGold list = Boxes.Field<ListViewGold>(frm, "lsvInFlow");
-            int i = list.Items.Count - 1;
-            Assert.StartsWith("THD", list.GetCellValue("sheet_no", i));
-            Pick(list, i);
-            Assert.Contains("撤销申请成功！", Boxes.Run(() => Boxes.Click(frm, "btnCancelApply_Click")));
-            frm.Close();
         }
     }
 }

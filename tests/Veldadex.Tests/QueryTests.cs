@@ -314,6 +314,10 @@ namespace Veldadex.Tests
             Assert.Equal("申请成功", Convert.ToString(row.Cells["stat"].Value));
 
             grid.CurrentCell = row.Cells["local_sheet_no"];
+            // The warehouse release (called here on this thread, not its print thread) carries
+            // the variety's minimum pickup weight (Au99.99: 1000 g).
+            Boxes.Call(frm, "PrintOutStor");
+            Assert.Equal("1KG", StorOutMinPickupPrinted());
             row.Selected = true;
             Boxes.Click(frm, "btnDel_Click");
             Boxes.Click(frm, "btnQry_Click");
@@ -339,59 +343,23 @@ namespace Veldadex.Tests
             DataGridViewRow row = Boxes.Field<DataGridViewGold>(frm, "dgvInFlow").Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal("示例金业有限公司", Convert.ToString(row.Cells["stor_name"].Value));
             Assert.Equal("张三", Convert.ToString(row.Cells["take_man"].Value));
-            frm.Close();
-        }
-
-        // The warehouse release prints the minimum pickup weight of the row's variety (Au99.99: 1000 g).
-        [Fact]
-        public void WarehouseReleasePrintsTheMinimumPickupWeight()
-        {
-            RspT5101 made = new RspT5101();
-            MsgUtil.TransForNormal(new ReqT5101 { oper_flag = 2, acct_no = Global.GReqHead.user_id, cust_id = Global.GReqHead.user_id,
-                variety_id = "Au99.99", app_amount = "100", city_code = "110000", stor_id = "S001", take_man = "张三",
-                cert_type_id = "s", cert_num = "110101198001010011", app_pwd = "123456", app_record = Global.GReqHead.user_id }, made);
-            Assert.Equal("00000000", made.rsp_code);
-
-            FrmTakeSheetPrint frm = new FrmTakeSheetPrint();
-            frm.ShowForm("");
-            Boxes.Field<Control>(frm, "txtQrySheetNo").Text = made.local_sheet_no;
-            Boxes.Click(frm, "btnQry_Click");
-            DataGridView grid = Boxes.Field<DataGridViewGold>(frm, "dgvInFlow");
-            grid.CurrentCell = grid.Rows[0].Cells["sheet_no"];
-            grid.Rows[0].Selected = true;
+            // Its warehouse release carries the variety's minimum pickup weight (Au99.99: 1000 g).
+            row.DataGridView.CurrentCell = row.Cells["sheet_no"];
+            row.Selected = true;
             Boxes.Click(frm, "btnStorOutPrint_Click");
-            frmReportView view = Application.OpenForms.OfType<frmReportView>().Last();
-            var dt = (System.Data.DataTable)Boxes.Field<Microsoft.Reporting.WinForms.ReportViewer>(view, "reportViewer1")
-                .LocalReport.DataSources.Single(d => d.Name == "dsStorOutPrint").Value;
-            Assert.Equal("1KG", Convert.ToString(dt.Rows[0]["variety_min_pickup"]));
-            view.Close();
+            Assert.Equal("1KG", StorOutMinPickupPrinted());
             frm.Close();
         }
 
-        // 提货申请's warehouse release (here on this thread, not its print thread) prints the
-        // minimum pickup weight of the sheet's variety (Au99.99: 1000 g).
-        [Fact]
-        public void PickupScreenWarehouseReleasePrintsTheMinimumPickupWeight()
+        // The minimum pickup weight on the warehouse release (出库申请单) of the report view
+        // that was opened last, which is then closed.
+        static string StorOutMinPickupPrinted()
         {
-            RspT5101 made = new RspT5101();
-            MsgUtil.TransForNormal(new ReqT5101 { oper_flag = 2, acct_no = Global.GReqHead.user_id, cust_id = Global.GReqHead.user_id,
-                variety_id = "Au99.99", app_amount = "100", city_code = "110000", stor_id = "S001", take_man = "张三",
-                cert_type_id = "s", cert_num = "110101198001010011", app_pwd = "123456", app_record = Global.GReqHead.user_id }, made);
-            Assert.Equal("00000000", made.rsp_code);
-
-            FrmTakeSheetFlowInterface frm = new FrmTakeSheetFlowInterface();
-            frm.ShowForm("");
-            Boxes.Click(frm, "btnQry_Click");
-            DataGridView grid = Boxes.Field<DataGridViewGold>(frm, "dgvInFlow");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["local_sheet_no"].Value) == made.local_sheet_no);
-            grid.CurrentCell = row.Cells["sheet_no"];
-            Boxes.Call(frm, "PrintOutStor");
             frmReportView view = Application.OpenForms.OfType<frmReportView>().Last();
             var dt = (System.Data.DataTable)Boxes.Field<Microsoft.Reporting.WinForms.ReportViewer>(view, "reportViewer1")
                 .LocalReport.DataSources.Single(d => d.Name == "dsStorOutPrint").Value;
-            Assert.Equal("1KG", Convert.ToString(dt.Rows[0]["variety_min_pickup"]));
             view.Close();
-            frm.Close();
+            return Convert.ToString(dt.Rows[0]["variety_min_pickup"]);
         }
     }
 }
